@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace DrateVio.Web.UI.Acesso
+{
+    public partial class Entrar : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Request.QueryString.AllKeys.Contains("pUsuario") &&
+                Request.QueryString.AllKeys.Contains("pSenha") &&
+                Membership.ValidateUser(Request.QueryString["pUsuario"], Request.QueryString["pSenha"]))
+            {
+                FormsAuthentication.SetAuthCookie(Request.QueryString["pUsuario"], false);
+                if (Request.QueryString.AllKeys.Contains("ReturnUrl") && IsLocalUrl(Request.QueryString["ReturnUrl"]))
+                {
+                    Response.Redirect(Request.QueryString["ReturnUrl"]);
+                }
+                else
+                {
+                    Response.Redirect("~/Modulos/Default.aspx");
+                }
+            }
+        }
+
+        private static bool IsLocalUrl(string url)
+        {
+            if (String.IsNullOrEmpty(url) || Char.IsWhiteSpace(url[0]) || Char.IsControl(url[0]))
+                return false;
+
+            if (url.StartsWith("//") || url.StartsWith("/\\") || url.StartsWith("\\"))
+                return false;
+
+            Uri uri;
+            return Uri.TryCreate(url, UriKind.Relative, out uri);
+        }
+    }
+}

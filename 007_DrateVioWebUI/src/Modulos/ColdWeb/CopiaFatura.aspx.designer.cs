@@ -1,0 +1,9 @@
+namespace DrateVio.Web.UI.Modulos.ColdWeb
+{
+    public partial class CopiaFatura
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.Label lblMensagem;
+    }
+}

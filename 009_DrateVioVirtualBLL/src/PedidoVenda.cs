@@ -1,0 +1,189 @@
+namespace DrateVio.Virtual.BLL {
+
+using System;
+using DrateVio.Virtual.Types;
+using DrateVio.Virtual.Types.Enums;
+using DrateVio.Virtual.DAL;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Text;
+	[DataObject]
+	public class PedidoVenda
+	{
+
+        /// <summary>
+		/// Invoca o método Select para retornar todos os elementos da tabela
+		/// </summary>
+        /// <param name="pConexao">Conexão</param>
+        /// <param name="pDataInicial">Data inicial</param>
+        /// <param name="pDataFinal">Data Final</param>
+        /// <param name="whereClause">Clausula Where para filtro dos registros da consulta</param>
+        [DataObjectMethod(DataObjectMethodType.Select, true)]
+        public static List<DrateVio.Virtual.Types.PedidoVenda> Select(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, System.DateTime pDataInicial, System.DateTime pDataFinal, string whereClause)
+        {
+            return DALFactory(pConexao).Select(pDataInicial, pDataFinal, whereClause);
+        }
+
+        [DataObjectMethod(DataObjectMethodType.Select, false)]
+        public List<DrateVio.Virtual.Types.PedidoVenda> Select(System.DateTime pDataInicial, System.DateTime pDataFinal, string whereClause)
+        {
+            return Select(this.conexao, pDataInicial, pDataFinal, whereClause);
+        }
+
+        DrateVio.Virtual.OpenAccess.PelvivioConnection conexao = new DrateVio.Virtual.OpenAccess.PelvivioConnection();
+
+        /// <summary>
+        ///  Retorna o banco de dados acessado pelo Business
+        /// </summary>
+        public DrateVio.Virtual.OpenAccess.PelvivioConnection Conexao
+        {
+            get { return conexao; }
+            set { this.conexao = value; }
+        }
+
+		/// <summary>
+		/// Construtor padrão
+		/// </summary>
+		public PedidoVenda() {
+		}
+
+        public PedidoVenda(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao)
+        {
+            conexao = pConexao;
+        }
+
+        private static DrateVio.Virtual.DAL.PedidoVenda DALFactory(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao)
+        {
+            return new DrateVio.Virtual.DAL.PedidoVenda(pConexao);
+        }
+
+			/// <summary>
+		/// Invoca o método Select do DAL para retornar um registro da entidade PedidoVenda pela chave primária, pConexao deve ser null se nao desejar usar uma transação
+		/// </summary>
+		/// <param pConexao="PelvivioConnection">Conexão com Banco de dados</param>
+		public static DrateVio.Virtual.Types.PedidoVenda Select(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, System.Int32 pGrupo, System.Int32 pEmpresa, System.Int32 pFilial, System.Int32 pUnidade, System.Int32 pDiferenciadorNumero, System.Int32 pNumero)
+		{
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            return DAL.Select(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pNumero);
+		}
+
+        public DrateVio.Virtual.Types.PedidoVenda Select(System.Int32 pGrupo, System.Int32 pEmpresa, System.Int32 pFilial, System.Int32 pUnidade, System.Int32 pDiferenciadorNumero, System.Int32 pNumero)
+		{
+            return Select(conexao, pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pNumero);
+		}
+		/// <summary>
+		/// Invoca o método Insert passando uma classe da entidade PedidoVenda ao DAL para inserir um novo registro, pConexao deve ser null se nao desejar usar uma transação
+		/// </summary>
+		/// <param pConexao="PelvivioConnection">Conexão com Banco de dados</param>
+        public static void Insert(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, DrateVio.Virtual.Types.PedidoVenda pedidoVenda)
+        {
+		    DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            DAL.Insert(pedidoVenda);
+        }
+
+        public void Insert(DrateVio.Virtual.Types.PedidoVenda pedidoVenda)
+        {
+            Insert(conexao, pedidoVenda);
+        }
+
+		    /// <summary>
+		/// Invoca o método Delete do DAL com a chave primaria do registro a deletar, pConexao deve ser null se nao desejar usar uma transação
+		/// </summary>
+		/// <param pConexao="PelvivioConnection">Conexão com Banco de dados</param>
+		///<param name="pGrupo"> </param>
+		///<param name="pEmpresa"> </param>
+		///<param name="pFilial"> </param>
+		///<param name="pUnidade"> </param>
+		///<param name="pDiferenciadorNumero"> </param>
+		///<param name="pNumero"> </param>
+        public static void Delete(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, System.Int32 pGrupo, System.Int32 pEmpresa, System.Int32 pFilial, System.Int32 pUnidade, System.Int32 pDiferenciadorNumero, System.Int32 pNumero)
+        {
+            #region Monta Where Clause
+           
+            var whereClause = new StringBuilder();
+
+            whereClause.AppendLine(String.Format("grupo = {0}", pGrupo));
+			whereClause.AppendLine(String.Format("AND empresa = {0}", pEmpresa));
+			whereClause.AppendLine(String.Format("AND filial = {0}", pFilial));
+			whereClause.AppendLine(String.Format("AND unidade = {0}", pUnidade));
+			whereClause.AppendLine(String.Format("AND diferenciadornumero = {0}", pDiferenciadorNumero));
+			whereClause.AppendLine(String.Format("AND numero = {0}", pNumero));
+			#endregion
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            DAL.Delete(whereClause.ToString());
+        }
+
+        public void Delete(System.Int32 pGrupo, System.Int32 pEmpresa, System.Int32 pFilial, System.Int32 pUnidade, System.Int32 pDiferenciadorNumero, System.Int32 pNumero)
+        {
+            Delete(conexao, pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pNumero);
+        }
+		/// <summary>
+		/// Invoca o método Update passando uma classe da entidade PedidoVenda ao DAL que atualiza um registro baseado na chave primária, pConexao deve ser null se nao desejar usar uma transação
+		/// </summary>
+		/// <param pConexao="PelvivioConnection">Conexão com Banco de dados</param>
+        public static void Update(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, DrateVio.Virtual.Types.PedidoVenda PedidoVenda)
+        {
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            DAL.Update(PedidoVenda);
+        }
+
+        public void Update(DrateVio.Virtual.Types.PedidoVenda PedidoVenda)
+        {
+            Update(conexao, PedidoVenda);
+        }
+			 /// <summary>
+		/// Método usado para exportar dados da tabela no formato insert, pConexao deve ser null se nao desejar usar uma transação
+		/// </summary>
+		/// <param name="pConexao">Conexão com Banco de dados</param>
+		public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao)
+        {
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            return DAL.ExportarRegistros();
+        }		 /// <summary>
+		/// Método usado para exportar dados da tabela no formato insert, pConexao deve ser null se nao desejar usar uma transação
+		/// Remove triggers de chave estrangeira enquanto exporta
+		/// </summary>
+		/// <param name="pConexao">Conexão com Banco de dados</param>
+		public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        {
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            return DAL.ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
+        }		
+		 /// <summary>
+		/// Método usado para exportar dados da tabela no formato insert, pConexao deve ser null se nao desejar usar uma transação
+		/// </summary>
+		/// <param name="pConexao">Conexão com Banco de dados</param>
+		public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        {
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            return DAL.ExportarRegistros(pWhere, pOrderBy,false);
+        }		 /// <summary>
+		/// Método usado para exportar dados da tabela no formato insert, pConexao deve ser null se nao desejar usar uma transação
+		/// Remove triggers de chave estrangeira enquanto exporta
+		/// </summary>
+		/// <param name="pConexao">Conexão com Banco de dados</param>
+		public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        {
+            DrateVio.Virtual.DAL.PedidoVenda DAL = DALFactory(pConexao);
+            return DAL.ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
+        }		
+
+
+        public List<string> ExportarRegistros()
+        {
+            return ExportarRegistros(conexao);
+        }		
+        public List<string> ExportarRegistros(string pOrderBy, bool pRemoverTriggersFk)
+        {
+            return ExportarRegistros(conexao, String.Empty, pOrderBy,pRemoverTriggersFk);
+        }		
+        public List<string> ExportarRegistros( string pWhere, string pOrderBy)
+        {
+            return ExportarRegistros(conexao, pWhere, pOrderBy, false);
+        }		
+        public List<string> ExportarRegistros( string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        {
+            return ExportarRegistros(conexao, pWhere, pOrderBy, pRemoverTriggersFk);
+        }		  
+	}
+}

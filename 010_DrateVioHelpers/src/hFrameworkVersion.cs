@@ -1,0 +1,5 @@
+namespace DrateVio.Helpers {
+    public class hFrameworkVersion {
+
+    }
+}
