@@ -248,6 +248,8 @@ namespace DrateVio.Virtual.OpenAccess
 
         private bool disposed = false;
 
+        protected bool Disposed { get { return disposed; } }
+
         #endregion Membros de dados
     }
 }

@@ -1,0 +1,2 @@
+-- Database schema of the portal: the plainest tables and functions that the jobs' SQL uses.
+-- Loaded by .ci/run and by the start command (run.sh) into the database named in db/db.env.
