@@ -91,6 +91,18 @@ namespace DrateVio.Virtual.OpenAccess
         }
 
         /// <summary>
+        /// Endereço do site em execução (esquema, servidor e diretório virtual, sem barra no fim)
+        /// </summary>
+        public static string UrlWebSite
+        {
+            get
+            {
+                var request = System.Web.HttpContext.Current.Request;
+                return request.Url.GetLeftPart(UriPartial.Authority) + request.ApplicationPath.TrimEnd('/');
+            }
+        }
+
+        /// <summary>
         /// Obtém o caminho (DiretorioInfo) virtual da aplicação
         /// </summary>
         public static DirectoryInfo VirtualDirectory

@@ -27,6 +27,22 @@ namespace DrateVio.Virtual.OpenAccess
         }
 
         /// <summary>
+        /// Caminho completo do arquivo de log (null quando não há arquivo).
+        /// </summary>
+        public string FullName
+        {
+            get { return logFile == null ? null : logFile.FullName; }
+        }
+
+        /// <summary>
+        /// Quem lê a conexão como arquivo de log recebe o arquivo deste provider.
+        /// </summary>
+        public static implicit operator FileInfo(LogProvider pLogProvider)
+        {
+            return pLogProvider == null ? null : pLogProvider.LogFile;
+        }
+
+        /// <summary>
         /// SqlLog - Loga o resultado do comandosql SQL
         /// ErrorLog - Identifica o erro do ComandoSql!
         /// DebugLog - Loga o sqlDB (Recebido pelo comandoSql.SQL para gravar na LogProvider)

@@ -103,6 +103,11 @@ namespace DrateVio.Virtual.OpenAccess
         }
 
         /// <summary>
+        /// Obtém ou atribui o valor que indica se o log em arquivo grava apenas os erros
+        /// </summary>
+        public bool WriteOnlyExceptionsInLogFile { get; set; }
+
+        /// <summary>
         /// Obtém ou atribui o nome desta conexão
         /// </summary>
         public string Nome

@@ -29,10 +29,10 @@ namespace DrateVio.Web.Data
 		{
 			// The enhancer-generated accessor reads the value, so the persistence layer can load
 			// it and track it. A plain backing field read would bypass that.
-			get { return this.OpenAccessEnhancedGet_alteradoorigemcalculoimpostomanualmente(this); }
+			get { return OpenAccessEnhancedGet_alteradoorigemcalculoimpostomanualmente(this); }
 			// Writes go through the generated setter so the change is recorded and persisted on
 			// commit. Assigning the storage field directly would not mark the object dirty.
-			set { this.OpenAccessEnhancedSet_alteradoorigemcalculoimpostomanualmente(this, value); }
+			set { OpenAccessEnhancedSet_alteradoorigemcalculoimpostomanualmente(this, value); }
 		}
 
 		/// <summary>
@@ -43,8 +43,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("paisdestinocalculoimposto", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 3, SqlType = "varchar")]
 		public virtual string Paisdestinocalculoimposto
 		{
-			get { return this.OpenAccessEnhancedGet_paisdestinocalculoimposto(this); }
-			set { this.OpenAccessEnhancedSet_paisdestinocalculoimposto(this, value); }
+			get { return OpenAccessEnhancedGet_paisdestinocalculoimposto(this); }
+			set { OpenAccessEnhancedSet_paisdestinocalculoimposto(this, value); }
 		}
 
 		/// <summary>
@@ -55,8 +55,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("ufdestinocalculoimposto", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 3, SqlType = "varchar")]
 		public virtual string Ufdestinocalculoimposto
 		{
-			get { return this.OpenAccessEnhancedGet_ufdestinocalculoimposto(this); }
-			set { this.OpenAccessEnhancedSet_ufdestinocalculoimposto(this, value); }
+			get { return OpenAccessEnhancedGet_ufdestinocalculoimposto(this); }
+			set { OpenAccessEnhancedSet_ufdestinocalculoimposto(this, value); }
 		}
 
 		/// <summary>
@@ -66,8 +66,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("cidadedestinocalculoimposto", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 65, SqlType = "varchar")]
 		public virtual string Cidadedestinocalculoimposto
 		{
-			get { return this.OpenAccessEnhancedGet_cidadedestinocalculoimposto(this); }
-			set { this.OpenAccessEnhancedSet_cidadedestinocalculoimposto(this, value); }
+			get { return OpenAccessEnhancedGet_cidadedestinocalculoimposto(this); }
+			set { OpenAccessEnhancedSet_cidadedestinocalculoimposto(this, value); }
 		}
 
 		/// <summary>
@@ -78,48 +78,48 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("alteradodestinocalculoimpostomanualmente", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Alteradodestinocalculoimpostomanualmente
 		{
-			get { return this.OpenAccessEnhancedGet_alteradodestinocalculoimpostomanualmente(this); }
-			set { this.OpenAccessEnhancedSet_alteradodestinocalculoimpostomanualmente(this, value); }
+			get { return OpenAccessEnhancedGet_alteradodestinocalculoimpostomanualmente(this); }
+			set { OpenAccessEnhancedSet_alteradodestinocalculoimpostomanualmente(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_pagadorfreteemissao")]
 		[global::Telerik.OpenAccess.ColumnAttribute("pagadorfreteemissao", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Pagadorfreteemissao
 		{
-			get { return this.OpenAccessEnhancedGet_pagadorfreteemissao(this); }
-			set { this.OpenAccessEnhancedSet_pagadorfreteemissao(this, value); }
+			get { return OpenAccessEnhancedGet_pagadorfreteemissao(this); }
+			set { OpenAccessEnhancedSet_pagadorfreteemissao(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_refaturado")]
 		[global::Telerik.OpenAccess.ColumnAttribute("refaturado", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Refaturado
 		{
-			get { return this.OpenAccessEnhancedGet_refaturado(this); }
-			set { this.OpenAccessEnhancedSet_refaturado(this, value); }
+			get { return OpenAccessEnhancedGet_refaturado(this); }
+			set { OpenAccessEnhancedSet_refaturado(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_alterarcomissoesmanualmente")]
 		[global::Telerik.OpenAccess.ColumnAttribute("alterarcomissoesmanualmente", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Alterarcomissoesmanualmente
 		{
-			get { return this.OpenAccessEnhancedGet_alterarcomissoesmanualmente(this); }
-			set { this.OpenAccessEnhancedSet_alterarcomissoesmanualmente(this, value); }
+			get { return OpenAccessEnhancedGet_alterarcomissoesmanualmente(this); }
+			set { OpenAccessEnhancedSet_alterarcomissoesmanualmente(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_mercadoriadestinadaexportacao")]
 		[global::Telerik.OpenAccess.ColumnAttribute("mercadoriadestinadaexportacao", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Mercadoriadestinadaexportacao
 		{
-			get { return this.OpenAccessEnhancedGet_mercadoriadestinadaexportacao(this); }
-			set { this.OpenAccessEnhancedSet_mercadoriadestinadaexportacao(this, value); }
+			get { return OpenAccessEnhancedGet_mercadoriadestinadaexportacao(this); }
+			set { OpenAccessEnhancedSet_mercadoriadestinadaexportacao(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_mercadoriadestinadaexportacaoinformadomanualmente")]
 		[global::Telerik.OpenAccess.ColumnAttribute("mercadoriadestinadaexportacaoinformadomanualmente", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Mercadoriadestinadaexportacaoinformadomanualmente
 		{
-			get { return this.OpenAccessEnhancedGet_mercadoriadestinadaexportacaoinformadomanualmente(this); }
-			set { this.OpenAccessEnhancedSet_mercadoriadestinadaexportacaoinformadomanualmente(this, value); }
+			get { return OpenAccessEnhancedGet_mercadoriadestinadaexportacaoinformadomanualmente(this); }
+			set { OpenAccessEnhancedSet_mercadoriadestinadaexportacaoinformadomanualmente(this, value); }
 		}
 
 		/// <summary>
@@ -129,8 +129,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("usuariomarkrateio", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Usuariomarkrateio
 		{
-			get { return this.OpenAccessEnhancedGet_usuariomarkrateio(this); }
-			set { this.OpenAccessEnhancedSet_usuariomarkrateio(this, value); }
+			get { return OpenAccessEnhancedGet_usuariomarkrateio(this); }
+			set { OpenAccessEnhancedSet_usuariomarkrateio(this, value); }
 		}
 
 		/// <summary>
@@ -140,8 +140,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("rota", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 3, SqlType = "varchar")]
 		public virtual string Rota
 		{
-			get { return this.OpenAccessEnhancedGet_rota(this); }
-			set { this.OpenAccessEnhancedSet_rota(this, value); }
+			get { return OpenAccessEnhancedGet_rota(this); }
+			set { OpenAccessEnhancedSet_rota(this, value); }
 		}
 
 		/// <summary>
@@ -152,8 +152,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("pesoliquido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 11, Scale = 3, SqlType = "numeric")]
 		public virtual decimal? Pesoliquido
 		{
-			get { return this.OpenAccessEnhancedGet_pesoliquido(this); }
-			set { this.OpenAccessEnhancedSet_pesoliquido(this, value); }
+			get { return OpenAccessEnhancedGet_pesoliquido(this); }
+			set { OpenAccessEnhancedSet_pesoliquido(this, value); }
 		}
 
 		/// <summary>
@@ -164,16 +164,16 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("utilizarpesoliquido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Utilizarpesoliquido
 		{
-			get { return this.OpenAccessEnhancedGet_utilizarpesoliquido(this); }
-			set { this.OpenAccessEnhancedSet_utilizarpesoliquido(this, value); }
+			get { return OpenAccessEnhancedGet_utilizarpesoliquido(this); }
+			set { OpenAccessEnhancedSet_utilizarpesoliquido(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_ajustarvalorfrete")]
 		[global::Telerik.OpenAccess.ColumnAttribute("ajustarvalorfrete", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Ajustarvalorfrete
 		{
-			get { return this.OpenAccessEnhancedGet_ajustarvalorfrete(this); }
-			set { this.OpenAccessEnhancedSet_ajustarvalorfrete(this, value); }
+			get { return OpenAccessEnhancedGet_ajustarvalorfrete(this); }
+			set { OpenAccessEnhancedSet_ajustarvalorfrete(this, value); }
 		}
 
 		/// <summary>
@@ -184,8 +184,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorbasecalculopisretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorbasecalculopisretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorbasecalculopisretido(this); }
-			set { this.OpenAccessEnhancedSet_valorbasecalculopisretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorbasecalculopisretido(this); }
+			set { OpenAccessEnhancedSet_valorbasecalculopisretido(this, value); }
 		}
 
 		/// <summary>
@@ -197,8 +197,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("percaliquotapisretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 5, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Percaliquotapisretido
 		{
-			get { return this.OpenAccessEnhancedGet_percaliquotapisretido(this); }
-			set { this.OpenAccessEnhancedSet_percaliquotapisretido(this, value); }
+			get { return OpenAccessEnhancedGet_percaliquotapisretido(this); }
+			set { OpenAccessEnhancedSet_percaliquotapisretido(this, value); }
 		}
 
 		/// <summary>
@@ -209,8 +209,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorpisretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorpisretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorpisretido(this); }
-			set { this.OpenAccessEnhancedSet_valorpisretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorpisretido(this); }
+			set { OpenAccessEnhancedSet_valorpisretido(this, value); }
 		}
 
 		/// <summary>
@@ -220,8 +220,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorbasecalculocofinsretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorbasecalculocofinsretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorbasecalculocofinsretido(this); }
-			set { this.OpenAccessEnhancedSet_valorbasecalculocofinsretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorbasecalculocofinsretido(this); }
+			set { OpenAccessEnhancedSet_valorbasecalculocofinsretido(this, value); }
 		}
 
 		/// <summary>
@@ -231,8 +231,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("percaliquotacofinsretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 5, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Percaliquotacofinsretido
 		{
-			get { return this.OpenAccessEnhancedGet_percaliquotacofinsretido(this); }
-			set { this.OpenAccessEnhancedSet_percaliquotacofinsretido(this, value); }
+			get { return OpenAccessEnhancedGet_percaliquotacofinsretido(this); }
+			set { OpenAccessEnhancedSet_percaliquotacofinsretido(this, value); }
 		}
 
 		/// <summary>
@@ -242,8 +242,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorcofinsretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorcofinsretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorcofinsretido(this); }
-			set { this.OpenAccessEnhancedSet_valorcofinsretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorcofinsretido(this); }
+			set { OpenAccessEnhancedSet_valorcofinsretido(this, value); }
 		}
 
 		/// <summary>
@@ -253,8 +253,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorbasecalculocsllretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorbasecalculocsllretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorbasecalculocsllretido(this); }
-			set { this.OpenAccessEnhancedSet_valorbasecalculocsllretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorbasecalculocsllretido(this); }
+			set { OpenAccessEnhancedSet_valorbasecalculocsllretido(this, value); }
 		}
 
 		/// <summary>
@@ -264,8 +264,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("percaliquotacsllretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 5, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Percaliquotacsllretido
 		{
-			get { return this.OpenAccessEnhancedGet_percaliquotacsllretido(this); }
-			set { this.OpenAccessEnhancedSet_percaliquotacsllretido(this, value); }
+			get { return OpenAccessEnhancedGet_percaliquotacsllretido(this); }
+			set { OpenAccessEnhancedSet_percaliquotacsllretido(this, value); }
 		}
 
 		/// <summary>
@@ -275,8 +275,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorcsllretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorcsllretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorcsllretido(this); }
-			set { this.OpenAccessEnhancedSet_valorcsllretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorcsllretido(this); }
+			set { OpenAccessEnhancedSet_valorcsllretido(this, value); }
 		}
 
 		/// <summary>
@@ -286,8 +286,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorbasecalculoirretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorbasecalculoirretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorbasecalculoirretido(this); }
-			set { this.OpenAccessEnhancedSet_valorbasecalculoirretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorbasecalculoirretido(this); }
+			set { OpenAccessEnhancedSet_valorbasecalculoirretido(this, value); }
 		}
 
 		/// <summary>
@@ -297,8 +297,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("percaliquotairretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 5, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Percaliquotairretido
 		{
-			get { return this.OpenAccessEnhancedGet_percaliquotairretido(this); }
-			set { this.OpenAccessEnhancedSet_percaliquotairretido(this, value); }
+			get { return OpenAccessEnhancedGet_percaliquotairretido(this); }
+			set { OpenAccessEnhancedSet_percaliquotairretido(this, value); }
 		}
 
 		/// <summary>
@@ -308,8 +308,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorirretido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorirretido
 		{
-			get { return this.OpenAccessEnhancedGet_valorirretido(this); }
-			set { this.OpenAccessEnhancedSet_valorirretido(this, value); }
+			get { return OpenAccessEnhancedGet_valorirretido(this); }
+			set { OpenAccessEnhancedSet_valorirretido(this, value); }
 		}
 
 		/// <summary>
@@ -320,8 +320,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valortotalmercadoriacalculofrete", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valortotalmercadoriacalculofrete
 		{
-			get { return this.OpenAccessEnhancedGet_valortotalmercadoriacalculofrete(this); }
-			set { this.OpenAccessEnhancedSet_valortotalmercadoriacalculofrete(this, value); }
+			get { return OpenAccessEnhancedGet_valortotalmercadoriacalculofrete(this); }
+			set { OpenAccessEnhancedSet_valortotalmercadoriacalculofrete(this, value); }
 		}
 
 		/// <summary>
@@ -331,24 +331,24 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("utilizarvalormercadoriacalculofrete", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Utilizarvalormercadoriacalculofrete
 		{
-			get { return this.OpenAccessEnhancedGet_utilizarvalormercadoriacalculofrete(this); }
-			set { this.OpenAccessEnhancedSet_utilizarvalormercadoriacalculofrete(this, value); }
+			get { return OpenAccessEnhancedGet_utilizarvalormercadoriacalculofrete(this); }
+			set { OpenAccessEnhancedSet_utilizarvalormercadoriacalculofrete(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_comboio")]
 		[global::Telerik.OpenAccess.ColumnAttribute("comboio", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Comboio
 		{
-			get { return this.OpenAccessEnhancedGet_comboio(this); }
-			set { this.OpenAccessEnhancedSet_comboio(this, value); }
+			get { return OpenAccessEnhancedGet_comboio(this); }
+			set { OpenAccessEnhancedSet_comboio(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_containervazio")]
 		[global::Telerik.OpenAccess.ColumnAttribute("containervazio", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Containervazio
 		{
-			get { return this.OpenAccessEnhancedGet_containervazio(this); }
-			set { this.OpenAccessEnhancedSet_containervazio(this, value); }
+			get { return OpenAccessEnhancedGet_containervazio(this); }
+			set { OpenAccessEnhancedSet_containervazio(this, value); }
 		}
 
 		/// <summary>
@@ -358,8 +358,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("tipocontainer", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Tipocontainer
 		{
-			get { return this.OpenAccessEnhancedGet_tipocontainer(this); }
-			set { this.OpenAccessEnhancedSet_tipocontainer(this, value); }
+			get { return OpenAccessEnhancedGet_tipocontainer(this); }
+			set { OpenAccessEnhancedSet_tipocontainer(this, value); }
 		}
 
 		/// <summary>
@@ -369,8 +369,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("containers", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 100, SqlType = "varchar")]
 		public virtual string Containers
 		{
-			get { return this.OpenAccessEnhancedGet_containers(this); }
-			set { this.OpenAccessEnhancedSet_containers(this, value); }
+			get { return OpenAccessEnhancedGet_containers(this); }
+			set { OpenAccessEnhancedSet_containers(this, value); }
 		}
 
 		/// <summary>
@@ -380,24 +380,24 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("quantidadepallets", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Quantidadepallets
 		{
-			get { return this.OpenAccessEnhancedGet_quantidadepallets(this); }
-			set { this.OpenAccessEnhancedSet_quantidadepallets(this, value); }
+			get { return OpenAccessEnhancedGet_quantidadepallets(this); }
+			set { OpenAccessEnhancedSet_quantidadepallets(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_usuariomarkprotocolo")]
 		[global::Telerik.OpenAccess.ColumnAttribute("usuariomarkprotocolo", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Usuariomarkprotocolo
 		{
-			get { return this.OpenAccessEnhancedGet_usuariomarkprotocolo(this); }
-			set { this.OpenAccessEnhancedSet_usuariomarkprotocolo(this, value); }
+			get { return OpenAccessEnhancedGet_usuariomarkprotocolo(this); }
+			set { OpenAccessEnhancedSet_usuariomarkprotocolo(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_emissaoeletronica")]
 		[global::Telerik.OpenAccess.ColumnAttribute("emissaoeletronica", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Emissaoeletronica
 		{
-			get { return this.OpenAccessEnhancedGet_emissaoeletronica(this); }
-			set { this.OpenAccessEnhancedSet_emissaoeletronica(this, value); }
+			get { return OpenAccessEnhancedGet_emissaoeletronica(this); }
+			set { OpenAccessEnhancedSet_emissaoeletronica(this, value); }
 		}
 
 		/// <summary>
@@ -407,8 +407,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("ufemissorcte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 2, SqlType = "varchar")]
 		public virtual string Ufemissorcte
 		{
-			get { return this.OpenAccessEnhancedGet_ufemissorcte(this); }
-			set { this.OpenAccessEnhancedSet_ufemissorcte(this, value); }
+			get { return OpenAccessEnhancedGet_ufemissorcte(this); }
+			set { OpenAccessEnhancedSet_ufemissorcte(this, value); }
 		}
 
 		/// <summary>
@@ -418,8 +418,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("numerolotecte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int64, IsNullable = true, SqlType = "int8")]
 		public virtual long? Numerolotecte
 		{
-			get { return this.OpenAccessEnhancedGet_numerolotecte(this); }
-			set { this.OpenAccessEnhancedSet_numerolotecte(this, value); }
+			get { return OpenAccessEnhancedGet_numerolotecte(this); }
+			set { OpenAccessEnhancedSet_numerolotecte(this, value); }
 		}
 
 		/// <summary>
@@ -429,16 +429,16 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("ambienteemissaocte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Ambienteemissaocte
 		{
-			get { return this.OpenAccessEnhancedGet_ambienteemissaocte(this); }
-			set { this.OpenAccessEnhancedSet_ambienteemissaocte(this, value); }
+			get { return OpenAccessEnhancedGet_ambienteemissaocte(this); }
+			set { OpenAccessEnhancedSet_ambienteemissaocte(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_contingenciacte")]
 		[global::Telerik.OpenAccess.ColumnAttribute("contingenciacte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Contingenciacte
 		{
-			get { return this.OpenAccessEnhancedGet_contingenciacte(this); }
-			set { this.OpenAccessEnhancedSet_contingenciacte(this, value); }
+			get { return OpenAccessEnhancedGet_contingenciacte(this); }
+			set { OpenAccessEnhancedSet_contingenciacte(this, value); }
 		}
 
 		/// <summary>
@@ -449,8 +449,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("situacaocte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Situacaocte
 		{
-			get { return this.OpenAccessEnhancedGet_situacaocte(this); }
-			set { this.OpenAccessEnhancedSet_situacaocte(this, value); }
+			get { return OpenAccessEnhancedGet_situacaocte(this); }
+			set { OpenAccessEnhancedSet_situacaocte(this, value); }
 		}
 
 		/// <summary>
@@ -461,8 +461,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("chaveacessocte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 44, SqlType = "varchar")]
 		public virtual string Chaveacessocte
 		{
-			get { return this.OpenAccessEnhancedGet_chaveacessocte(this); }
-			set { this.OpenAccessEnhancedSet_chaveacessocte(this, value); }
+			get { return OpenAccessEnhancedGet_chaveacessocte(this); }
+			set { OpenAccessEnhancedSet_chaveacessocte(this, value); }
 		}
 
 		/// <summary>
@@ -473,8 +473,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("numeroprotocolocte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Numeroprotocolocte
 		{
-			get { return this.OpenAccessEnhancedGet_numeroprotocolocte(this); }
-			set { this.OpenAccessEnhancedSet_numeroprotocolocte(this, value); }
+			get { return OpenAccessEnhancedGet_numeroprotocolocte(this); }
+			set { OpenAccessEnhancedSet_numeroprotocolocte(this, value); }
 		}
 
 		/// <summary>
@@ -484,8 +484,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("dacteimpressa", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Dacteimpressa
 		{
-			get { return this.OpenAccessEnhancedGet_dacteimpressa(this); }
-			set { this.OpenAccessEnhancedSet_dacteimpressa(this, value); }
+			get { return OpenAccessEnhancedGet_dacteimpressa(this); }
+			set { OpenAccessEnhancedSet_dacteimpressa(this, value); }
 		}
 
 		/// <summary>
@@ -495,8 +495,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("numeroprotocolocancelamentocte", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int64, IsNullable = true, SqlType = "int8")]
 		public virtual long? Numeroprotocolocancelamentocte
 		{
-			get { return this.OpenAccessEnhancedGet_numeroprotocolocancelamentocte(this); }
-			set { this.OpenAccessEnhancedSet_numeroprotocolocancelamentocte(this, value); }
+			get { return OpenAccessEnhancedGet_numeroprotocolocancelamentocte(this); }
+			set { OpenAccessEnhancedSet_numeroprotocolocancelamentocte(this, value); }
 		}
 
 		/// <summary>
@@ -507,64 +507,64 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("empresalocadoveiculo", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Empresalocadoveiculo
 		{
-			get { return this.OpenAccessEnhancedGet_empresalocadoveiculo(this); }
-			set { this.OpenAccessEnhancedSet_empresalocadoveiculo(this, value); }
+			get { return OpenAccessEnhancedGet_empresalocadoveiculo(this); }
+			set { OpenAccessEnhancedSet_empresalocadoveiculo(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_filiallocadoveiculo")]
 		[global::Telerik.OpenAccess.ColumnAttribute("filiallocadoveiculo", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Filiallocadoveiculo
 		{
-			get { return this.OpenAccessEnhancedGet_filiallocadoveiculo(this); }
-			set { this.OpenAccessEnhancedSet_filiallocadoveiculo(this, value); }
+			get { return OpenAccessEnhancedGet_filiallocadoveiculo(this); }
+			set { OpenAccessEnhancedSet_filiallocadoveiculo(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_unidadelocadoveiculo")]
 		[global::Telerik.OpenAccess.ColumnAttribute("unidadelocadoveiculo", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Unidadelocadoveiculo
 		{
-			get { return this.OpenAccessEnhancedGet_unidadelocadoveiculo(this); }
-			set { this.OpenAccessEnhancedSet_unidadelocadoveiculo(this, value); }
+			get { return OpenAccessEnhancedGet_unidadelocadoveiculo(this); }
+			set { OpenAccessEnhancedSet_unidadelocadoveiculo(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_tipo")]
 		[global::Telerik.OpenAccess.ColumnAttribute("tipo", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Tipo
 		{
-			get { return this.OpenAccessEnhancedGet_tipo(this); }
-			set { this.OpenAccessEnhancedSet_tipo(this, value); }
+			get { return OpenAccessEnhancedGet_tipo(this); }
+			set { OpenAccessEnhancedSet_tipo(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_tiposervico")]
 		[global::Telerik.OpenAccess.ColumnAttribute("tiposervico", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Tiposervico
 		{
-			get { return this.OpenAccessEnhancedGet_tiposervico(this); }
-			set { this.OpenAccessEnhancedSet_tiposervico(this, value); }
+			get { return OpenAccessEnhancedGet_tiposervico(this); }
+			set { OpenAccessEnhancedSet_tiposervico(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_clienteretiradestino")]
 		[global::Telerik.OpenAccess.ColumnAttribute("clienteretiradestino", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Clienteretiradestino
 		{
-			get { return this.OpenAccessEnhancedGet_clienteretiradestino(this); }
-			set { this.OpenAccessEnhancedSet_clienteretiradestino(this, value); }
+			get { return OpenAccessEnhancedGet_clienteretiradestino(this); }
+			set { OpenAccessEnhancedSet_clienteretiradestino(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_icmsdiferido")]
 		[global::Telerik.OpenAccess.ColumnAttribute("icmsdiferido", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Icmsdiferido
 		{
-			get { return this.OpenAccessEnhancedGet_icmsdiferido(this); }
-			set { this.OpenAccessEnhancedSet_icmsdiferido(this, value); }
+			get { return OpenAccessEnhancedGet_icmsdiferido(this); }
+			set { OpenAccessEnhancedSet_icmsdiferido(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_segurofrete")]
 		[global::Telerik.OpenAccess.ColumnAttribute("segurofrete", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Segurofrete
 		{
-			get { return this.OpenAccessEnhancedGet_segurofrete(this); }
-			set { this.OpenAccessEnhancedSet_segurofrete(this, value); }
+			get { return OpenAccessEnhancedGet_segurofrete(this); }
+			set { OpenAccessEnhancedSet_segurofrete(this, value); }
 		}
 
 		/// <summary>
@@ -575,8 +575,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("percsegurofrete", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 8, Scale = 4, SqlType = "numeric")]
 		public virtual decimal? Percsegurofrete
 		{
-			get { return this.OpenAccessEnhancedGet_percsegurofrete(this); }
-			set { this.OpenAccessEnhancedSet_percsegurofrete(this, value); }
+			get { return OpenAccessEnhancedGet_percsegurofrete(this); }
+			set { OpenAccessEnhancedSet_percsegurofrete(this, value); }
 		}
 
 		/// <summary>
@@ -586,32 +586,32 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("atividadeveiculo", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 5, SqlType = "varchar")]
 		public virtual string Atividadeveiculo
 		{
-			get { return this.OpenAccessEnhancedGet_atividadeveiculo(this); }
-			set { this.OpenAccessEnhancedSet_atividadeveiculo(this, value); }
+			get { return OpenAccessEnhancedGet_atividadeveiculo(this); }
+			set { OpenAccessEnhancedSet_atividadeveiculo(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_lotacaoemissaoeletronica")]
 		[global::Telerik.OpenAccess.ColumnAttribute("lotacaoemissaoeletronica", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Lotacaoemissaoeletronica
 		{
-			get { return this.OpenAccessEnhancedGet_lotacaoemissaoeletronica(this); }
-			set { this.OpenAccessEnhancedSet_lotacaoemissaoeletronica(this, value); }
+			get { return OpenAccessEnhancedGet_lotacaoemissaoeletronica(this); }
+			set { OpenAccessEnhancedSet_lotacaoemissaoeletronica(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_codigoprojetoapisul")]
 		[global::Telerik.OpenAccess.ColumnAttribute("codigoprojetoapisul", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
 		public virtual int? Codigoprojetoapisul
 		{
-			get { return this.OpenAccessEnhancedGet_codigoprojetoapisul(this); }
-			set { this.OpenAccessEnhancedSet_codigoprojetoapisul(this, value); }
+			get { return OpenAccessEnhancedGet_codigoprojetoapisul(this); }
+			set { OpenAccessEnhancedSet_codigoprojetoapisul(this, value); }
 		}
 
 		[global::Telerik.OpenAccess.StorageAttribute("_limitecreditobloqueado")]
 		[global::Telerik.OpenAccess.ColumnAttribute("limitecreditobloqueado", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
 		public virtual int Limitecreditobloqueado
 		{
-			get { return this.OpenAccessEnhancedGet_limitecreditobloqueado(this); }
-			set { this.OpenAccessEnhancedSet_limitecreditobloqueado(this, value); }
+			get { return OpenAccessEnhancedGet_limitecreditobloqueado(this); }
+			set { OpenAccessEnhancedSet_limitecreditobloqueado(this, value); }
 		}
 
 		/// <summary>
@@ -621,8 +621,8 @@ namespace DrateVio.Web.Data
 		[global::Telerik.OpenAccess.ColumnAttribute("valorfreteformulaa", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Numeric, IsNullable = true, Length = 15, Scale = 2, SqlType = "numeric")]
 		public virtual decimal? Valorfreteformulaa
 		{
-			get { return this.OpenAccessEnhancedGet_valorfreteformulaa(this); }
-			set { this.OpenAccessEnhancedSet_valorfreteformulaa(this, value); }
+			get { return OpenAccessEnhancedGet_valorfreteformulaa(this); }
+			set { OpenAccessEnhancedSet_valorfreteformulaa(this, value); }
 		}
 		#endregion
 	}

@@ -24,11 +24,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseiss(this);
+                return OpenAccessEnhancedGet_valorbaseiss(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseiss(this, value);
+                OpenAccessEnhancedSet_valorbaseiss(this, value);
             }
         }
 		
@@ -44,11 +44,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseirrfretido(this);
+                return OpenAccessEnhancedGet_valorbaseirrfretido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseirrfretido(this, value);
+                OpenAccessEnhancedSet_valorbaseirrfretido(this, value);
             }
         }
 		
@@ -59,11 +59,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseirrf(this);
+                return OpenAccessEnhancedGet_valorbaseirrf(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseirrf(this, value);
+                OpenAccessEnhancedSet_valorbaseirrf(this, value);
             }
         }
 		
@@ -74,11 +74,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseipi(this);
+                return OpenAccessEnhancedGet_valorbaseipi(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseipi(this, value);
+                OpenAccessEnhancedSet_valorbaseipi(this, value);
             }
         }
 		
@@ -89,11 +89,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseinssretido(this);
+                return OpenAccessEnhancedGet_valorbaseinssretido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseinssretido(this, value);
+                OpenAccessEnhancedSet_valorbaseinssretido(this, value);
             }
         }
 		
@@ -104,11 +104,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseinss(this);
+                return OpenAccessEnhancedGet_valorbaseinss(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseinss(this, value);
+                OpenAccessEnhancedSet_valorbaseinss(this, value);
             }
         }
 		
@@ -119,11 +119,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseicmsretido(this);
+                return OpenAccessEnhancedGet_valorbaseicmsretido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseicmsretido(this, value);
+                OpenAccessEnhancedSet_valorbaseicmsretido(this, value);
             }
         }
 		
@@ -134,11 +134,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbaseicms(this);
+                return OpenAccessEnhancedGet_valorbaseicms(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbaseicms(this, value);
+                OpenAccessEnhancedSet_valorbaseicms(this, value);
             }
         }
 		
@@ -149,11 +149,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbasecsllretido(this);
+                return OpenAccessEnhancedGet_valorbasecsllretido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbasecsllretido(this, value);
+                OpenAccessEnhancedSet_valorbasecsllretido(this, value);
             }
         }
 		
@@ -164,11 +164,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbasecsll(this);
+                return OpenAccessEnhancedGet_valorbasecsll(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbasecsll(this, value);
+                OpenAccessEnhancedSet_valorbasecsll(this, value);
             }
         }
 		
@@ -179,11 +179,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbasecofinsretido(this);
+                return OpenAccessEnhancedGet_valorbasecofinsretido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbasecofinsretido(this, value);
+                OpenAccessEnhancedSet_valorbasecofinsretido(this, value);
             }
         }
 		
@@ -194,11 +194,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_valorbasecofins(this);
+                return OpenAccessEnhancedGet_valorbasecofins(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_valorbasecofins(this, value);
+                OpenAccessEnhancedSet_valorbasecofins(this, value);
             }
         }
 		
@@ -213,11 +213,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_utilizardestinatarioclientenfseparacao(this);
+                return OpenAccessEnhancedGet_utilizardestinatarioclientenfseparacao(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_utilizardestinatarioclientenfseparacao(this, value);
+                OpenAccessEnhancedSet_utilizardestinatarioclientenfseparacao(this, value);
             }
         }
 		
@@ -232,11 +232,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_usuariomarkmanifesto(this);
+                return OpenAccessEnhancedGet_usuariomarkmanifesto(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_usuariomarkmanifesto(this, value);
+                OpenAccessEnhancedSet_usuariomarkmanifesto(this, value);
             }
         }
 		
@@ -247,11 +247,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_usuariomark(this);
+                return OpenAccessEnhancedGet_usuariomark(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_usuariomark(this, value);
+                OpenAccessEnhancedSet_usuariomark(this, value);
             }
         }
 		
@@ -262,11 +262,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_usuarioemissor(this);
+                return OpenAccessEnhancedGet_usuarioemissor(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_usuarioemissor(this, value);
+                OpenAccessEnhancedSet_usuarioemissor(this, value);
             }
         }
 		
@@ -282,11 +282,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_unidadenotafiscalsaidaretorno(this);
+                return OpenAccessEnhancedGet_unidadenotafiscalsaidaretorno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_unidadenotafiscalsaidaretorno(this, value);
+                OpenAccessEnhancedSet_unidadenotafiscalsaidaretorno(this, value);
             }
         }
 		
@@ -302,11 +302,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_unidadenotafiscalsaidacontaordem(this);
+                return OpenAccessEnhancedGet_unidadenotafiscalsaidacontaordem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_unidadenotafiscalsaidacontaordem(this, value);
+                OpenAccessEnhancedSet_unidadenotafiscalsaidacontaordem(this, value);
             }
         }
 		
@@ -321,11 +321,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_unidadenforigem(this);
+                return OpenAccessEnhancedGet_unidadenforigem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_unidadenforigem(this, value);
+                OpenAccessEnhancedSet_unidadenforigem(this, value);
             }
         }
 		
@@ -336,11 +336,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_unidadecarteira(this);
+                return OpenAccessEnhancedGet_unidadecarteira(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_unidadecarteira(this, value);
+                OpenAccessEnhancedSet_unidadecarteira(this, value);
             }
         }
 		
@@ -359,8 +359,8 @@ namespace DrateVio.Web.Data
 			// backing field, so the ORM can lazy-load the value and track changes; reading or
 			// writing a storage field directly would bypass dirty tracking and the change would
 			// not be persisted.
-			get { return this.OpenAccessEnhancedGet_unidade(this); }
-			set { this.OpenAccessEnhancedSet_unidade(this, value ); } 
+			get { return OpenAccessEnhancedGet_unidade(this); }
+			set { OpenAccessEnhancedSet_unidade(this, value ); } 
 		}
 		
 		
@@ -374,11 +374,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ufemissornfe(this);
+                return OpenAccessEnhancedGet_ufemissornfe(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_ufemissornfe(this, value);
+                OpenAccessEnhancedSet_ufemissornfe(this, value);
             }
         }
 		
@@ -392,11 +392,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_transferenciaestoquewms(this);
+                return OpenAccessEnhancedGet_transferenciaestoquewms(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_transferenciaestoquewms(this, value);
+                OpenAccessEnhancedSet_transferenciaestoquewms(this, value);
             }
         }
 		
@@ -407,11 +407,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipovenda(this);
+                return OpenAccessEnhancedGet_tipovenda(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tipovenda(this, value);
+                OpenAccessEnhancedSet_tipovenda(this, value);
             }
         }
 		
@@ -422,11 +422,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipooperacao(this);
+                return OpenAccessEnhancedGet_tipooperacao(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tipooperacao(this, value);
+                OpenAccessEnhancedSet_tipooperacao(this, value);
             }
         }
 		
@@ -437,11 +437,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tiponotafiscal(this);
+                return OpenAccessEnhancedGet_tiponotafiscal(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tiponotafiscal(this, value);
+                OpenAccessEnhancedSet_tiponotafiscal(this, value);
             }
         }
 		
@@ -452,11 +452,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipomovimento(this);
+                return OpenAccessEnhancedGet_tipomovimento(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tipomovimento(this, value);
+                OpenAccessEnhancedSet_tipomovimento(this, value);
             }
         }
 		
@@ -470,11 +470,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipoinclusao(this);
+                return OpenAccessEnhancedGet_tipoinclusao(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tipoinclusao(this, value);
+                OpenAccessEnhancedSet_tipoinclusao(this, value);
             }
         }
 		
@@ -485,11 +485,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipodocumento(this);
+                return OpenAccessEnhancedGet_tipodocumento(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tipodocumento(this, value);
+                OpenAccessEnhancedSet_tipodocumento(this, value);
             }
         }
 		
@@ -500,11 +500,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tabelapreco(this);
+                return OpenAccessEnhancedGet_tabelapreco(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tabelapreco(this, value);
+                OpenAccessEnhancedSet_tabelapreco(this, value);
             }
         }
 		
@@ -518,11 +518,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_submodalpedido(this);
+                return OpenAccessEnhancedGet_submodalpedido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_submodalpedido(this, value);
+                OpenAccessEnhancedSet_submodalpedido(this, value);
             }
         }
 		
@@ -536,11 +536,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_situacaotributariadespesa(this);
+                return OpenAccessEnhancedGet_situacaotributariadespesa(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_situacaotributariadespesa(this, value);
+                OpenAccessEnhancedSet_situacaotributariadespesa(this, value);
             }
         }
 		
@@ -554,11 +554,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_situacaopedido(this);
+                return OpenAccessEnhancedGet_situacaopedido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_situacaopedido(this, value);
+                OpenAccessEnhancedSet_situacaopedido(this, value);
             }
         }
 		
@@ -572,11 +572,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_situacaonfe(this);
+                return OpenAccessEnhancedGet_situacaonfe(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_situacaonfe(this, value);
+                OpenAccessEnhancedSet_situacaonfe(this, value);
             }
         }
 		
@@ -587,11 +587,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_serienotafiscalsaidaretorno(this);
+                return OpenAccessEnhancedGet_serienotafiscalsaidaretorno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_serienotafiscalsaidaretorno(this, value);
+                OpenAccessEnhancedSet_serienotafiscalsaidaretorno(this, value);
             }
         }
 		
@@ -602,11 +602,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_serienotafiscalsaidacontaordem(this);
+                return OpenAccessEnhancedGet_serienotafiscalsaidacontaordem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_serienotafiscalsaidacontaordem(this, value);
+                OpenAccessEnhancedSet_serienotafiscalsaidacontaordem(this, value);
             }
         }
 		
@@ -617,11 +617,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_serienforigem(this);
+                return OpenAccessEnhancedGet_serienforigem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_serienforigem(this, value);
+                OpenAccessEnhancedSet_serienforigem(this, value);
             }
         }
 		
@@ -635,8 +635,8 @@ namespace DrateVio.Web.Data
 		[Telerik.OpenAccess.ColumnAttribute("serie", OpenAccessType=OpenAccessType.Int32, SqlType="int4", IsPrimaryKey=true)]
 		public virtual  int Serie
 		{
-			get { return this.OpenAccessEnhancedGet_serie(this); }
-			set { this.OpenAccessEnhancedSet_serie(this, value ); } 
+			get { return OpenAccessEnhancedGet_serie(this); }
+			set { OpenAccessEnhancedSet_serie(this, value ); } 
 		}
 		
 		
@@ -649,11 +649,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_semaforoestoque(this);
+                return OpenAccessEnhancedGet_semaforoestoque(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_semaforoestoque(this, value);
+                OpenAccessEnhancedSet_semaforoestoque(this, value);
             }
         }
 		
@@ -664,11 +664,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_semaforo(this);
+                return OpenAccessEnhancedGet_semaforo(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_semaforo(this, value);
+                OpenAccessEnhancedSet_semaforo(this, value);
             }
         }
 		
@@ -682,11 +682,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_rotawms(this);
+                return OpenAccessEnhancedGet_rotawms(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_rotawms(this, value);
+                OpenAccessEnhancedSet_rotawms(this, value);
             }
         }
 		
@@ -701,11 +701,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_rota(this);
+                return OpenAccessEnhancedGet_rota(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_rota(this, value);
+                OpenAccessEnhancedSet_rota(this, value);
             }
         }
 		
@@ -720,11 +720,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_romaneioembarque(this);
+                return OpenAccessEnhancedGet_romaneioembarque(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_romaneioembarque(this, value);
+                OpenAccessEnhancedSet_romaneioembarque(this, value);
             }
         }
 		
@@ -735,11 +735,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_reentrega(this);
+                return OpenAccessEnhancedGet_reentrega(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_reentrega(this, value);
+                OpenAccessEnhancedSet_reentrega(this, value);
             }
         }
 		
@@ -750,11 +750,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_reduzidosubstituicaotributaria(this);
+                return OpenAccessEnhancedGet_reduzidosubstituicaotributaria(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_reduzidosubstituicaotributaria(this, value);
+                OpenAccessEnhancedSet_reduzidosubstituicaotributaria(this, value);
             }
         }
 		
@@ -765,11 +765,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_reduzidoseguro(this);
+                return OpenAccessEnhancedGet_reduzidoseguro(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_reduzidoseguro(this, value);
+                OpenAccessEnhancedSet_reduzidoseguro(this, value);
             }
         }
 		
@@ -780,11 +780,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_reduzidooutrasdespesasacessorias(this);
+                return OpenAccessEnhancedGet_reduzidooutrasdespesasacessorias(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_reduzidooutrasdespesasacessorias(this, value);
+                OpenAccessEnhancedSet_reduzidooutrasdespesasacessorias(this, value);
             }
         }
 		
@@ -795,11 +795,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_reduzidofrete(this);
+                return OpenAccessEnhancedGet_reduzidofrete(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_reduzidofrete(this, value);
+                OpenAccessEnhancedSet_reduzidofrete(this, value);
             }
         }
 		
@@ -810,11 +810,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_reduzidodesconto(this);
+                return OpenAccessEnhancedGet_reduzidodesconto(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_reduzidodesconto(this, value);
+                OpenAccessEnhancedSet_reduzidodesconto(this, value);
             }
         }
 		
@@ -825,11 +825,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_quantidadetotalvolumes(this);
+                return OpenAccessEnhancedGet_quantidadetotalvolumes(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_quantidadetotalvolumes(this, value);
+                OpenAccessEnhancedSet_quantidadetotalvolumes(this, value);
             }
         }
 		
@@ -844,11 +844,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_placa(this);
+                return OpenAccessEnhancedGet_placa(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_placa(this, value);
+                OpenAccessEnhancedSet_placa(this, value);
             }
         }
 		
@@ -864,11 +864,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pesoliquido(this);
+                return OpenAccessEnhancedGet_pesoliquido(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pesoliquido(this, value);
+                OpenAccessEnhancedSet_pesoliquido(this, value);
             }
         }
 		
@@ -879,11 +879,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pesobruto(this);
+                return OpenAccessEnhancedGet_pesobruto(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pesobruto(this, value);
+                OpenAccessEnhancedSet_pesobruto(this, value);
             }
         }
 		
@@ -899,11 +899,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_percdesconto(this);
+                return OpenAccessEnhancedGet_percdesconto(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_percdesconto(this, value);
+                OpenAccessEnhancedSet_percdesconto(this, value);
             }
         }
 		
@@ -918,11 +918,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_percaliquotaicmsfrete(this);
+                return OpenAccessEnhancedGet_percaliquotaicmsfrete(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_percaliquotaicmsfrete(this, value);
+                OpenAccessEnhancedSet_percaliquotaicmsfrete(this, value);
             }
         }
 		
@@ -937,11 +937,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_numeroprotocolonfe(this);
+                return OpenAccessEnhancedGet_numeroprotocolonfe(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_numeroprotocolonfe(this, value);
+                OpenAccessEnhancedSet_numeroprotocolonfe(this, value);
             }
         }
 		
@@ -956,11 +956,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_numeroprotocolocancelamentonfe(this);
+                return OpenAccessEnhancedGet_numeroprotocolocancelamentonfe(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_numeroprotocolocancelamentonfe(this, value);
+                OpenAccessEnhancedSet_numeroprotocolocancelamentonfe(this, value);
             }
         }
 		
@@ -975,11 +975,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_numeronotafiscalsaidaretorno(this);
+                return OpenAccessEnhancedGet_numeronotafiscalsaidaretorno(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_numeronotafiscalsaidaretorno(this, value);
+                OpenAccessEnhancedSet_numeronotafiscalsaidaretorno(this, value);
             }
         }
 		
@@ -994,11 +994,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_numeronotafiscalsaidacontaordem(this);
+                return OpenAccessEnhancedGet_numeronotafiscalsaidacontaordem(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_numeronotafiscalsaidacontaordem(this, value);
+                OpenAccessEnhancedSet_numeronotafiscalsaidacontaordem(this, value);
             }
         }
 			}

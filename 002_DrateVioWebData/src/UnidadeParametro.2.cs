@@ -22,12 +22,12 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
         get{
             // Reads go through the enhanced getter rather than a plain field. This lets the ORM
             // load the value on demand and keep the object's state in the scope consistent.
-            return this.OpenAccessEnhancedGet_utilizarnumeracaodocumentoporfilial(this);
+            return OpenAccessEnhancedGet_utilizarnumeracaodocumentoporfilial(this);
         }
         set{
             // Writes go through the enhanced setter so the change is recorded and flushed on
             // commit. Assigning the backing field directly would bypass that tracking.
-            this.OpenAccessEnhancedSet_utilizarnumeracaodocumentoporfilial(this, value);
+            OpenAccessEnhancedSet_utilizarnumeracaodocumentoporfilial(this, value);
         }
     }
     
@@ -39,10 +39,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizarmensagemcliente")]
     public virtual System.Nullable<int> Utilizarmensagemcliente{
         get{
-            return this.OpenAccessEnhancedGet_utilizarmensagemcliente(this);
+            return OpenAccessEnhancedGet_utilizarmensagemcliente(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarmensagemcliente(this, value);
+            OpenAccessEnhancedSet_utilizarmensagemcliente(this, value);
         }
     }
     
@@ -54,10 +54,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizariss", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizariss{
         get{
-            return this.OpenAccessEnhancedGet_utilizariss(this);
+            return OpenAccessEnhancedGet_utilizariss(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizariss(this, value);
+            OpenAccessEnhancedSet_utilizariss(this, value);
         }
     }
     
@@ -65,10 +65,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizarformulariocasadoconhecimentoafretamento")]
     public virtual int Utilizarformulariocasadoconhecimentoafretamento{
         get{
-            return this.OpenAccessEnhancedGet_utilizarformulariocasadoconhecimentoafretamento(this);
+            return OpenAccessEnhancedGet_utilizarformulariocasadoconhecimentoafretamento(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarformulariocasadoconhecimentoafretamento(this, value);
+            OpenAccessEnhancedSet_utilizarformulariocasadoconhecimentoafretamento(this, value);
         }
     }
     
@@ -76,10 +76,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizarfinalizar", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizarfinalizar{
         get{
-            return this.OpenAccessEnhancedGet_utilizarfinalizar(this);
+            return OpenAccessEnhancedGet_utilizarfinalizar(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarfinalizar(this, value);
+            OpenAccessEnhancedSet_utilizarfinalizar(this, value);
         }
     }
     
@@ -87,10 +87,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizaretiquetaidentificacaovolume")]
     public virtual int Utilizaretiquetaidentificacaovolume{
         get{
-            return this.OpenAccessEnhancedGet_utilizaretiquetaidentificacaovolume(this);
+            return OpenAccessEnhancedGet_utilizaretiquetaidentificacaovolume(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizaretiquetaidentificacaovolume(this, value);
+            OpenAccessEnhancedSet_utilizaretiquetaidentificacaovolume(this, value);
         }
     }
     
@@ -98,10 +98,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizarenderecoentrega")]
     public virtual System.Nullable<int> Utilizarenderecoentrega{
         get{
-            return this.OpenAccessEnhancedGet_utilizarenderecoentrega(this);
+            return OpenAccessEnhancedGet_utilizarenderecoentrega(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarenderecoentrega(this, value);
+            OpenAccessEnhancedSet_utilizarenderecoentrega(this, value);
         }
     }
     
@@ -109,10 +109,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizarenderecocoleta", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizarenderecocoleta{
         get{
-            return this.OpenAccessEnhancedGet_utilizarenderecocoleta(this);
+            return OpenAccessEnhancedGet_utilizarenderecocoleta(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarenderecocoleta(this, value);
+            OpenAccessEnhancedSet_utilizarenderecocoleta(this, value);
         }
     }
     
@@ -120,10 +120,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizarconsistirpercvalormaximofreterecebido", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizarconsistirpercvalormaximofreterecebido{
         get{
-            return this.OpenAccessEnhancedGet_utilizarconsistirpercvalormaximofreterecebido(this);
+            return OpenAccessEnhancedGet_utilizarconsistirpercvalormaximofreterecebido(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarconsistirpercvalormaximofreterecebido(this, value);
+            OpenAccessEnhancedSet_utilizarconsistirpercvalormaximofreterecebido(this, value);
         }
     }
     
@@ -131,10 +131,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizarcompensacaodespesaexterior")]
     public virtual int Utilizarcompensacaodespesaexterior{
         get{
-            return this.OpenAccessEnhancedGet_utilizarcompensacaodespesaexterior(this);
+            return OpenAccessEnhancedGet_utilizarcompensacaodespesaexterior(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarcompensacaodespesaexterior(this, value);
+            OpenAccessEnhancedSet_utilizarcompensacaodespesaexterior(this, value);
         }
     }
     
@@ -142,10 +142,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizarcalculofrete", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizarcalculofrete{
         get{
-            return this.OpenAccessEnhancedGet_utilizarcalculofrete(this);
+            return OpenAccessEnhancedGet_utilizarcalculofrete(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarcalculofrete(this, value);
+            OpenAccessEnhancedSet_utilizarcalculofrete(this, value);
         }
     }
     
@@ -153,10 +153,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizarbasefretecontratadofretefreteirodocumento")]
     public virtual int Utilizarbasefretecontratadofretefreteirodocumento{
         get{
-            return this.OpenAccessEnhancedGet_utilizarbasefretecontratadofretefreteirodocumento(this);
+            return OpenAccessEnhancedGet_utilizarbasefretecontratadofretefreteirodocumento(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarbasefretecontratadofretefreteirodocumento(this, value);
+            OpenAccessEnhancedSet_utilizarbasefretecontratadofretefreteirodocumento(this, value);
         }
     }
     
@@ -164,10 +164,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizarbasecustoviagemfrotapropria")]
     public virtual int Utilizarbasecustoviagemfrotapropria{
         get{
-            return this.OpenAccessEnhancedGet_utilizarbasecustoviagemfrotapropria(this);
+            return OpenAccessEnhancedGet_utilizarbasecustoviagemfrotapropria(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarbasecustoviagemfrotapropria(this, value);
+            OpenAccessEnhancedSet_utilizarbasecustoviagemfrotapropria(this, value);
         }
     }
     
@@ -175,10 +175,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizarassociarveiculo", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizarassociarveiculo{
         get{
-            return this.OpenAccessEnhancedGet_utilizarassociarveiculo(this);
+            return OpenAccessEnhancedGet_utilizarassociarveiculo(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizarassociarveiculo(this, value);
+            OpenAccessEnhancedSet_utilizarassociarveiculo(this, value);
         }
     }
     
@@ -186,10 +186,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizaportariacrossdockingdescargatransferencia")]
     public virtual int Utilizaportariacrossdockingdescargatransferencia{
         get{
-            return this.OpenAccessEnhancedGet_utilizaportariacrossdockingdescargatransferencia(this);
+            return OpenAccessEnhancedGet_utilizaportariacrossdockingdescargatransferencia(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizaportariacrossdockingdescargatransferencia(this, value);
+            OpenAccessEnhancedSet_utilizaportariacrossdockingdescargatransferencia(this, value);
         }
     }
     
@@ -197,10 +197,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizaportariacrossdockingdescargacoleta", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizaportariacrossdockingdescargacoleta{
         get{
-            return this.OpenAccessEnhancedGet_utilizaportariacrossdockingdescargacoleta(this);
+            return OpenAccessEnhancedGet_utilizaportariacrossdockingdescargacoleta(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizaportariacrossdockingdescargacoleta(this, value);
+            OpenAccessEnhancedSet_utilizaportariacrossdockingdescargacoleta(this, value);
         }
     }
     
@@ -208,10 +208,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizaportariacrossdockingcarregamentotransferencia")]
     public virtual int Utilizaportariacrossdockingcarregamentotransferencia{
         get{
-            return this.OpenAccessEnhancedGet_utilizaportariacrossdockingcarregamentotransferencia(this);
+            return OpenAccessEnhancedGet_utilizaportariacrossdockingcarregamentotransferencia(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizaportariacrossdockingcarregamentotransferencia(this, value);
+            OpenAccessEnhancedSet_utilizaportariacrossdockingcarregamentotransferencia(this, value);
         }
     }
     
@@ -219,10 +219,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("utilizaportariacrossdockingcarregamentoentrega", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Utilizaportariacrossdockingcarregamentoentrega{
         get{
-            return this.OpenAccessEnhancedGet_utilizaportariacrossdockingcarregamentoentrega(this);
+            return OpenAccessEnhancedGet_utilizaportariacrossdockingcarregamentoentrega(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizaportariacrossdockingcarregamentoentrega(this, value);
+            OpenAccessEnhancedSet_utilizaportariacrossdockingcarregamentoentrega(this, value);
         }
     }
     
@@ -230,10 +230,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_utilizaconferenciacarregamento")]
     public virtual System.Nullable<int> Utilizaconferenciacarregamento{
         get{
-            return this.OpenAccessEnhancedGet_utilizaconferenciacarregamento(this);
+            return OpenAccessEnhancedGet_utilizaconferenciacarregamento(this);
         }
         set{
-            this.OpenAccessEnhancedSet_utilizaconferenciacarregamento(this, value);
+            OpenAccessEnhancedSet_utilizaconferenciacarregamento(this, value);
         }
     }
     
@@ -241,10 +241,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("unidadegerartransferenciamercadoria", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Unidadegerartransferenciamercadoria{
         get{
-            return this.OpenAccessEnhancedGet_unidadegerartransferenciamercadoria(this);
+            return OpenAccessEnhancedGet_unidadegerartransferenciamercadoria(this);
         }
         set{
-            this.OpenAccessEnhancedSet_unidadegerartransferenciamercadoria(this, value);
+            OpenAccessEnhancedSet_unidadegerartransferenciamercadoria(this, value);
         }
     }
     
@@ -252,10 +252,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_unidadeestoquepneu")]
     public virtual System.Nullable<int> Unidadeestoquepneu{
         get{
-            return this.OpenAccessEnhancedGet_unidadeestoquepneu(this);
+            return OpenAccessEnhancedGet_unidadeestoquepneu(this);
         }
         set{
-            this.OpenAccessEnhancedSet_unidadeestoquepneu(this, value);
+            OpenAccessEnhancedSet_unidadeestoquepneu(this, value);
         }
     }
     
@@ -268,13 +268,13 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_unidade")]
     public virtual int Unidade{
         get{
-            return this.OpenAccessEnhancedGet_unidade(this);
+            return OpenAccessEnhancedGet_unidade(this);
         }
         set{
             // The setter goes through the enhanced accessor like every other field. On a key field
             // this means the ORM sees an identity change, so it should be set before the object is
             // added to a scope.
-            this.OpenAccessEnhancedSet_unidade(this, value);
+            OpenAccessEnhancedSet_unidade(this, value);
         }
     }
     
@@ -282,10 +282,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_trocarnumeroafretamentoaposimpressaomanifesto")]
     public virtual int Trocarnumeroafretamentoaposimpressaomanifesto{
         get{
-            return this.OpenAccessEnhancedGet_trocarnumeroafretamentoaposimpressaomanifesto(this);
+            return OpenAccessEnhancedGet_trocarnumeroafretamentoaposimpressaomanifesto(this);
         }
         set{
-            this.OpenAccessEnhancedSet_trocarnumeroafretamentoaposimpressaomanifesto(this, value);
+            OpenAccessEnhancedSet_trocarnumeroafretamentoaposimpressaomanifesto(this, value);
         }
     }
     
@@ -293,10 +293,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipopadraomanifesto", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Tipopadraomanifesto{
         get{
-            return this.OpenAccessEnhancedGet_tipopadraomanifesto(this);
+            return OpenAccessEnhancedGet_tipopadraomanifesto(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipopadraomanifesto(this, value);
+            OpenAccessEnhancedSet_tipopadraomanifesto(this, value);
         }
     }
     
@@ -304,10 +304,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipooperacaopadrao")]
     public virtual System.Nullable<int> Tipooperacaopadrao{
         get{
-            return this.OpenAccessEnhancedGet_tipooperacaopadrao(this);
+            return OpenAccessEnhancedGet_tipooperacaopadrao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipooperacaopadrao(this, value);
+            OpenAccessEnhancedSet_tipooperacaopadrao(this, value);
         }
     }
     
@@ -315,10 +315,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipoimpressaoetiqueta")]
     public virtual int Tipoimpressaoetiqueta{
         get{
-            return this.OpenAccessEnhancedGet_tipoimpressaoetiqueta(this);
+            return OpenAccessEnhancedGet_tipoimpressaoetiqueta(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipoimpressaoetiqueta(this, value);
+            OpenAccessEnhancedSet_tipoimpressaoetiqueta(this, value);
         }
     }
     
@@ -326,10 +326,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipofretepadrao", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Tipofretepadrao{
         get{
-            return this.OpenAccessEnhancedGet_tipofretepadrao(this);
+            return OpenAccessEnhancedGet_tipofretepadrao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipofretepadrao(this, value);
+            OpenAccessEnhancedSet_tipofretepadrao(this, value);
         }
     }
     
@@ -337,10 +337,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipofreteobrigatorio")]
     public virtual int Tipofreteobrigatorio{
         get{
-            return this.OpenAccessEnhancedGet_tipofreteobrigatorio(this);
+            return OpenAccessEnhancedGet_tipofreteobrigatorio(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipofreteobrigatorio(this, value);
+            OpenAccessEnhancedSet_tipofreteobrigatorio(this, value);
         }
     }
     
@@ -348,10 +348,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipodocumentobaserodoviarionacional", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Tipodocumentobaserodoviarionacional{
         get{
-            return this.OpenAccessEnhancedGet_tipodocumentobaserodoviarionacional(this);
+            return OpenAccessEnhancedGet_tipodocumentobaserodoviarionacional(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipodocumentobaserodoviarionacional(this, value);
+            OpenAccessEnhancedSet_tipodocumentobaserodoviarionacional(this, value);
         }
     }
     
@@ -359,10 +359,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipodocumentobaserodoviariointernacional", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Tipodocumentobaserodoviariointernacional{
         get{
-            return this.OpenAccessEnhancedGet_tipodocumentobaserodoviariointernacional(this);
+            return OpenAccessEnhancedGet_tipodocumentobaserodoviariointernacional(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipodocumentobaserodoviariointernacional(this, value);
+            OpenAccessEnhancedSet_tipodocumentobaserodoviariointernacional(this, value);
         }
     }
     
@@ -370,10 +370,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipodocumentobaseaereonacional")]
     public virtual System.Nullable<int> Tipodocumentobaseaereonacional{
         get{
-            return this.OpenAccessEnhancedGet_tipodocumentobaseaereonacional(this);
+            return OpenAccessEnhancedGet_tipodocumentobaseaereonacional(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipodocumentobaseaereonacional(this, value);
+            OpenAccessEnhancedSet_tipodocumentobaseaereonacional(this, value);
         }
     }
     
@@ -386,10 +386,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipodocumento", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsPrimaryKey = true, SqlType = "int4")]
     public virtual int Tipodocumento{
         get{
-            return this.OpenAccessEnhancedGet_tipodocumento(this);
+            return OpenAccessEnhancedGet_tipodocumento(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipodocumento(this, value);
+            OpenAccessEnhancedSet_tipodocumento(this, value);
         }
     }
     
@@ -397,10 +397,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipocubagempadrao", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Tipocubagempadrao{
         get{
-            return this.OpenAccessEnhancedGet_tipocubagempadrao(this);
+            return OpenAccessEnhancedGet_tipocubagempadrao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocubagempadrao(this, value);
+            OpenAccessEnhancedSet_tipocubagempadrao(this, value);
         }
     }
     
@@ -408,10 +408,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipocontatoemaildespachoaduaneiroimportacao", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Tipocontatoemaildespachoaduaneiroimportacao{
         get{
-            return this.OpenAccessEnhancedGet_tipocontatoemaildespachoaduaneiroimportacao(this);
+            return OpenAccessEnhancedGet_tipocontatoemaildespachoaduaneiroimportacao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocontatoemaildespachoaduaneiroimportacao(this, value);
+            OpenAccessEnhancedSet_tipocontatoemaildespachoaduaneiroimportacao(this, value);
         }
     }
     
@@ -419,10 +419,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipocontatoemaildespachoaduaneiroexportacao")]
     public virtual System.Nullable<int> Tipocontatoemaildespachoaduaneiroexportacao{
         get{
-            return this.OpenAccessEnhancedGet_tipocontatoemaildespachoaduaneiroexportacao(this);
+            return OpenAccessEnhancedGet_tipocontatoemaildespachoaduaneiroexportacao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocontatoemaildespachoaduaneiroexportacao(this, value);
+            OpenAccessEnhancedSet_tipocontatoemaildespachoaduaneiroexportacao(this, value);
         }
     }
     
@@ -430,10 +430,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipocontatoemailcotacaofrete")]
     public virtual System.Nullable<int> Tipocontatoemailcotacaofrete{
         get{
-            return this.OpenAccessEnhancedGet_tipocontatoemailcotacaofrete(this);
+            return OpenAccessEnhancedGet_tipocontatoemailcotacaofrete(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocontatoemailcotacaofrete(this, value);
+            OpenAccessEnhancedSet_tipocontatoemailcotacaofrete(this, value);
         }
     }
     
@@ -441,10 +441,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipocontatoemailcoleta")]
     public virtual System.Nullable<int> Tipocontatoemailcoleta{
         get{
-            return this.OpenAccessEnhancedGet_tipocontatoemailcoleta(this);
+            return OpenAccessEnhancedGet_tipocontatoemailcoleta(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocontatoemailcoleta(this, value);
+            OpenAccessEnhancedSet_tipocontatoemailcoleta(this, value);
         }
     }
     
@@ -452,10 +452,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("tipocontato", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Tipocontato{
         get{
-            return this.OpenAccessEnhancedGet_tipocontato(this);
+            return OpenAccessEnhancedGet_tipocontato(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocontato(this, value);
+            OpenAccessEnhancedSet_tipocontato(this, value);
         }
     }
     
@@ -463,10 +463,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipocargapadrao")]
     public virtual System.Nullable<int> Tipocargapadrao{
         get{
-            return this.OpenAccessEnhancedGet_tipocargapadrao(this);
+            return OpenAccessEnhancedGet_tipocargapadrao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocargapadrao(this, value);
+            OpenAccessEnhancedSet_tipocargapadrao(this, value);
         }
     }
     
@@ -474,10 +474,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tipocargaobrigatorio")]
     public virtual int Tipocargaobrigatorio{
         get{
-            return this.OpenAccessEnhancedGet_tipocargaobrigatorio(this);
+            return OpenAccessEnhancedGet_tipocargaobrigatorio(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tipocargaobrigatorio(this, value);
+            OpenAccessEnhancedSet_tipocargaobrigatorio(this, value);
         }
     }
     
@@ -485,10 +485,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("textoemailimportacao", OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringVariableLength, IsNullable = true, SqlType = "varchar")]
     public virtual string Textoemailimportacao{
         get{
-            return this.OpenAccessEnhancedGet_textoemailimportacao(this);
+            return OpenAccessEnhancedGet_textoemailimportacao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_textoemailimportacao(this, value);
+            OpenAccessEnhancedSet_textoemailimportacao(this, value);
         }
     }
     
@@ -496,10 +496,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_textoemailexportacao")]
     public virtual string Textoemailexportacao{
         get{
-            return this.OpenAccessEnhancedGet_textoemailexportacao(this);
+            return OpenAccessEnhancedGet_textoemailexportacao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_textoemailexportacao(this, value);
+            OpenAccessEnhancedSet_textoemailexportacao(this, value);
         }
     }
     
@@ -507,10 +507,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("testardtemissaoadiantamento", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Testardtemissaoadiantamento{
         get{
-            return this.OpenAccessEnhancedGet_testardtemissaoadiantamento(this);
+            return OpenAccessEnhancedGet_testardtemissaoadiantamento(this);
         }
         set{
-            this.OpenAccessEnhancedSet_testardtemissaoadiantamento(this, value);
+            OpenAccessEnhancedSet_testardtemissaoadiantamento(this, value);
         }
     }
     
@@ -518,10 +518,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_tamanhonumeroparte2")]
     public virtual System.Nullable<int> Tamanhonumeroparte2{
         get{
-            return this.OpenAccessEnhancedGet_tamanhonumeroparte2(this);
+            return OpenAccessEnhancedGet_tamanhonumeroparte2(this);
         }
         set{
-            this.OpenAccessEnhancedSet_tamanhonumeroparte2(this, value);
+            OpenAccessEnhancedSet_tamanhonumeroparte2(this, value);
         }
     }
     
@@ -529,10 +529,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_sugerirveiculomotoristaassociarcoletadocumento")]
     public virtual int Sugerirveiculomotoristaassociarcoletadocumento{
         get{
-            return this.OpenAccessEnhancedGet_sugerirveiculomotoristaassociarcoletadocumento(this);
+            return OpenAccessEnhancedGet_sugerirveiculomotoristaassociarcoletadocumento(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirveiculomotoristaassociarcoletadocumento(this, value);
+            OpenAccessEnhancedSet_sugerirveiculomotoristaassociarcoletadocumento(this, value);
         }
     }
     
@@ -540,10 +540,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("sugerirveiculomotorista", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Sugerirveiculomotorista{
         get{
-            return this.OpenAccessEnhancedGet_sugerirveiculomotorista(this);
+            return OpenAccessEnhancedGet_sugerirveiculomotorista(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirveiculomotorista(this, value);
+            OpenAccessEnhancedSet_sugerirveiculomotorista(this, value);
         }
     }
     
@@ -551,10 +551,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("sugerirtabelafrete", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Sugerirtabelafrete{
         get{
-            return this.OpenAccessEnhancedGet_sugerirtabelafrete(this);
+            return OpenAccessEnhancedGet_sugerirtabelafrete(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirtabelafrete(this, value);
+            OpenAccessEnhancedSet_sugerirtabelafrete(this, value);
         }
     }
     
@@ -562,10 +562,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_sugerirremetente")]
     public virtual int Sugerirremetente{
         get{
-            return this.OpenAccessEnhancedGet_sugerirremetente(this);
+            return OpenAccessEnhancedGet_sugerirremetente(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirremetente(this, value);
+            OpenAccessEnhancedSet_sugerirremetente(this, value);
         }
     }
     
@@ -573,10 +573,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("sugerirnumero", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Sugerirnumero{
         get{
-            return this.OpenAccessEnhancedGet_sugerirnumero(this);
+            return OpenAccessEnhancedGet_sugerirnumero(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirnumero(this, value);
+            OpenAccessEnhancedSet_sugerirnumero(this, value);
         }
     }
     
@@ -584,10 +584,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_sugerirnaturezamercadoria")]
     public virtual int Sugerirnaturezamercadoria{
         get{
-            return this.OpenAccessEnhancedGet_sugerirnaturezamercadoria(this);
+            return OpenAccessEnhancedGet_sugerirnaturezamercadoria(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirnaturezamercadoria(this, value);
+            OpenAccessEnhancedSet_sugerirnaturezamercadoria(this, value);
         }
     }
     
@@ -595,10 +595,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("sugerirfilialunidadecomprovante", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Sugerirfilialunidadecomprovante{
         get{
-            return this.OpenAccessEnhancedGet_sugerirfilialunidadecomprovante(this);
+            return OpenAccessEnhancedGet_sugerirfilialunidadecomprovante(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirfilialunidadecomprovante(this, value);
+            OpenAccessEnhancedSet_sugerirfilialunidadecomprovante(this, value);
         }
     }
     
@@ -606,10 +606,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("sugerirespeciemercadoria", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, SqlType = "int4")]
     public virtual int Sugerirespeciemercadoria{
         get{
-            return this.OpenAccessEnhancedGet_sugerirespeciemercadoria(this);
+            return OpenAccessEnhancedGet_sugerirespeciemercadoria(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirespeciemercadoria(this, value);
+            OpenAccessEnhancedSet_sugerirespeciemercadoria(this, value);
         }
     }
     
@@ -617,10 +617,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_sugerirconsignatario")]
     public virtual int Sugerirconsignatario{
         get{
-            return this.OpenAccessEnhancedGet_sugerirconsignatario(this);
+            return OpenAccessEnhancedGet_sugerirconsignatario(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerirconsignatario(this, value);
+            OpenAccessEnhancedSet_sugerirconsignatario(this, value);
         }
     }
     
@@ -628,10 +628,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_sugerircentrocustosolicitacaomaterial")]
     public virtual int Sugerircentrocustosolicitacaomaterial{
         get{
-            return this.OpenAccessEnhancedGet_sugerircentrocustosolicitacaomaterial(this);
+            return OpenAccessEnhancedGet_sugerircentrocustosolicitacaomaterial(this);
         }
         set{
-            this.OpenAccessEnhancedSet_sugerircentrocustosolicitacaomaterial(this, value);
+            OpenAccessEnhancedSet_sugerircentrocustosolicitacaomaterial(this, value);
         }
     }
     
@@ -639,10 +639,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("servicopadrao", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, SqlType = "int4")]
     public virtual System.Nullable<int> Servicopadrao{
         get{
-            return this.OpenAccessEnhancedGet_servicopadrao(this);
+            return OpenAccessEnhancedGet_servicopadrao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_servicopadrao(this, value);
+            OpenAccessEnhancedSet_servicopadrao(this, value);
         }
     }
     
@@ -650,10 +650,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.StorageAttribute("_servicoisspadrao")]
     public virtual System.Nullable<int> Servicoisspadrao{
         get{
-            return this.OpenAccessEnhancedGet_servicoisspadrao(this);
+            return OpenAccessEnhancedGet_servicoisspadrao(this);
         }
         set{
-            this.OpenAccessEnhancedSet_servicoisspadrao(this, value);
+            OpenAccessEnhancedSet_servicoisspadrao(this, value);
         }
     }
     
@@ -666,10 +666,10 @@ public partial class UnidadeParametro: Telerik.OpenAccess.SPI.dataobjects.Persis
     [Telerik.OpenAccess.ColumnAttribute("seriepadraonotafiscalcliente", OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringVariableLength, IsNullable = true, SqlType = "varchar", Length = 3)]
     public virtual string Seriepadraonotafiscalcliente{
         get{
-            return this.OpenAccessEnhancedGet_seriepadraonotafiscalcliente(this);
+            return OpenAccessEnhancedGet_seriepadraonotafiscalcliente(this);
         }
         set{
-            this.OpenAccessEnhancedSet_seriepadraonotafiscalcliente(this, value);
+            OpenAccessEnhancedSet_seriepadraonotafiscalcliente(this, value);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace DrateVio.Web.Data
 			// reaches case 3 and provides _agenciacedente. With an inherited count of 2, slot 5
 			// reaches the same case. Any slot below the inherited count gives a negative index and
 			// falls through to the default branch.
-			switch (slot - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (slot - OpenAccessEnhancedInheritedFieldCount)
 			{
 				// The case numbers follow the fields in alphabetical order of their names. Each
 				// number is the only link between a slot and its field. Inserting, removing or

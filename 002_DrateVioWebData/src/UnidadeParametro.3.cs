@@ -22,7 +22,7 @@ namespace DrateVio.Web.Data
 				// Reads go through the OpenAccess enhanced accessor rather than a plain field, so
 				// the persistence layer can load the value and track the object's state. Keep this
 				// call instead of reading the "_seriepadrao" storage field directly.
-				return this.OpenAccessEnhancedGet_seriepadrao(this);
+				return OpenAccessEnhancedGet_seriepadrao(this);
 			}
 			set
 			{
@@ -30,7 +30,7 @@ namespace DrateVio.Web.Data
 				// the "seriepadrao" column on commit. Assigning the storage field directly would
 				// bypass that. Null is accepted and stored as SQL NULL because the column is
 				// nullable.
-				this.OpenAccessEnhancedSet_seriepadrao(this, value);
+				OpenAccessEnhancedSet_seriepadrao(this, value);
 			}
 		}
 
@@ -45,11 +45,11 @@ namespace DrateVio.Web.Data
 			// Nullable int4, unlike Sequencia, which is required.
 			get
 			{
-				return this.OpenAccessEnhancedGet_sequenciacontaapagar(this);
+				return OpenAccessEnhancedGet_sequenciacontaapagar(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sequenciacontaapagar(this, value);
+				OpenAccessEnhancedSet_sequenciacontaapagar(this, value);
 			}
 		}
 
@@ -65,13 +65,13 @@ namespace DrateVio.Web.Data
 			// property type is plain int, so a missing value cannot be expressed from this side.
 			get
 			{
-				return this.OpenAccessEnhancedGet_sequencia(this);
+				return OpenAccessEnhancedGet_sequencia(this);
 			}
 			set
 			{
 				// The value must fit in int4, which matches the range of a C# int, so no narrowing
 				// happens on save.
-				this.OpenAccessEnhancedSet_sequencia(this, value);
+				OpenAccessEnhancedSet_sequencia(this, value);
 			}
 		}
 
@@ -86,11 +86,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always stored.
 			get
 			{
-				return this.OpenAccessEnhancedGet_selecionardocumentosremessa(this);
+				return OpenAccessEnhancedGet_selecionardocumentosremessa(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_selecionardocumentosremessa(this, value);
+				OpenAccessEnhancedSet_selecionardocumentosremessa(this, value);
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace DrateVio.Web.Data
 			// Nullable int4. Null means no default is set.
 			get
 			{
-				return this.OpenAccessEnhancedGet_segurorcfdcpadrao(this);
+				return OpenAccessEnhancedGet_segurorcfdcpadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_segurorcfdcpadrao(this, value);
+				OpenAccessEnhancedSet_segurorcfdcpadrao(this, value);
 			}
 		}
 
@@ -125,13 +125,13 @@ namespace DrateVio.Web.Data
 			// one.
 			get
 			{
-				return this.OpenAccessEnhancedGet_secaoestoquepneu(this);
+				return OpenAccessEnhancedGet_secaoestoquepneu(this);
 			}
 			// The column is varchar with Length = 20. A longer string will not fit the mapped
 			// width, so callers should keep values to 20 characters or fewer.
 			set
 			{
-				this.OpenAccessEnhancedSet_secaoestoquepneu(this, value);
+				OpenAccessEnhancedSet_secaoestoquepneu(this, value);
 			}
 		}
 
@@ -146,11 +146,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always stored.
 			get
 			{
-				return this.OpenAccessEnhancedGet_replicardocumento(this);
+				return OpenAccessEnhancedGet_replicardocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_replicardocumento(this, value);
+				OpenAccessEnhancedSet_replicardocumento(this, value);
 			}
 		}
 
@@ -166,11 +166,11 @@ namespace DrateVio.Web.Data
 			// itself sets no width limit here.
 			get
 			{
-				return this.OpenAccessEnhancedGet_remeterparapadrao(this);
+				return OpenAccessEnhancedGet_remeterparapadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_remeterparapadrao(this, value);
+				OpenAccessEnhancedSet_remeterparapadrao(this, value);
 			}
 		}
 
@@ -185,11 +185,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always stored.
 			get
 			{
-				return this.OpenAccessEnhancedGet_remessapagamento(this);
+				return OpenAccessEnhancedGet_remessapagamento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_remessapagamento(this, value);
+				OpenAccessEnhancedSet_remessapagamento(this, value);
 			}
 		}
 
@@ -205,11 +205,11 @@ namespace DrateVio.Web.Data
 			// percentages, which may still be null while this column has a value.
 			get
 			{
-				return this.OpenAccessEnhancedGet_recalcularseguroreceitaacerto(this);
+				return OpenAccessEnhancedGet_recalcularseguroreceitaacerto(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_recalcularseguroreceitaacerto(this, value);
+				OpenAccessEnhancedSet_recalcularseguroreceitaacerto(this, value);
 			}
 		}
 
@@ -225,11 +225,11 @@ namespace DrateVio.Web.Data
 			// value set" rather than as zero.
 			get
 			{
-				return this.OpenAccessEnhancedGet_quilometragemmaximamanifestovazio(this);
+				return OpenAccessEnhancedGet_quilometragemmaximamanifestovazio(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_quilometragemmaximamanifestovazio(this, value);
+				OpenAccessEnhancedSet_quilometragemmaximamanifestovazio(this, value);
 			}
 		}
 
@@ -243,11 +243,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_quilometragemmaximamanifestocoletadistribuicao(this);
+				return OpenAccessEnhancedGet_quilometragemmaximamanifestocoletadistribuicao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_quilometragemmaximamanifestocoletadistribuicao(this, value);
+				OpenAccessEnhancedSet_quilometragemmaximamanifestocoletadistribuicao(this, value);
 			}
 		}
 
@@ -263,11 +263,11 @@ namespace DrateVio.Web.Data
 			// a label count.
 			get
 			{
-				return this.OpenAccessEnhancedGet_quantidaeetiquetaidentificacaovolumegerar(this);
+				return OpenAccessEnhancedGet_quantidaeetiquetaidentificacaovolumegerar(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_quantidaeetiquetaidentificacaovolumegerar(this, value);
+				OpenAccessEnhancedSet_quantidaeetiquetaidentificacaovolumegerar(this, value);
 			}
 		}
 
@@ -282,11 +282,11 @@ namespace DrateVio.Web.Data
 			// Nullable int4. Code that uses it as a limit needs a rule for null.
 			get
 			{
-				return this.OpenAccessEnhancedGet_quantidadedocumentosfatura(this);
+				return OpenAccessEnhancedGet_quantidadedocumentosfatura(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_quantidadedocumentosfatura(this, value);
+				OpenAccessEnhancedSet_quantidadedocumentosfatura(this, value);
 			}
 		}
 
@@ -301,11 +301,11 @@ namespace DrateVio.Web.Data
 			// Nullable int4. A null copy count has to be resolved by the caller before printing.
 			get
 			{
-				return this.OpenAccessEnhancedGet_quantidadecopiasimpressao(this);
+				return OpenAccessEnhancedGet_quantidadecopiasimpressao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_quantidadecopiasimpressao(this, value);
+				OpenAccessEnhancedSet_quantidadecopiasimpressao(this, value);
 			}
 		}
 
@@ -320,11 +320,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, unlike the nullable label quantity settings above it.
 			get
 			{
-				return this.OpenAccessEnhancedGet_portaimpressaoetiqueta(this);
+				return OpenAccessEnhancedGet_portaimpressaoetiqueta(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_portaimpressaoetiqueta(this, value);
+				OpenAccessEnhancedSet_portaimpressaoetiqueta(this, value);
 			}
 		}
 
@@ -339,11 +339,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always present even when no contact is meant.
 			get
 			{
-				return this.OpenAccessEnhancedGet_pessoacontatoemailcotacaofrete(this);
+				return OpenAccessEnhancedGet_pessoacontatoemailcotacaofrete(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pessoacontatoemailcotacaofrete(this, value);
+				OpenAccessEnhancedSet_pessoacontatoemailcotacaofrete(this, value);
 			}
 		}
 
@@ -359,11 +359,11 @@ namespace DrateVio.Web.Data
 			// always carries an integer for every search option.
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarredespacho(this);
+				return OpenAccessEnhancedGet_pesquisarredespacho(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarredespacho(this, value);
+				OpenAccessEnhancedSet_pesquisarredespacho(this, value);
 			}
 		}
 
@@ -377,11 +377,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarrecibo(this);
+				return OpenAccessEnhancedGet_pesquisarrecibo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarrecibo(this, value);
+				OpenAccessEnhancedSet_pesquisarrecibo(this, value);
 			}
 		}
 
@@ -395,11 +395,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarnotafiscalservico(this);
+				return OpenAccessEnhancedGet_pesquisarnotafiscalservico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarnotafiscalservico(this, value);
+				OpenAccessEnhancedSet_pesquisarnotafiscalservico(this, value);
 			}
 		}
 
@@ -413,11 +413,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarnotafiscalsaida(this);
+				return OpenAccessEnhancedGet_pesquisarnotafiscalsaida(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarnotafiscalsaida(this, value);
+				OpenAccessEnhancedSet_pesquisarnotafiscalsaida(this, value);
 			}
 		}
 
@@ -431,11 +431,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarnotafiscalcliente(this);
+				return OpenAccessEnhancedGet_pesquisarnotafiscalcliente(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarnotafiscalcliente(this, value);
+				OpenAccessEnhancedSet_pesquisarnotafiscalcliente(this, value);
 			}
 		}
 
@@ -449,11 +449,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarcrt(this);
+				return OpenAccessEnhancedGet_pesquisarcrt(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarcrt(this, value);
+				OpenAccessEnhancedSet_pesquisarcrt(this, value);
 			}
 		}
 
@@ -467,11 +467,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarconhecimento(this);
+				return OpenAccessEnhancedGet_pesquisarconhecimento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarconhecimento(this, value);
+				OpenAccessEnhancedSet_pesquisarconhecimento(this, value);
 			}
 		}
 
@@ -485,11 +485,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisarcoleta(this);
+				return OpenAccessEnhancedGet_pesquisarcoleta(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisarcoleta(this, value);
+				OpenAccessEnhancedSet_pesquisarcoleta(this, value);
 			}
 		}
 
@@ -503,11 +503,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesquisaracertoagregadoporplaca(this);
+				return OpenAccessEnhancedGet_pesquisaracertoagregadoporplaca(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesquisaracertoagregadoporplaca(this, value);
+				OpenAccessEnhancedSet_pesquisaracertoagregadoporplaca(this, value);
 			}
 		}
 
@@ -523,11 +523,11 @@ namespace DrateVio.Web.Data
 			// two weight settings differ in whether null is allowed.
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesocalculocubagem(this);
+				return OpenAccessEnhancedGet_pesocalculocubagem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesocalculocubagem(this, value);
+				OpenAccessEnhancedSet_pesocalculocubagem(this, value);
 			}
 		}
 
@@ -542,11 +542,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always stored.
 			get
 			{
-				return this.OpenAccessEnhancedGet_pesocalcularcomissaoagregado(this);
+				return OpenAccessEnhancedGet_pesocalcularcomissaoagregado(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pesocalcularcomissaoagregado(this, value);
+				OpenAccessEnhancedSet_pesocalcularcomissaoagregado(this, value);
 			}
 		}
 
@@ -561,11 +561,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always stored.
 			get
 			{
-				return this.OpenAccessEnhancedGet_permitirfaturamentoparcial(this);
+				return OpenAccessEnhancedGet_permitirfaturamentoparcial(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_permitirfaturamentoparcial(this, value);
+				OpenAccessEnhancedSet_permitirfaturamentoparcial(this, value);
 			}
 		}
 
@@ -580,11 +580,11 @@ namespace DrateVio.Web.Data
 			// Non-nullable int4, so a value is always stored.
 			get
 			{
-				return this.OpenAccessEnhancedGet_permitirdeletarmanifestoaposimpressaodocumentoscomposicao(this);
+				return OpenAccessEnhancedGet_permitirdeletarmanifestoaposimpressaodocumentoscomposicao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_permitirdeletarmanifestoaposimpressaodocumentoscomposicao(this, value);
+				OpenAccessEnhancedSet_permitirdeletarmanifestoaposimpressaodocumentoscomposicao(this, value);
 			}
 		}
 
@@ -600,11 +600,11 @@ namespace DrateVio.Web.Data
 			// whereas the other Permitir columns always hold an int.
 			get
 			{
-				return this.OpenAccessEnhancedGet_permitiralterarsituacaocoletas(this);
+				return OpenAccessEnhancedGet_permitiralterarsituacaocoletas(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_permitiralterarsituacaocoletas(this, value);
+				OpenAccessEnhancedSet_permitiralterarsituacaocoletas(this, value);
 			}
 		}
 
@@ -620,11 +620,11 @@ namespace DrateVio.Web.Data
 			// not the same as unset.
 			get
 			{
-				return this.OpenAccessEnhancedGet_permitiralterarcustoviagem(this);
+				return OpenAccessEnhancedGet_permitiralterarcustoviagem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_permitiralterarcustoviagem(this, value);
+				OpenAccessEnhancedSet_permitiralterarcustoviagem(this, value);
 			}
 		}
 
@@ -640,11 +640,11 @@ namespace DrateVio.Web.Data
 			// unset, which is different from zero.
 			get
 			{
-				return this.OpenAccessEnhancedGet_periodicidadeaquisicaoclassec(this);
+				return OpenAccessEnhancedGet_periodicidadeaquisicaoclassec(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_periodicidadeaquisicaoclassec(this, value);
+				OpenAccessEnhancedSet_periodicidadeaquisicaoclassec(this, value);
 			}
 		}
 
@@ -658,11 +658,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_periodicidadeaquisicaoclasseb(this);
+				return OpenAccessEnhancedGet_periodicidadeaquisicaoclasseb(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_periodicidadeaquisicaoclasseb(this, value);
+				OpenAccessEnhancedSet_periodicidadeaquisicaoclasseb(this, value);
 			}
 		}
 
@@ -676,11 +676,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_periodicidadeaquisicaoclassea(this);
+				return OpenAccessEnhancedGet_periodicidadeaquisicaoclassea(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_periodicidadeaquisicaoclassea(this, value);
+				OpenAccessEnhancedSet_periodicidadeaquisicaoclassea(this, value);
 			}
 		}
 
@@ -696,14 +696,14 @@ namespace DrateVio.Web.Data
 			// point. For example, 1234.56 fits, while 12345.00 exceeds the precision.
 			get
 			{
-				return this.OpenAccessEnhancedGet_percvalormaximofretecontratado(this);
+				return OpenAccessEnhancedGet_percvalormaximofretecontratado(this);
 			}
 			// Values with more than two decimals are beyond the column scale. For example, 12.345
 			// carries a third decimal the column cannot hold, so round before assigning if an
 			// exact stored value matters.
 			set
 			{
-				this.OpenAccessEnhancedSet_percvalormaximofretecontratado(this, value);
+				OpenAccessEnhancedSet_percvalormaximofretecontratado(this, value);
 			}
 		}
 
@@ -719,14 +719,14 @@ namespace DrateVio.Web.Data
 			// example, 1.2345 is held in full, and the largest value is 9999.9999.
 			get
 			{
-				return this.OpenAccessEnhancedGet_percrecalculoseguroacerto(this);
+				return OpenAccessEnhancedGet_percrecalculoseguroacerto(this);
 			}
 			// Keep this scale in mind when comparing with Perclimitadorrecalculoseguroacerto,
 			// which is numeric(6,2). The two insurance recalculation settings do not share the
 			// same precision.
 			set
 			{
-				this.OpenAccessEnhancedSet_percrecalculoseguroacerto(this, value);
+				OpenAccessEnhancedSet_percrecalculoseguroacerto(this, value);
 			}
 		}
 
@@ -742,11 +742,11 @@ namespace DrateVio.Web.Data
 			// 999.99, and the smallest nonzero step is 0.01.
 			get
 			{
-				return this.OpenAccessEnhancedGet_percmaximocomissaofrete(this);
+				return OpenAccessEnhancedGet_percmaximocomissaofrete(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percmaximocomissaofrete(this, value);
+				OpenAccessEnhancedSet_percmaximocomissaofrete(this, value);
 			}
 		}
 
@@ -762,11 +762,11 @@ namespace DrateVio.Web.Data
 			// numeric(8,4) used by Percrecalculoseguroacerto.
 			get
 			{
-				return this.OpenAccessEnhancedGet_perclimitadorrecalculoseguroacerto(this);
+				return OpenAccessEnhancedGet_perclimitadorrecalculoseguroacerto(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_perclimitadorrecalculoseguroacerto(this, value);
+				OpenAccessEnhancedSet_perclimitadorrecalculoseguroacerto(this, value);
 			}
 		}
 
@@ -780,11 +780,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percdescontovalepedagio(this);
+				return OpenAccessEnhancedGet_percdescontovalepedagio(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percdescontovalepedagio(this, value);
+				OpenAccessEnhancedSet_percdescontovalepedagio(this, value);
 			}
 		}
 
@@ -798,11 +798,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_perccustoviagem(this);
+				return OpenAccessEnhancedGet_perccustoviagem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_perccustoviagem(this, value);
+				OpenAccessEnhancedSet_perccustoviagem(this, value);
 			}
 		}
 
@@ -819,11 +819,11 @@ namespace DrateVio.Web.Data
 			// reject.
 			get
 			{
-				return this.OpenAccessEnhancedGet_perccustofilialrecebido(this);
+				return OpenAccessEnhancedGet_perccustofilialrecebido(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_perccustofilialrecebido(this, value);
+				OpenAccessEnhancedSet_perccustofilialrecebido(this, value);
 			}
 		}
 
@@ -839,11 +839,11 @@ namespace DrateVio.Web.Data
 			// if either column's precision is changed.
 			get
 			{
-				return this.OpenAccessEnhancedGet_perccustofilialexpedido(this);
+				return OpenAccessEnhancedGet_perccustofilialexpedido(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_perccustofilialexpedido(this, value);
+				OpenAccessEnhancedSet_perccustofilialexpedido(this, value);
 			}
 		}
 
@@ -859,11 +859,11 @@ namespace DrateVio.Web.Data
 			// 999.99.
 			get
 			{
-				return this.OpenAccessEnhancedGet_perccontribuicaoestaturaria(this);
+				return OpenAccessEnhancedGet_perccontribuicaoestaturaria(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_perccontribuicaoestaturaria(this, value);
+				OpenAccessEnhancedSet_perccontribuicaoestaturaria(this, value);
 			}
 		}
 
@@ -879,11 +879,11 @@ namespace DrateVio.Web.Data
 			// stored without rounding.
 			get
 			{
-				return this.OpenAccessEnhancedGet_percclassec(this);
+				return OpenAccessEnhancedGet_percclassec(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percclassec(this, value);
+				OpenAccessEnhancedSet_percclassec(this, value);
 			}
 		}
 
@@ -897,11 +897,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percclasseb(this);
+				return OpenAccessEnhancedGet_percclasseb(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percclasseb(this, value);
+				OpenAccessEnhancedSet_percclasseb(this, value);
 			}
 		}
 
@@ -915,11 +915,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percclassea(this);
+				return OpenAccessEnhancedGet_percclassea(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percclassea(this, value);
+				OpenAccessEnhancedSet_percclassea(this, value);
 			}
 		}
 
@@ -935,11 +935,11 @@ namespace DrateVio.Web.Data
 			// value is 9999.99.
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasefretecontratado(this);
+				return OpenAccessEnhancedGet_percbasefretecontratado(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasefretecontratado(this, value);
+				OpenAccessEnhancedSet_percbasefretecontratado(this, value);
 			}
 		}
 
@@ -955,11 +955,11 @@ namespace DrateVio.Web.Data
 			// nullable. Null means no value is set, which is distinct from 0.00.
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaoviagem(this);
+				return OpenAccessEnhancedGet_percbasecomissaoviagem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaoviagem(this, value);
+				OpenAccessEnhancedSet_percbasecomissaoviagem(this, value);
 			}
 		}
 
@@ -973,11 +973,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaoredespacho(this);
+				return OpenAccessEnhancedGet_percbasecomissaoredespacho(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaoredespacho(this, value);
+				OpenAccessEnhancedSet_percbasecomissaoredespacho(this, value);
 			}
 		}
 
@@ -991,11 +991,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaorecibo(this);
+				return OpenAccessEnhancedGet_percbasecomissaorecibo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaorecibo(this, value);
+				OpenAccessEnhancedSet_percbasecomissaorecibo(this, value);
 			}
 		}
 
@@ -1009,11 +1009,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaopercurso(this);
+				return OpenAccessEnhancedGet_percbasecomissaopercurso(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaopercurso(this, value);
+				OpenAccessEnhancedSet_percbasecomissaopercurso(this, value);
 			}
 		}
 
@@ -1027,11 +1027,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaonotafiscalservico(this);
+				return OpenAccessEnhancedGet_percbasecomissaonotafiscalservico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaonotafiscalservico(this, value);
+				OpenAccessEnhancedSet_percbasecomissaonotafiscalservico(this, value);
 			}
 		}
 
@@ -1045,11 +1045,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaomic(this);
+				return OpenAccessEnhancedGet_percbasecomissaomic(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaomic(this, value);
+				OpenAccessEnhancedSet_percbasecomissaomic(this, value);
 			}
 		}
 
@@ -1063,11 +1063,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaomanifesto(this);
+				return OpenAccessEnhancedGet_percbasecomissaomanifesto(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaomanifesto(this, value);
+				OpenAccessEnhancedSet_percbasecomissaomanifesto(this, value);
 			}
 		}
 
@@ -1081,11 +1081,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percbasecomissaocrt(this);
+				return OpenAccessEnhancedGet_percbasecomissaocrt(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percbasecomissaocrt(this, value);
+				OpenAccessEnhancedSet_percbasecomissaocrt(this, value);
 			}
 		}
 	}

@@ -25,14 +25,14 @@ namespace DrateVio.Web.Data
 				// The read goes through the enhanced accessor so that OpenAccess can load the
 				// field on demand and track it. Returning the storage field directly would skip
 				// that and could return an unloaded default.
-				return this.OpenAccessEnhancedGet_percbasecomissaoconhecimento(this);
+				return OpenAccessEnhancedGet_percbasecomissaoconhecimento(this);
 			}
 			set
 			{
 				// The write goes through the enhanced accessor so that the change is recorded and
 				// included in the next commit. Assigning the storage field directly would leave
 				// the object looking unchanged, and the new value would not be saved.
-				this.OpenAccessEnhancedSet_percbasecomissaoconhecimento(this, value);
+				OpenAccessEnhancedSet_percbasecomissaoconhecimento(this, value);
 			}
 		}
 		
@@ -46,11 +46,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percadiantamentoautomatico2(this);
+				return OpenAccessEnhancedGet_percadiantamentoautomatico2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percadiantamentoautomatico2(this, value);
+				OpenAccessEnhancedSet_percadiantamentoautomatico2(this, value);
 			}
 		}
 		
@@ -64,11 +64,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_percadiantamentoautomatico(this);
+				return OpenAccessEnhancedGet_percadiantamentoautomatico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_percadiantamentoautomatico(this, value);
+				OpenAccessEnhancedSet_percadiantamentoautomatico(this, value);
 			}
 		}
 		
@@ -82,11 +82,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pegardestinomaiordistancia(this);
+				return OpenAccessEnhancedGet_pegardestinomaiordistancia(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pegardestinomaiordistancia(this, value);
+				OpenAccessEnhancedSet_pegardestinomaiordistancia(this, value);
 			}
 		}
 		
@@ -100,11 +100,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pedagiofretecontratado(this);
+				return OpenAccessEnhancedGet_pedagiofretecontratado(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pedagiofretecontratado(this, value);
+				OpenAccessEnhancedSet_pedagiofretecontratado(this, value);
 			}
 		}
 		
@@ -114,11 +114,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pedagiocompoebasecalculo(this);
+				return OpenAccessEnhancedGet_pedagiocompoebasecalculo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pedagiocompoebasecalculo(this, value);
+				OpenAccessEnhancedSet_pedagiocompoebasecalculo(this, value);
 			}
 		}
 		
@@ -132,11 +132,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pagarpedagio(this);
+				return OpenAccessEnhancedGet_pagarpedagio(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pagarpedagio(this, value);
+				OpenAccessEnhancedSet_pagarpedagio(this, value);
 			}
 		}
 		
@@ -150,11 +150,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_padraoselecionardocumentos(this);
+				return OpenAccessEnhancedGet_padraoselecionardocumentos(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_padraoselecionardocumentos(this, value);
+				OpenAccessEnhancedSet_padraoselecionardocumentos(this, value);
 			}
 		}
 		
@@ -168,11 +168,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaopapelrotograma(this);
+				return OpenAccessEnhancedGet_orientacaopapelrotograma(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaopapelrotograma(this, value);
+				OpenAccessEnhancedSet_orientacaopapelrotograma(this, value);
 			}
 		}
 		
@@ -182,11 +182,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaopapel3(this);
+				return OpenAccessEnhancedGet_orientacaopapel3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaopapel3(this, value);
+				OpenAccessEnhancedSet_orientacaopapel3(this, value);
 			}
 		}
 		
@@ -196,11 +196,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaopapel2(this);
+				return OpenAccessEnhancedGet_orientacaopapel2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaopapel2(this, value);
+				OpenAccessEnhancedSet_orientacaopapel2(this, value);
 			}
 		}
 		
@@ -210,11 +210,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaopapel1(this);
+				return OpenAccessEnhancedGet_orientacaopapel1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaopapel1(this, value);
+				OpenAccessEnhancedSet_orientacaopapel1(this, value);
 			}
 		}
 		
@@ -228,11 +228,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaopapel(this);
+				return OpenAccessEnhancedGet_orientacaopapel(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaopapel(this, value);
+				OpenAccessEnhancedSet_orientacaopapel(this, value);
 			}
 		}
 		
@@ -242,11 +242,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaoformulariofaturaduplicata(this);
+				return OpenAccessEnhancedGet_orientacaoformulariofaturaduplicata(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaoformulariofaturaduplicata(this, value);
+				OpenAccessEnhancedSet_orientacaoformulariofaturaduplicata(this, value);
 			}
 		}
 		
@@ -256,11 +256,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaoformulariodocumentoeletronico(this);
+				return OpenAccessEnhancedGet_orientacaoformulariodocumentoeletronico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaoformulariodocumentoeletronico(this, value);
+				OpenAccessEnhancedSet_orientacaoformulariodocumentoeletronico(this, value);
 			}
 		}
 		
@@ -274,11 +274,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_orientacaoformulariocontingencia(this);
+				return OpenAccessEnhancedGet_orientacaoformulariocontingencia(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_orientacaoformulariocontingencia(this, value);
+				OpenAccessEnhancedSet_orientacaoformulariocontingencia(this, value);
 			}
 		}
 		
@@ -288,11 +288,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_ordenarbrowsepor(this);
+				return OpenAccessEnhancedGet_ordenarbrowsepor(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_ordenarbrowsepor(this, value);
+				OpenAccessEnhancedSet_ordenarbrowsepor(this, value);
 			}
 		}
 		
@@ -302,11 +302,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_operacao(this);
+				return OpenAccessEnhancedGet_operacao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_operacao(this, value);
+				OpenAccessEnhancedSet_operacao(this, value);
 			}
 		}
 		
@@ -319,11 +319,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_ocorrenciapadraotrocapagadorfrete(this);
+				return OpenAccessEnhancedGet_ocorrenciapadraotrocapagadorfrete(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_ocorrenciapadraotrocapagadorfrete(this, value);
+				OpenAccessEnhancedSet_ocorrenciapadraotrocapagadorfrete(this, value);
 			}
 		}
 		
@@ -337,11 +337,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_observacaoimpressao(this);
+				return OpenAccessEnhancedGet_observacaoimpressao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_observacaoimpressao(this, value);
+				OpenAccessEnhancedSet_observacaoimpressao(this, value);
 			}
 		}
 		
@@ -354,11 +354,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_observacaoicmspagoorigem(this);
+				return OpenAccessEnhancedGet_observacaoicmspagoorigem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_observacaoicmspagoorigem(this, value);
+				OpenAccessEnhancedSet_observacaoicmspagoorigem(this, value);
 			}
 		}
 		
@@ -368,11 +368,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_observacaoicmsdestacadonotafiscal(this);
+				return OpenAccessEnhancedGet_observacaoicmsdestacadonotafiscal(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_observacaoicmsdestacadonotafiscal(this, value);
+				OpenAccessEnhancedSet_observacaoicmsdestacadonotafiscal(this, value);
 			}
 		}
 		
@@ -386,11 +386,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatoriotipoveiculocotacaofrete(this);
+				return OpenAccessEnhancedGet_obrigatoriotipoveiculocotacaofrete(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatoriotipoveiculocotacaofrete(this, value);
+				OpenAccessEnhancedSet_obrigatoriotipoveiculocotacaofrete(this, value);
 			}
 		}
 		
@@ -400,11 +400,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatoriomarcadorchegada(this);
+				return OpenAccessEnhancedGet_obrigatoriomarcadorchegada(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatoriomarcadorchegada(this, value);
+				OpenAccessEnhancedSet_obrigatoriomarcadorchegada(this, value);
 			}
 		}
 		
@@ -414,11 +414,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatoriogaragem(this);
+				return OpenAccessEnhancedGet_obrigatoriogaragem(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatoriogaragem(this, value);
+				OpenAccessEnhancedSet_obrigatoriogaragem(this, value);
 			}
 		}
 		
@@ -428,11 +428,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatoriofilialunidadedestino(this);
+				return OpenAccessEnhancedGet_obrigatoriofilialunidadedestino(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatoriofilialunidadedestino(this, value);
+				OpenAccessEnhancedSet_obrigatoriofilialunidadedestino(this, value);
 			}
 		}
 		
@@ -442,11 +442,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatorioentrada(this);
+				return OpenAccessEnhancedGet_obrigatorioentrada(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatorioentrada(this, value);
+				OpenAccessEnhancedSet_obrigatorioentrada(this, value);
 			}
 		}
 		
@@ -456,11 +456,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatoriodadosclientecoletas(this);
+				return OpenAccessEnhancedGet_obrigatoriodadosclientecoletas(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatoriodadosclientecoletas(this, value);
+				OpenAccessEnhancedSet_obrigatoriodadosclientecoletas(this, value);
 			}
 		}
 		
@@ -470,11 +470,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_obrigatoriocompor(this);
+				return OpenAccessEnhancedGet_obrigatoriocompor(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_obrigatoriocompor(this, value);
+				OpenAccessEnhancedSet_obrigatoriocompor(this, value);
 			}
 		}
 		
@@ -489,11 +489,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numeroinicialtemporario(this);
+				return OpenAccessEnhancedGet_numeroinicialtemporario(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numeroinicialtemporario(this, value);
+				OpenAccessEnhancedSet_numeroinicialtemporario(this, value);
 			}
 		}
 		
@@ -507,11 +507,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numeroinicial(this);
+				return OpenAccessEnhancedGet_numeroinicial(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numeroinicial(this, value);
+				OpenAccessEnhancedSet_numeroinicial(this, value);
 			}
 		}
 		
@@ -521,11 +521,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numerofinaltemporario(this);
+				return OpenAccessEnhancedGet_numerofinaltemporario(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numerofinaltemporario(this, value);
+				OpenAccessEnhancedSet_numerofinaltemporario(this, value);
 			}
 		}
 		
@@ -538,11 +538,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numerofinal(this);
+				return OpenAccessEnhancedGet_numerofinal(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numerofinal(this, value);
+				OpenAccessEnhancedSet_numerofinal(this, value);
 			}
 		}
 		
@@ -556,11 +556,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numerocontroleformularioinicial(this);
+				return OpenAccessEnhancedGet_numerocontroleformularioinicial(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numerocontroleformularioinicial(this, value);
+				OpenAccessEnhancedSet_numerocontroleformularioinicial(this, value);
 			}
 		}
 		
@@ -570,11 +570,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numerocontroleformulariofinal(this);
+				return OpenAccessEnhancedGet_numerocontroleformulariofinal(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numerocontroleformulariofinal(this, value);
+				OpenAccessEnhancedSet_numerocontroleformulariofinal(this, value);
 			}
 		}
 		
@@ -588,11 +588,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numerarportipodocumento(this);
+				return OpenAccessEnhancedGet_numerarportipodocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numerarportipodocumento(this, value);
+				OpenAccessEnhancedSet_numerarportipodocumento(this, value);
 			}
 		}
 		
@@ -602,11 +602,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_numerarfatura(this);
+				return OpenAccessEnhancedGet_numerarfatura(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_numerarfatura(this, value);
+				OpenAccessEnhancedSet_numerarfatura(this, value);
 			}
 		}
 		
@@ -620,11 +620,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomepastaembarque(this);
+				return OpenAccessEnhancedGet_nomepastaembarque(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomepastaembarque(this, value);
+				OpenAccessEnhancedSet_nomepastaembarque(this, value);
 			}
 		}
 		
@@ -638,11 +638,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressorarotograma(this);
+				return OpenAccessEnhancedGet_nomeimpressorarotograma(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressorarotograma(this, value);
+				OpenAccessEnhancedSet_nomeimpressorarotograma(this, value);
 			}
 		}
 		
@@ -652,11 +652,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressorareciboreembolso(this);
+				return OpenAccessEnhancedGet_nomeimpressorareciboreembolso(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressorareciboreembolso(this, value);
+				OpenAccessEnhancedSet_nomeimpressorareciboreembolso(this, value);
 			}
 		}
 		
@@ -666,11 +666,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressorarecibopagamentodinheiro(this);
+				return OpenAccessEnhancedGet_nomeimpressorarecibopagamentodinheiro(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressorarecibopagamentodinheiro(this, value);
+				OpenAccessEnhancedSet_nomeimpressorarecibopagamentodinheiro(this, value);
 			}
 		}
 		
@@ -680,11 +680,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressorafaturaduplicata(this);
+				return OpenAccessEnhancedGet_nomeimpressorafaturaduplicata(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressorafaturaduplicata(this, value);
+				OpenAccessEnhancedSet_nomeimpressorafaturaduplicata(this, value);
 			}
 		}
 		
@@ -694,11 +694,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoraetiqueta(this);
+				return OpenAccessEnhancedGet_nomeimpressoraetiqueta(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoraetiqueta(this, value);
+				OpenAccessEnhancedSet_nomeimpressoraetiqueta(this, value);
 			}
 		}
 		
@@ -708,11 +708,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoraenvelope(this);
+				return OpenAccessEnhancedGet_nomeimpressoraenvelope(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoraenvelope(this, value);
+				OpenAccessEnhancedSet_nomeimpressoraenvelope(this, value);
 			}
 		}
 		
@@ -722,11 +722,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoradocumentoeletronico(this);
+				return OpenAccessEnhancedGet_nomeimpressoradocumentoeletronico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoradocumentoeletronico(this, value);
+				OpenAccessEnhancedSet_nomeimpressoradocumentoeletronico(this, value);
 			}
 		}
 		
@@ -736,11 +736,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoradocumento(this);
+				return OpenAccessEnhancedGet_nomeimpressoradocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoradocumento(this, value);
+				OpenAccessEnhancedSet_nomeimpressoradocumento(this, value);
 			}
 		}
 		
@@ -754,11 +754,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoracontingencia(this);
+				return OpenAccessEnhancedGet_nomeimpressoracontingencia(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoracontingencia(this, value);
+				OpenAccessEnhancedSet_nomeimpressoracontingencia(this, value);
 			}
 		}
 		
@@ -768,11 +768,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoracheque(this);
+				return OpenAccessEnhancedGet_nomeimpressoracheque(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoracheque(this, value);
+				OpenAccessEnhancedSet_nomeimpressoracheque(this, value);
 			}
 		}
 		
@@ -782,11 +782,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressorabloquetobancario(this);
+				return OpenAccessEnhancedGet_nomeimpressorabloquetobancario(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressorabloquetobancario(this, value);
+				OpenAccessEnhancedSet_nomeimpressorabloquetobancario(this, value);
 			}
 		}
 		
@@ -796,11 +796,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressoraadiantamento(this);
+				return OpenAccessEnhancedGet_nomeimpressoraadiantamento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressoraadiantamento(this, value);
+				OpenAccessEnhancedSet_nomeimpressoraadiantamento(this, value);
 			}
 		}
 		
@@ -814,11 +814,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressora3(this);
+				return OpenAccessEnhancedGet_nomeimpressora3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressora3(this, value);
+				OpenAccessEnhancedSet_nomeimpressora3(this, value);
 			}
 		}
 		
@@ -828,11 +828,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressora2(this);
+				return OpenAccessEnhancedGet_nomeimpressora2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressora2(this, value);
+				OpenAccessEnhancedSet_nomeimpressora2(this, value);
 			}
 		}
 		
@@ -842,11 +842,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeimpressora1(this);
+				return OpenAccessEnhancedGet_nomeimpressora1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeimpressora1(this, value);
+				OpenAccessEnhancedSet_nomeimpressora1(this, value);
 			}
 		}
 		
@@ -860,11 +860,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeformulariorotograma(this);
+				return OpenAccessEnhancedGet_nomeformulariorotograma(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformulariorotograma(this, value);
+				OpenAccessEnhancedSet_nomeformulariorotograma(this, value);
 			}
 		}
 		
@@ -874,11 +874,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeformularioreciboreembolso(this);
+				return OpenAccessEnhancedGet_nomeformularioreciboreembolso(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformularioreciboreembolso(this, value);
+				OpenAccessEnhancedSet_nomeformularioreciboreembolso(this, value);
 			}
 		}
 		
@@ -888,11 +888,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeformulariorecibopagamentodinheiro(this);
+				return OpenAccessEnhancedGet_nomeformulariorecibopagamentodinheiro(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformulariorecibopagamentodinheiro(this, value);
+				OpenAccessEnhancedSet_nomeformulariorecibopagamentodinheiro(this, value);
 			}
 		}
 		
@@ -906,11 +906,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeformulariofaturaduplicata(this);
+				return OpenAccessEnhancedGet_nomeformulariofaturaduplicata(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformulariofaturaduplicata(this, value);
+				OpenAccessEnhancedSet_nomeformulariofaturaduplicata(this, value);
 			}
 		}
 		
@@ -920,11 +920,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nomeformularioetiqueta(this);
+				return OpenAccessEnhancedGet_nomeformularioetiqueta(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformularioetiqueta(this, value);
+				OpenAccessEnhancedSet_nomeformularioetiqueta(this, value);
 			}
 		}
 		

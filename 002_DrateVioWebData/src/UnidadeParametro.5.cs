@@ -23,7 +23,7 @@ namespace DrateVio.Web.Data
 				// The StorageAttribute above names the backing field "_nomeformularioenvelope". If
 				// that field is renamed, the attribute must change with it or the mapping no
 				// longer finds the field.
-				return this.OpenAccessEnhancedGet_nomeformularioenvelope(this);
+				return OpenAccessEnhancedGet_nomeformularioenvelope(this);
 			}
 			set
 			{
@@ -31,7 +31,7 @@ namespace DrateVio.Web.Data
 				// OpenAccess and stored on the next commit. Assigning _nomeformularioenvelope
 				// directly would not go through this path. The column has Length=255, so a longer
 				// string does not fit.
-				this.OpenAccessEnhancedSet_nomeformularioenvelope(this, value);
+				OpenAccessEnhancedSet_nomeformularioenvelope(this, value);
 			}
 		}
 		/// <summary>
@@ -46,13 +46,13 @@ namespace DrateVio.Web.Data
 				// This reads through the persistence accessor for the
 				// nomeformularioemailcotacaofrete column, a nullable varchar of up to 255
 				// characters.
-				return this.OpenAccessEnhancedGet_nomeformularioemailcotacaofrete(this);
+				return OpenAccessEnhancedGet_nomeformularioemailcotacaofrete(this);
 			}
 			set
 			{
 				// This setter routes the value through OpenAccess so the change is recorded for
 				// the nomeformularioemailcotacaofrete column.
-				this.OpenAccessEnhancedSet_nomeformularioemailcotacaofrete(this, value);
+				OpenAccessEnhancedSet_nomeformularioemailcotacaofrete(this, value);
 			}
 		}
 		/// <summary>
@@ -66,12 +66,12 @@ namespace DrateVio.Web.Data
 			{
 				// This reads the nullable nomeformularioemailcoleta column through the persistence
 				// accessor. The result may be null.
-				return this.OpenAccessEnhancedGet_nomeformularioemailcoleta(this);
+				return OpenAccessEnhancedGet_nomeformularioemailcoleta(this);
 			}
 			set
 			{
 				// The value must stay within 255 characters to fit nomeformularioemailcoleta.
-				this.OpenAccessEnhancedSet_nomeformularioemailcoleta(this, value);
+				OpenAccessEnhancedSet_nomeformularioemailcoleta(this, value);
 			}
 		}
 		/// <summary>
@@ -85,13 +85,13 @@ namespace DrateVio.Web.Data
 			{
 				// This reads nomeformulariodocumentoeletronico through OpenAccess. The result may
 				// be null when no form name is stored.
-				return this.OpenAccessEnhancedGet_nomeformulariodocumentoeletronico(this);
+				return OpenAccessEnhancedGet_nomeformulariodocumentoeletronico(this);
 			}
 			set
 			{
 				// Writing through the accessor records the new form name for the next commit. The
 				// limit is 255 characters.
-				this.OpenAccessEnhancedSet_nomeformulariodocumentoeletronico(this, value);
+				OpenAccessEnhancedSet_nomeformulariodocumentoeletronico(this, value);
 			}
 		}
 		/// <summary>
@@ -105,12 +105,12 @@ namespace DrateVio.Web.Data
 			{
 				// The form name for contingencia is read through the persistence accessor and may
 				// be null.
-				return this.OpenAccessEnhancedGet_nomeformulariocontingencia(this);
+				return OpenAccessEnhancedGet_nomeformulariocontingencia(this);
 			}
 			set
 			{
 				// The new value goes through OpenAccess and is limited to 255 characters.
-				this.OpenAccessEnhancedSet_nomeformulariocontingencia(this, value);
+				OpenAccessEnhancedSet_nomeformulariocontingencia(this, value);
 			}
 		}
 		/// <summary>
@@ -123,13 +123,13 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The form name for adiantamento is read through OpenAccess and may be null.
-				return this.OpenAccessEnhancedGet_nomeformularioadiantamento(this);
+				return OpenAccessEnhancedGet_nomeformularioadiantamento(this);
 			}
 			set
 			{
 				// The value is limited to 255 characters. It pairs with
 				// Larguraimpressoraadiantamento, but the two are stored independently.
-				this.OpenAccessEnhancedSet_nomeformularioadiantamento(this, value);
+				OpenAccessEnhancedSet_nomeformularioadiantamento(this, value);
 			}
 		}
 		/// <summary>
@@ -143,11 +143,11 @@ namespace DrateVio.Web.Data
 			{
 				// Nomeformulario3 is read through the accessor. Nothing here ties it to
 				// Nomeformulario1 or Nomeformulario2.
-				return this.OpenAccessEnhancedGet_nomeformulario3(this);
+				return OpenAccessEnhancedGet_nomeformulario3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformulario3(this, value);
+				OpenAccessEnhancedSet_nomeformulario3(this, value);
 			}
 		}
 		/// <summary>
@@ -160,11 +160,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Nomeformulario2 is read through the persistence accessor and may be null.
-				return this.OpenAccessEnhancedGet_nomeformulario2(this);
+				return OpenAccessEnhancedGet_nomeformulario2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformulario2(this, value);
+				OpenAccessEnhancedSet_nomeformulario2(this, value);
 			}
 		}
 		/// <summary>
@@ -177,11 +177,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Nomeformulario1 is read through the persistence accessor and may be null.
-				return this.OpenAccessEnhancedGet_nomeformulario1(this);
+				return OpenAccessEnhancedGet_nomeformulario1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nomeformulario1(this, value);
+				OpenAccessEnhancedSet_nomeformulario1(this, value);
 			}
 		}
 		/// <summary>
@@ -195,13 +195,13 @@ namespace DrateVio.Web.Data
 			{
 				// Nomeformulario is a separate column from the numbered variants and is read
 				// through OpenAccess.
-				return this.OpenAccessEnhancedGet_nomeformulario(this);
+				return OpenAccessEnhancedGet_nomeformulario(this);
 			}
 			set
 			{
 				// Writing through the accessor keeps the change visible to the persistence layer.
 				// The limit is 255 characters.
-				this.OpenAccessEnhancedSet_nomeformulario(this, value);
+				OpenAccessEnhancedSet_nomeformulario(this, value);
 			}
 		}
 		/// <summary>
@@ -216,11 +216,11 @@ namespace DrateVio.Web.Data
 			// HasValue first or they will get an InvalidOperationException.
 			get
 			{
-				return this.OpenAccessEnhancedGet_moedapadraovalormercadoria(this);
+				return OpenAccessEnhancedGet_moedapadraovalormercadoria(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_moedapadraovalormercadoria(this, value);
+				OpenAccessEnhancedSet_moedapadraovalormercadoria(this, value);
 			}
 		}
 		/// <summary>
@@ -234,11 +234,11 @@ namespace DrateVio.Web.Data
 			// independent. Setting one never changes the other.
 			get
 			{
-				return this.OpenAccessEnhancedGet_moedapadrao(this);
+				return OpenAccessEnhancedGet_moedapadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_moedapadrao(this, value);
+				OpenAccessEnhancedSet_moedapadrao(this, value);
 			}
 		}
 		/// <summary>
@@ -253,11 +253,11 @@ namespace DrateVio.Web.Data
 			// the column, so callers should check length before assigning.
 			get
 			{
-				return this.OpenAccessEnhancedGet_modelopadraonotafiscalcliente(this);
+				return OpenAccessEnhancedGet_modelopadraonotafiscalcliente(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_modelopadraonotafiscalcliente(this, value);
+				OpenAccessEnhancedSet_modelopadraonotafiscalcliente(this, value);
 			}
 		}
 		/// <summary>
@@ -271,11 +271,11 @@ namespace DrateVio.Web.Data
 			// are nullable, so null means "no model set" and is distinct from an empty string.
 			get
 			{
-				return this.OpenAccessEnhancedGet_modelo(this);
+				return OpenAccessEnhancedGet_modelo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_modelo(this, value);
+				OpenAccessEnhancedSet_modelo(this, value);
 			}
 		}
 		/// <summary>
@@ -289,11 +289,11 @@ namespace DrateVio.Web.Data
 			// other text column in this table.
 			get
 			{
-				return this.OpenAccessEnhancedGet_modalidadecobranca(this);
+				return OpenAccessEnhancedGet_modalidadecobranca(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_modalidadecobranca(this, value);
+				OpenAccessEnhancedSet_modalidadecobranca(this, value);
 			}
 		}
 		/// <summary>
@@ -308,13 +308,13 @@ namespace DrateVio.Web.Data
 			// assigned.
 			get
 			{
-				return this.OpenAccessEnhancedGet_manifestoassociarcoleta(this);
+				return OpenAccessEnhancedGet_manifestoassociarcoleta(this);
 			}
 			set
 			{
 				// This setter always stores a number. Because the property is a plain int, null
 				// cannot be assigned to it.
-				this.OpenAccessEnhancedSet_manifestoassociarcoleta(this, value);
+				OpenAccessEnhancedSet_manifestoassociarcoleta(this, value);
 			}
 		}
 		/// <summary>
@@ -328,11 +328,11 @@ namespace DrateVio.Web.Data
 			{
 				// Manifestarcrtcomplementar is a non-nullable int4, so reading it never yields
 				// null.
-				return this.OpenAccessEnhancedGet_manifestarcrtcomplementar(this);
+				return OpenAccessEnhancedGet_manifestarcrtcomplementar(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_manifestarcrtcomplementar(this, value);
+				OpenAccessEnhancedSet_manifestarcrtcomplementar(this, value);
 			}
 		}
 		/// <summary>
@@ -345,11 +345,11 @@ namespace DrateVio.Web.Data
 			// Lotacaoemissaoeletronicapadrao is non-nullable and defaults to 0 on a new object.
 			get
 			{
-				return this.OpenAccessEnhancedGet_lotacaoemissaoeletronicapadrao(this);
+				return OpenAccessEnhancedGet_lotacaoemissaoeletronicapadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lotacaoemissaoeletronicapadrao(this, value);
+				OpenAccessEnhancedSet_lotacaoemissaoeletronicapadrao(this, value);
 			}
 		}
 		/// <summary>
@@ -364,11 +364,11 @@ namespace DrateVio.Web.Data
 			// here.
 			get
 			{
-				return this.OpenAccessEnhancedGet_localizacaoestoquepneu(this);
+				return OpenAccessEnhancedGet_localizacaoestoquepneu(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_localizacaoestoquepneu(this, value);
+				OpenAccessEnhancedSet_localizacaoestoquepneu(this, value);
 			}
 		}
 		/// <summary>
@@ -381,11 +381,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Liberarcampos is a non-nullable int read through OpenAccess.
-				return this.OpenAccessEnhancedGet_liberarcampos(this);
+				return OpenAccessEnhancedGet_liberarcampos(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_liberarcampos(this, value);
+				OpenAccessEnhancedSet_liberarcampos(this, value);
 			}
 		}
 		/// <summary>
@@ -399,11 +399,11 @@ namespace DrateVio.Web.Data
 			{
 				// Larguraimpressorareciboreembolso is a nullable width. Null means no width is
 				// stored, which differs from a width of 0.
-				return this.OpenAccessEnhancedGet_larguraimpressorareciboreembolso(this);
+				return OpenAccessEnhancedGet_larguraimpressorareciboreembolso(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressorareciboreembolso(this, value);
+				OpenAccessEnhancedSet_larguraimpressorareciboreembolso(this, value);
 			}
 		}
 		/// <summary>
@@ -417,11 +417,11 @@ namespace DrateVio.Web.Data
 			{
 				// Larguraimpressorarecibopagamentodinheiro is a nullable int4 width and may be
 				// null.
-				return this.OpenAccessEnhancedGet_larguraimpressorarecibopagamentodinheiro(this);
+				return OpenAccessEnhancedGet_larguraimpressorarecibopagamentodinheiro(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressorarecibopagamentodinheiro(this, value);
+				OpenAccessEnhancedSet_larguraimpressorarecibopagamentodinheiro(this, value);
 			}
 		}
 		/// <summary>
@@ -435,11 +435,11 @@ namespace DrateVio.Web.Data
 			{
 				// The width for faturaduplicata may be null, so check HasValue before using it in
 				// layout arithmetic.
-				return this.OpenAccessEnhancedGet_larguraimpressorafaturaduplicata(this);
+				return OpenAccessEnhancedGet_larguraimpressorafaturaduplicata(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressorafaturaduplicata(this, value);
+				OpenAccessEnhancedSet_larguraimpressorafaturaduplicata(this, value);
 			}
 		}
 		/// <summary>
@@ -453,11 +453,11 @@ namespace DrateVio.Web.Data
 			{
 				// The label printer width may be null, and it is independent of the document
 				// width.
-				return this.OpenAccessEnhancedGet_larguraimpressoraetiqueta(this);
+				return OpenAccessEnhancedGet_larguraimpressoraetiqueta(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressoraetiqueta(this, value);
+				OpenAccessEnhancedSet_larguraimpressoraetiqueta(this, value);
 			}
 		}
 		/// <summary>
@@ -471,11 +471,11 @@ namespace DrateVio.Web.Data
 			{
 				// The envelope printer width may be null. It is stored separately from
 				// Nomeformularioenvelope.
-				return this.OpenAccessEnhancedGet_larguraimpressoraenvelope(this);
+				return OpenAccessEnhancedGet_larguraimpressoraenvelope(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressoraenvelope(this, value);
+				OpenAccessEnhancedSet_larguraimpressoraenvelope(this, value);
 			}
 		}
 		/// <summary>
@@ -488,11 +488,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The document printer width may be null.
-				return this.OpenAccessEnhancedGet_larguraimpressoradocumento(this);
+				return OpenAccessEnhancedGet_larguraimpressoradocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressoradocumento(this, value);
+				OpenAccessEnhancedSet_larguraimpressoradocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -505,11 +505,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The cheque printer width may be null.
-				return this.OpenAccessEnhancedGet_larguraimpressoracheque(this);
+				return OpenAccessEnhancedGet_larguraimpressoracheque(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressoracheque(this, value);
+				OpenAccessEnhancedSet_larguraimpressoracheque(this, value);
 			}
 		}
 		/// <summary>
@@ -522,11 +522,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The bloquetobancario printer width may be null.
-				return this.OpenAccessEnhancedGet_larguraimpressorabloquetobancario(this);
+				return OpenAccessEnhancedGet_larguraimpressorabloquetobancario(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressorabloquetobancario(this, value);
+				OpenAccessEnhancedSet_larguraimpressorabloquetobancario(this, value);
 			}
 		}
 		/// <summary>
@@ -539,11 +539,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The adiantamento printer width may be null.
-				return this.OpenAccessEnhancedGet_larguraimpressoraadiantamento(this);
+				return OpenAccessEnhancedGet_larguraimpressoraadiantamento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressoraadiantamento(this, value);
+				OpenAccessEnhancedSet_larguraimpressoraadiantamento(this, value);
 			}
 		}
 		/// <summary>
@@ -556,11 +556,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Larguraimpressora3 is a nullable int4.
-				return this.OpenAccessEnhancedGet_larguraimpressora3(this);
+				return OpenAccessEnhancedGet_larguraimpressora3(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressora3(this, value);
+				OpenAccessEnhancedSet_larguraimpressora3(this, value);
 			}
 		}
 		/// <summary>
@@ -573,11 +573,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Larguraimpressora2 is a nullable int4.
-				return this.OpenAccessEnhancedGet_larguraimpressora2(this);
+				return OpenAccessEnhancedGet_larguraimpressora2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressora2(this, value);
+				OpenAccessEnhancedSet_larguraimpressora2(this, value);
 			}
 		}
 		/// <summary>
@@ -590,11 +590,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Larguraimpressora1 is a nullable int4.
-				return this.OpenAccessEnhancedGet_larguraimpressora1(this);
+				return OpenAccessEnhancedGet_larguraimpressora1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraimpressora1(this, value);
+				OpenAccessEnhancedSet_larguraimpressora1(this, value);
 			}
 		}
 		/// <summary>
@@ -607,11 +607,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The rotograma form width may be null.
-				return this.OpenAccessEnhancedGet_larguraformulariorotograma(this);
+				return OpenAccessEnhancedGet_larguraformulariorotograma(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraformulariorotograma(this, value);
+				OpenAccessEnhancedSet_larguraformulariorotograma(this, value);
 			}
 		}
 		/// <summary>
@@ -625,11 +625,11 @@ namespace DrateVio.Web.Data
 			{
 				// The documentoeletronico form width may be null. It is separate from
 				// Nomeformulariodocumentoeletronico.
-				return this.OpenAccessEnhancedGet_larguraformulariodocumentoeletronico(this);
+				return OpenAccessEnhancedGet_larguraformulariodocumentoeletronico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraformulariodocumentoeletronico(this, value);
+				OpenAccessEnhancedSet_larguraformulariodocumentoeletronico(this, value);
 			}
 		}
 		/// <summary>
@@ -642,11 +642,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// The contingencia form width may be null.
-				return this.OpenAccessEnhancedGet_larguraformulariocontingencia(this);
+				return OpenAccessEnhancedGet_larguraformulariocontingencia(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_larguraformulariocontingencia(this, value);
+				OpenAccessEnhancedSet_larguraformulariocontingencia(this, value);
 			}
 		}
 		/// <summary>
@@ -661,11 +661,11 @@ namespace DrateVio.Web.Data
 			// zero and any other number.
 			get
 			{
-				return this.OpenAccessEnhancedGet_juntarcomposicaofaturamesmacondicaopagamento(this);
+				return OpenAccessEnhancedGet_juntarcomposicaofaturamesmacondicaopagamento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_juntarcomposicaofaturamesmacondicaopagamento(this, value);
+				OpenAccessEnhancedSet_juntarcomposicaofaturamesmacondicaopagamento(this, value);
 			}
 		}
 		/// <summary>
@@ -679,11 +679,11 @@ namespace DrateVio.Web.Data
 			// separately from 0.
 			get
 			{
-				return this.OpenAccessEnhancedGet_jogarcidadefilialcoleta(this);
+				return OpenAccessEnhancedGet_jogarcidadefilialcoleta(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_jogarcidadefilialcoleta(this, value);
+				OpenAccessEnhancedSet_jogarcidadefilialcoleta(this, value);
 			}
 		}
 		/// <summary>
@@ -696,11 +696,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Issservico is a non-nullable int, so it always returns a number.
-				return this.OpenAccessEnhancedGet_issservico(this);
+				return OpenAccessEnhancedGet_issservico(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_issservico(this, value);
+				OpenAccessEnhancedSet_issservico(this, value);
 			}
 		}
 		/// <summary>
@@ -714,11 +714,11 @@ namespace DrateVio.Web.Data
 			{
 				// Intervalodiasvincularmanualmente is a nullable day count. Null is distinct from
 				// 0 days.
-				return this.OpenAccessEnhancedGet_intervalodiasvincularmanualmente(this);
+				return OpenAccessEnhancedGet_intervalodiasvincularmanualmente(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_intervalodiasvincularmanualmente(this, value);
+				OpenAccessEnhancedSet_intervalodiasvincularmanualmente(this, value);
 			}
 		}
 		/// <summary>
@@ -732,11 +732,11 @@ namespace DrateVio.Web.Data
 			{
 				// Intervalodiascomposicaodocumento is a nullable day count, independent of the
 				// other intervalodias columns.
-				return this.OpenAccessEnhancedGet_intervalodiascomposicaodocumento(this);
+				return OpenAccessEnhancedGet_intervalodiascomposicaodocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_intervalodiascomposicaodocumento(this, value);
+				OpenAccessEnhancedSet_intervalodiascomposicaodocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -749,11 +749,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Intervalodias is a nullable int4 and may be null.
-				return this.OpenAccessEnhancedGet_intervalodias(this);
+				return OpenAccessEnhancedGet_intervalodias(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_intervalodias(this, value);
+				OpenAccessEnhancedSet_intervalodias(this, value);
 			}
 		}
 		/// <summary>
@@ -766,11 +766,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Informarveiculoantescalcular is non-nullable and defaults to 0 on a new object.
-				return this.OpenAccessEnhancedGet_informarveiculoantescalcular(this);
+				return OpenAccessEnhancedGet_informarveiculoantescalcular(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_informarveiculoantescalcular(this, value);
+				OpenAccessEnhancedSet_informarveiculoantescalcular(this, value);
 			}
 		}
 		/// <summary>
@@ -784,11 +784,11 @@ namespace DrateVio.Web.Data
 			{
 				// Informarveiculo is non-nullable, and its value is stored separately from
 				// Informarveiculoantescalcular.
-				return this.OpenAccessEnhancedGet_informarveiculo(this);
+				return OpenAccessEnhancedGet_informarveiculo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_informarveiculo(this, value);
+				OpenAccessEnhancedSet_informarveiculo(this, value);
 			}
 		}
 		/// <summary>
@@ -801,11 +801,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Informarcodigorotaapisul is a non-nullable int4.
-				return this.OpenAccessEnhancedGet_informarcodigorotaapisul(this);
+				return OpenAccessEnhancedGet_informarcodigorotaapisul(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_informarcodigorotaapisul(this, value);
+				OpenAccessEnhancedSet_informarcodigorotaapisul(this, value);
 			}
 		}
 		/// <summary>
@@ -818,11 +818,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Informarcd is a non-nullable int4.
-				return this.OpenAccessEnhancedGet_informarcd(this);
+				return OpenAccessEnhancedGet_informarcd(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_informarcd(this, value);
+				OpenAccessEnhancedSet_informarcd(this, value);
 			}
 		}
 		/// <summary>
@@ -837,11 +837,11 @@ namespace DrateVio.Web.Data
 			// be null.
 			get
 			{
-				return this.OpenAccessEnhancedGet_informacoescomplementares(this);
+				return OpenAccessEnhancedGet_informacoescomplementares(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_informacoescomplementares(this, value);
+				OpenAccessEnhancedSet_informacoescomplementares(this, value);
 			}
 		}
 		/// <summary>
@@ -854,11 +854,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimirreciboreembolsoaposdocumento is non-nullable, so it is always a number.
-				return this.OpenAccessEnhancedGet_imprimirreciboreembolsoaposdocumento(this);
+				return OpenAccessEnhancedGet_imprimirreciboreembolsoaposdocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirreciboreembolsoaposdocumento(this, value);
+				OpenAccessEnhancedSet_imprimirreciboreembolsoaposdocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -871,11 +871,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimirrecibopagamentodinheiroaposdocumento is non-nullable.
-				return this.OpenAccessEnhancedGet_imprimirrecibopagamentodinheiroaposdocumento(this);
+				return OpenAccessEnhancedGet_imprimirrecibopagamentodinheiroaposdocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirrecibopagamentodinheiroaposdocumento(this, value);
+				OpenAccessEnhancedSet_imprimirrecibopagamentodinheiroaposdocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -888,11 +888,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimiretiquetasaposdocumento is non-nullable.
-				return this.OpenAccessEnhancedGet_imprimiretiquetasaposdocumento(this);
+				return OpenAccessEnhancedGet_imprimiretiquetasaposdocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimiretiquetasaposdocumento(this, value);
+				OpenAccessEnhancedSet_imprimiretiquetasaposdocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -906,11 +906,11 @@ namespace DrateVio.Web.Data
 			{
 				// Imprimirdocumentoaposinclusao is non-nullable, and it is a separate column from
 				// Imprimirdocumento.
-				return this.OpenAccessEnhancedGet_imprimirdocumentoaposinclusao(this);
+				return OpenAccessEnhancedGet_imprimirdocumentoaposinclusao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirdocumentoaposinclusao(this, value);
+				OpenAccessEnhancedSet_imprimirdocumentoaposinclusao(this, value);
 			}
 		}
 		/// <summary>
@@ -923,11 +923,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimirdocumento is a non-nullable int4.
-				return this.OpenAccessEnhancedGet_imprimirdocumento(this);
+				return OpenAccessEnhancedGet_imprimirdocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirdocumento(this, value);
+				OpenAccessEnhancedSet_imprimirdocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -940,11 +940,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimircodigobarrasidentificacaodocumento is non-nullable.
-				return this.OpenAccessEnhancedGet_imprimircodigobarrasidentificacaodocumento(this);
+				return OpenAccessEnhancedGet_imprimircodigobarrasidentificacaodocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimircodigobarrasidentificacaodocumento(this, value);
+				OpenAccessEnhancedSet_imprimircodigobarrasidentificacaodocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -958,11 +958,11 @@ namespace DrateVio.Web.Data
 			// Code that reads it the same way as the other int flags must first handle null.
 			get
 			{
-				return this.OpenAccessEnhancedGet_imprimirbloquetobancarioaposimpressao(this);
+				return OpenAccessEnhancedGet_imprimirbloquetobancarioaposimpressao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirbloquetobancarioaposimpressao(this, value);
+				OpenAccessEnhancedSet_imprimirbloquetobancarioaposimpressao(this, value);
 			}
 		}
 		/// <summary>
@@ -975,11 +975,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimirafretamentoaposdocumento is non-nullable.
-				return this.OpenAccessEnhancedGet_imprimirafretamentoaposdocumento(this);
+				return OpenAccessEnhancedGet_imprimirafretamentoaposdocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirafretamentoaposdocumento(this, value);
+				OpenAccessEnhancedSet_imprimirafretamentoaposdocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -993,11 +993,11 @@ namespace DrateVio.Web.Data
 			{
 				// Imprimirafretamentoaposcomposicaodocumento is a distinct column from
 				// Imprimirafretamentoaposcomposicao, so changing one does not affect the other.
-				return this.OpenAccessEnhancedGet_imprimirafretamentoaposcomposicaodocumento(this);
+				return OpenAccessEnhancedGet_imprimirafretamentoaposcomposicaodocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirafretamentoaposcomposicaodocumento(this, value);
+				OpenAccessEnhancedSet_imprimirafretamentoaposcomposicaodocumento(this, value);
 			}
 		}
 		/// <summary>
@@ -1010,11 +1010,11 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimirafretamentoaposcomposicao is a non-nullable int4.
-				return this.OpenAccessEnhancedGet_imprimirafretamentoaposcomposicao(this);
+				return OpenAccessEnhancedGet_imprimirafretamentoaposcomposicao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_imprimirafretamentoaposcomposicao(this, value);
+				OpenAccessEnhancedSet_imprimirafretamentoaposcomposicao(this, value);
 			}
 		}
 		/// <summary>
@@ -1027,13 +1027,13 @@ namespace DrateVio.Web.Data
 			get
 			{
 				// Imprimir is a non-nullable int read through the persistence accessor.
-				return this.OpenAccessEnhancedGet_imprimir(this);
+				return OpenAccessEnhancedGet_imprimir(this);
 			}
 			set
 			{
 				// Every setter in this class goes through its OpenAccessEnhancedSet_ method.
 				// Keeping that pattern for any new column ensures the change is persisted.
-				this.OpenAccessEnhancedSet_imprimir(this, value);
+				OpenAccessEnhancedSet_imprimir(this, value);
 			}
 		}
 	}

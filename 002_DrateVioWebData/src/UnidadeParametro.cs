@@ -902,7 +902,7 @@ namespace DrateVio.Web.Data
 				// field. This lets the state manager load the value on demand and note the read.
 				// Returning the field directly would skip loading, and a hollow instance would
 				// return the default.
-				return this.OpenAccessEnhancedGet_vinculovendedorpadrao(this);
+				return OpenAccessEnhancedGet_vinculovendedorpadrao(this);
 			}
 			// No validation, trimming or conversion happens in the setter. Whatever the caller
 			// passes is the value handed to the enhanced accessor.
@@ -911,7 +911,7 @@ namespace DrateVio.Web.Data
 				// The setter also goes through the enhanced accessor so the change is recorded and
 				// written on commit. Assigning the backing field directly would change the value
 				// in memory, but the write would never reach the database.
-				this.OpenAccessEnhancedSet_vinculovendedorpadrao(this, value);
+				OpenAccessEnhancedSet_vinculovendedorpadrao(this, value);
 			}
 		}
 		
@@ -924,11 +924,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vinculoremetentepadrao(this);
+				return OpenAccessEnhancedGet_vinculoremetentepadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vinculoremetentepadrao(this, value);
+				OpenAccessEnhancedSet_vinculoremetentepadrao(this, value);
 			}
 		}
 		
@@ -941,11 +941,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vinculooperadorafinanceirapadrao(this);
+				return OpenAccessEnhancedGet_vinculooperadorafinanceirapadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vinculooperadorafinanceirapadrao(this, value);
+				OpenAccessEnhancedSet_vinculooperadorafinanceirapadrao(this, value);
 			}
 		}
 		
@@ -958,11 +958,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vinculogerenciadorariscopadrao(this);
+				return OpenAccessEnhancedGet_vinculogerenciadorariscopadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vinculogerenciadorariscopadrao(this, value);
+				OpenAccessEnhancedSet_vinculogerenciadorariscopadrao(this, value);
 			}
 		}
 		
@@ -975,11 +975,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vinculodestinatariopadrao(this);
+				return OpenAccessEnhancedGet_vinculodestinatariopadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vinculodestinatariopadrao(this, value);
+				OpenAccessEnhancedSet_vinculodestinatariopadrao(this, value);
 			}
 		}
 		
@@ -992,11 +992,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vinculoclientepadrao(this);
+				return OpenAccessEnhancedGet_vinculoclientepadrao(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vinculoclientepadrao(this, value);
+				OpenAccessEnhancedSet_vinculoclientepadrao(this, value);
 			}
 		}
 		
@@ -1011,11 +1011,11 @@ namespace DrateVio.Web.Data
 			// a null is impossible here, and an unset value is written as 0.
 			get
 			{
-				return this.OpenAccessEnhancedGet_vincularcoletadocumento(this);
+				return OpenAccessEnhancedGet_vincularcoletadocumento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vincularcoletadocumento(this, value);
+				OpenAccessEnhancedSet_vincularcoletadocumento(this, value);
 			}
 		}
 		
@@ -1030,11 +1030,11 @@ namespace DrateVio.Web.Data
 			// same as storing 0.
 			get
 			{
-				return this.OpenAccessEnhancedGet_vencimento(this);
+				return OpenAccessEnhancedGet_vencimento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vencimento(this, value);
+				OpenAccessEnhancedSet_vencimento(this, value);
 			}
 		}
 		
@@ -1050,11 +1050,11 @@ namespace DrateVio.Web.Data
 			// in the setter.
 			get
 			{
-				return this.OpenAccessEnhancedGet_valortransbordokg(this);
+				return OpenAccessEnhancedGet_valortransbordokg(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_valortransbordokg(this, value);
+				OpenAccessEnhancedSet_valortransbordokg(this, value);
 			}
 		}
 		
@@ -1067,11 +1067,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_valorlimitedescontovalepedagio(this);
+				return OpenAccessEnhancedGet_valorlimitedescontovalepedagio(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_valorlimitedescontovalepedagio(this, value);
+				OpenAccessEnhancedSet_valorlimitedescontovalepedagio(this, value);
 			}
 		}
 		
@@ -1086,11 +1086,11 @@ namespace DrateVio.Web.Data
 			// change to one never affects the other.
 			get
 			{
-				return this.OpenAccessEnhancedGet_valorkmrodadovazionacional(this);
+				return OpenAccessEnhancedGet_valorkmrodadovazionacional(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_valorkmrodadovazionacional(this, value);
+				OpenAccessEnhancedSet_valorkmrodadovazionacional(this, value);
 			}
 		}
 		
@@ -1103,11 +1103,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_valorkmrodadovaziointernacional(this);
+				return OpenAccessEnhancedGet_valorkmrodadovaziointernacional(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_valorkmrodadovaziointernacional(this, value);
+				OpenAccessEnhancedSet_valorkmrodadovaziointernacional(this, value);
 			}
 		}
 		
@@ -1120,11 +1120,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_valorcustotransbordo(this);
+				return OpenAccessEnhancedGet_valorcustotransbordo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_valorcustotransbordo(this, value);
+				OpenAccessEnhancedSet_valorcustotransbordo(this, value);
 			}
 		}
 		
@@ -1139,11 +1139,11 @@ namespace DrateVio.Web.Data
 			// 0 on a new record.
 			get
 			{
-				return this.OpenAccessEnhancedGet_validarvalepedagio(this);
+				return OpenAccessEnhancedGet_validarvalepedagio(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_validarvalepedagio(this, value);
+				OpenAccessEnhancedSet_validarvalepedagio(this, value);
 			}
 		}
 		
@@ -1156,11 +1156,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizartrajeto(this);
+				return OpenAccessEnhancedGet_utilizartrajeto(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizartrajeto(this, value);
+				OpenAccessEnhancedSet_utilizartrajeto(this, value);
 			}
 		}
 		
@@ -1173,11 +1173,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizartaxacambiofaturamento(this);
+				return OpenAccessEnhancedGet_utilizartaxacambiofaturamento(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizartaxacambiofaturamento(this, value);
+				OpenAccessEnhancedSet_utilizartaxacambiofaturamento(this, value);
 			}
 		}
 		
@@ -1190,11 +1190,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizarreciboexterior(this);
+				return OpenAccessEnhancedGet_utilizarreciboexterior(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizarreciboexterior(this, value);
+				OpenAccessEnhancedSet_utilizarreciboexterior(this, value);
 			}
 		}
 		
@@ -1207,11 +1207,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizarrealizar(this);
+				return OpenAccessEnhancedGet_utilizarrealizar(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizarrealizar(this, value);
+				OpenAccessEnhancedSet_utilizarrealizar(this, value);
 			}
 		}
 		
@@ -1224,11 +1224,11 @@ namespace DrateVio.Web.Data
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizarpassarveiculo(this);
+				return OpenAccessEnhancedGet_utilizarpassarveiculo(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizarpassarveiculo(this, value);
+				OpenAccessEnhancedSet_utilizarpassarveiculo(this, value);
 			}
 		}
 		
@@ -1243,11 +1243,11 @@ namespace DrateVio.Web.Data
 			// Callers have to handle null as a third state besides the stored integer values.
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizarparametros(this);
+				return OpenAccessEnhancedGet_utilizarparametros(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizarparametros(this, value);
+				OpenAccessEnhancedSet_utilizarparametros(this, value);
 			}
 		}
 		
@@ -1262,11 +1262,11 @@ namespace DrateVio.Web.Data
 			// is accepted and written as it is.
 			get
 			{
-				return this.OpenAccessEnhancedGet_utilizarnumeracaoformularioporestado(this);
+				return OpenAccessEnhancedGet_utilizarnumeracaoformularioporestado(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_utilizarnumeracaoformularioporestado(this, value);
+				OpenAccessEnhancedSet_utilizarnumeracaoformularioporestado(this, value);
 			}
 		}
 	}

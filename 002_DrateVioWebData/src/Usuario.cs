@@ -178,27 +178,6 @@ namespace DrateVio.Web.Data
         #region Primitive Properties
     
         /// <summary>
-        /// There are no comments for Codigo in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_codigo")]
-        [Telerik.OpenAccess.ColumnAttribute("codigo", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Integer, IsPrimaryKey=true, SqlType = "int4")]
-        public virtual int Codigo
-        {
-            // Reads the primary key through OpenAccess. The int4 column fits the full range of
-            // int.
-            get
-            {
-                return this.OpenAccessEnhancedGet_codigo(this);
-             }
-            // Changing the key of an object that is already persisted changes its identity. Set it
-            // only on new objects.
-            set
-            {
-                this.OpenAccessEnhancedSet_codigo(this, value);
-            }
-        }
-    
-        /// <summary>
         /// There are no comments for Loginusuario in the schema.
         /// </summary>
         [Telerik.OpenAccess.StorageAttribute("_loginusuario")]
@@ -209,12 +188,12 @@ namespace DrateVio.Web.Data
             // database.
             get
             {
-                return this.OpenAccessEnhancedGet_loginusuario(this);
+                return OpenAccessEnhancedGet_loginusuario(this);
              }
             // The column holds at most 20 characters. Null is allowed.
             set
             {
-                this.OpenAccessEnhancedSet_loginusuario(this, value);
+                OpenAccessEnhancedSet_loginusuario(this, value);
             }
         }
     
@@ -227,12 +206,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_senha(this);
+                return OpenAccessEnhancedGet_senha(this);
              }
             // The value passes through OpenAccess as given; this setter does no hashing or checks.
             set
             {
-                this.OpenAccessEnhancedSet_senha(this, value);
+                OpenAccessEnhancedSet_senha(this, value);
             }
         }
     
@@ -245,12 +224,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dtinc(this);
+                return OpenAccessEnhancedGet_dtinc(this);
              }
             // The column type is date, so any time part of the value is dropped when stored.
             set
             {
-                this.OpenAccessEnhancedSet_dtinc(this, value);
+                OpenAccessEnhancedSet_dtinc(this, value);
             }
         }
     
@@ -263,12 +242,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dtalt(this);
+                return OpenAccessEnhancedGet_dtalt(this);
              }
             // The column type is date, so any time part of the value is dropped when stored.
             set
             {
-                this.OpenAccessEnhancedSet_dtalt(this, value);
+                OpenAccessEnhancedSet_dtalt(this, value);
             }
         }
     
@@ -281,12 +260,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ativoinativo(this);
+                return OpenAccessEnhancedGet_ativoinativo(this);
              }
             // Nullable, so assigning null clears the flag rather than setting it to 0.
             set
             {
-                this.OpenAccessEnhancedSet_ativoinativo(this, value);
+                OpenAccessEnhancedSet_ativoinativo(this, value);
             }
         }
     
@@ -299,11 +278,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipoid(this);
+                return OpenAccessEnhancedGet_tipoid(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_tipoid(this, value);
+                OpenAccessEnhancedSet_tipoid(this, value);
             }
         }
     
@@ -316,11 +295,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_grupoid(this);
+                return OpenAccessEnhancedGet_grupoid(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_grupoid(this, value);
+                OpenAccessEnhancedSet_grupoid(this, value);
             }
         }
     
@@ -333,29 +312,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nomecompleto(this);
+                return OpenAccessEnhancedGet_nomecompleto(this);
              }
             // The column holds at most 60 characters.
             set
             {
-                this.OpenAccessEnhancedSet_nomecompleto(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Departamento in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_departamento")]
-        [Telerik.OpenAccess.ColumnAttribute("departamento", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 20, SqlType = "varchar")]
-        public virtual string Departamento
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_departamento(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_departamento(this, value);
+                OpenAccessEnhancedSet_nomecompleto(this, value);
             }
         }
     
@@ -368,12 +330,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_email(this);
+                return OpenAccessEnhancedGet_email(this);
              }
             // The column holds at most 80 characters.
             set
             {
-                this.OpenAccessEnhancedSet_email(this, value);
+                OpenAccessEnhancedSet_email(this, value);
             }
         }
     
@@ -386,11 +348,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_fone(this);
+                return OpenAccessEnhancedGet_fone(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_fone(this, value);
+                OpenAccessEnhancedSet_fone(this, value);
             }
         }
     
@@ -403,46 +365,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ramal(this);
+                return OpenAccessEnhancedGet_ramal(this);
              }
             // Stored as an integer, so leading zeros in the extension are not kept.
             set
             {
-                this.OpenAccessEnhancedSet_ramal(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Celular in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_celular")]
-        [Telerik.OpenAccess.ColumnAttribute("celular", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 20, SqlType = "varchar")]
-        public virtual string Celular
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_celular(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_celular(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Coletor in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_coletor")]
-        [Telerik.OpenAccess.ColumnAttribute("coletor", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Integer, IsNullable = true, SqlType = "int4")]
-        public virtual System.Nullable<int> Coletor
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_coletor(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_coletor(this, value);
+                OpenAccessEnhancedSet_ramal(this, value);
             }
         }
     
@@ -455,11 +383,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_motoristaempilhadeira(this);
+                return OpenAccessEnhancedGet_motoristaempilhadeira(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_motoristaempilhadeira(this, value);
+                OpenAccessEnhancedSet_motoristaempilhadeira(this, value);
             }
         }
     
@@ -472,11 +400,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_grupo(this);
+                return OpenAccessEnhancedGet_grupo(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_grupo(this, value);
+                OpenAccessEnhancedSet_grupo(this, value);
             }
         }
     
@@ -489,11 +417,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_empresa(this);
+                return OpenAccessEnhancedGet_empresa(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_empresa(this, value);
+                OpenAccessEnhancedSet_empresa(this, value);
             }
         }
     
@@ -506,11 +434,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_filial(this);
+                return OpenAccessEnhancedGet_filial(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_filial(this, value);
+                OpenAccessEnhancedSet_filial(this, value);
             }
         }
     
@@ -523,11 +451,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_unidade(this);
+                return OpenAccessEnhancedGet_unidade(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_unidade(this, value);
+                OpenAccessEnhancedSet_unidade(this, value);
             }
         }
     
@@ -540,12 +468,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_obrigatorioequipamentocoletor(this);
+                return OpenAccessEnhancedGet_obrigatorioequipamentocoletor(this);
              }
             // Non-nullable; int cannot hold null, so a missing value has to be given as a number.
             set
             {
-                this.OpenAccessEnhancedSet_obrigatorioequipamentocoletor(this, value);
+                OpenAccessEnhancedSet_obrigatorioequipamentocoletor(this, value);
             }
         }
     
@@ -558,12 +486,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipo(this);
+                return OpenAccessEnhancedGet_tipo(this);
              }
             // Non-nullable int4; it is written as 0 if it is never assigned.
             set
             {
-                this.OpenAccessEnhancedSet_tipo(this, value);
+                OpenAccessEnhancedSet_tipo(this, value);
             }
         }
     
@@ -576,11 +504,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mostrarpanofundo(this);
+                return OpenAccessEnhancedGet_mostrarpanofundo(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_mostrarpanofundo(this, value);
+                OpenAccessEnhancedSet_mostrarpanofundo(this, value);
             }
         }
     
@@ -593,11 +521,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_idioma(this);
+                return OpenAccessEnhancedGet_idioma(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_idioma(this, value);
+                OpenAccessEnhancedSet_idioma(this, value);
             }
         }
     
@@ -610,12 +538,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_emailretorno(this);
+                return OpenAccessEnhancedGet_emailretorno(this);
              }
             // The column holds at most 80 characters, the same as Email.
             set
             {
-                this.OpenAccessEnhancedSet_emailretorno(this, value);
+                OpenAccessEnhancedSet_emailretorno(this, value);
             }
         }
     
@@ -628,11 +556,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_grupousuario(this);
+                return OpenAccessEnhancedGet_grupousuario(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_grupousuario(this, value);
+                OpenAccessEnhancedSet_grupousuario(this, value);
             }
         }
     
@@ -645,11 +573,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_empresausuario(this);
+                return OpenAccessEnhancedGet_empresausuario(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_empresausuario(this, value);
+                OpenAccessEnhancedSet_empresausuario(this, value);
             }
         }
     
@@ -662,11 +590,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_filialusuario(this);
+                return OpenAccessEnhancedGet_filialusuario(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_filialusuario(this, value);
+                OpenAccessEnhancedSet_filialusuario(this, value);
             }
         }
     
@@ -679,45 +607,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_unidadeusuario(this);
+                return OpenAccessEnhancedGet_unidadeusuario(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_unidadeusuario(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Cliente in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_cliente")]
-        [Telerik.OpenAccess.ColumnAttribute("cliente", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 20, SqlType = "varchar")]
-        public virtual string Cliente
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_cliente(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_cliente(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Contatosuporte in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_contatosuporte")]
-        [Telerik.OpenAccess.ColumnAttribute("contatosuporte", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, SqlType = "varchar")]
-        public virtual string Contatosuporte
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_contatosuporte(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_contatosuporte(this, value);
+                OpenAccessEnhancedSet_unidadeusuario(this, value);
             }
         }
     
@@ -730,12 +624,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_planofundo(this);
+                return OpenAccessEnhancedGet_planofundo(this);
              }
             // The column holds at most 255 characters.
             set
             {
-                this.OpenAccessEnhancedSet_planofundo(this, value);
+                OpenAccessEnhancedSet_planofundo(this, value);
             }
         }
     
@@ -748,64 +642,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_identidade(this);
+                return OpenAccessEnhancedGet_identidade(this);
              }
             // The column holds at most 14 characters.
             set
             {
-                this.OpenAccessEnhancedSet_identidade(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Cnpjcpfcodigoausuarioexterno in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_cnpjcpfcodigoausuarioexterno")]
-        [Telerik.OpenAccess.ColumnAttribute("cnpjcpfcodigoausuarioexterno", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Varchar, IsNullable = true, Length = 20, SqlType = "varchar")]
-        public virtual string Cnpjcpfcodigoausuarioexterno
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_cnpjcpfcodigoausuarioexterno(this);
-             }
-            // The column holds at most 20 characters.
-            set
-            {
-                this.OpenAccessEnhancedSet_cnpjcpfcodigoausuarioexterno(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Consultaexternamesmoradical in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_consultaexternamesmoradical")]
-        [Telerik.OpenAccess.ColumnAttribute("consultaexternamesmoradical", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Integer, SqlType = "int4")]
-        public virtual int Consultaexternamesmoradical
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_consultaexternamesmoradical(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_consultaexternamesmoradical(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Consultaexternaholding in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_consultaexternaholding")]
-        [Telerik.OpenAccess.ColumnAttribute("consultaexternaholding", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Integer, SqlType = "int4")]
-        public virtual int Consultaexternaholding
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_consultaexternaholding(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_consultaexternaholding(this, value);
+                OpenAccessEnhancedSet_identidade(this, value);
             }
         }
     
@@ -818,11 +660,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_logoweb(this);
+                return OpenAccessEnhancedGet_logoweb(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_logoweb(this, value);
+                OpenAccessEnhancedSet_logoweb(this, value);
             }
         }
     
@@ -835,11 +677,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibirmaparastreamentoveiculo(this);
+                return OpenAccessEnhancedGet_exibirmaparastreamentoveiculo(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibirmaparastreamentoveiculo(this, value);
+                OpenAccessEnhancedSet_exibirmaparastreamentoveiculo(this, value);
             }
         }
     
@@ -852,12 +694,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_quantidadeposicoesrastreamentoveiculo(this);
+                return OpenAccessEnhancedGet_quantidadeposicoesrastreamentoveiculo(this);
              }
             // Null and 0 are stored differently. Keep them apart when reading this value back.
             set
             {
-                this.OpenAccessEnhancedSet_quantidadeposicoesrastreamentoveiculo(this, value);
+                OpenAccessEnhancedSet_quantidadeposicoesrastreamentoveiculo(this, value);
             }
         }
     
@@ -870,11 +712,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibircopiaeletronicaconhecimento(this);
+                return OpenAccessEnhancedGet_exibircopiaeletronicaconhecimento(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibircopiaeletronicaconhecimento(this, value);
+                OpenAccessEnhancedSet_exibircopiaeletronicaconhecimento(this, value);
             }
         }
     
@@ -887,11 +729,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibirocorrenciasconhecimento(this);
+                return OpenAccessEnhancedGet_exibirocorrenciasconhecimento(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibirocorrenciasconhecimento(this, value);
+                OpenAccessEnhancedSet_exibirocorrenciasconhecimento(this, value);
             }
         }
     
@@ -904,11 +746,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_ordemexibicaodadosconhecimento(this);
+                return OpenAccessEnhancedGet_ordemexibicaodadosconhecimento(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_ordemexibicaodadosconhecimento(this, value);
+                OpenAccessEnhancedSet_ordemexibicaodadosconhecimento(this, value);
             }
         }
     
@@ -921,11 +763,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_usuarioavahelp(this);
+                return OpenAccessEnhancedGet_usuarioavahelp(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_usuarioavahelp(this, value);
+                OpenAccessEnhancedSet_usuarioavahelp(this, value);
             }
         }
     
@@ -938,12 +780,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_senhaavahelp(this);
+                return OpenAccessEnhancedGet_senhaavahelp(this);
              }
             // Written as given, with no length limit in the mapping.
             set
             {
-                this.OpenAccessEnhancedSet_senhaavahelp(this, value);
+                OpenAccessEnhancedSet_senhaavahelp(this, value);
             }
         }
     
@@ -956,12 +798,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tema(this);
+                return OpenAccessEnhancedGet_tema(this);
              }
             // Non-nullable; the default for a new object is 0.
             set
             {
-                this.OpenAccessEnhancedSet_tema(this, value);
+                OpenAccessEnhancedSet_tema(this, value);
             }
         }
     
@@ -974,12 +816,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tipoanimacaojanela(this);
+                return OpenAccessEnhancedGet_tipoanimacaojanela(this);
              }
             set
             {
                 // Null means no animation type is stored.
-                this.OpenAccessEnhancedSet_tipoanimacaojanela(this, value);
+                OpenAccessEnhancedSet_tipoanimacaojanela(this, value);
             }
         }
     
@@ -992,11 +834,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_rotacaoanimacaojanela(this);
+                return OpenAccessEnhancedGet_rotacaoanimacaojanela(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_rotacaoanimacaojanela(this, value);
+                OpenAccessEnhancedSet_rotacaoanimacaojanela(this, value);
             }
         }
     
@@ -1009,11 +851,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_zoomanimacaojanela(this);
+                return OpenAccessEnhancedGet_zoomanimacaojanela(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_zoomanimacaojanela(this, value);
+                OpenAccessEnhancedSet_zoomanimacaojanela(this, value);
             }
         }
     
@@ -1026,11 +868,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_transparenciaanimacaojanela(this);
+                return OpenAccessEnhancedGet_transparenciaanimacaojanela(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_transparenciaanimacaojanela(this, value);
+                OpenAccessEnhancedSet_transparenciaanimacaojanela(this, value);
             }
         }
     
@@ -1043,28 +885,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tempoanimacaojanela(this);
+                return OpenAccessEnhancedGet_tempoanimacaojanela(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_tempoanimacaojanela(this, value);
-            }
-        }
-    
-        /// <summary>
-        /// There are no comments for Ativarsombrajanelainativa in the schema.
-        /// </summary>
-        [Telerik.OpenAccess.StorageAttribute("_ativarsombrajanelainativa")]
-        [Telerik.OpenAccess.ColumnAttribute("ativarsombrajanelainativa", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Integer, SqlType = "int4")]
-        public virtual int Ativarsombrajanelainativa
-        {
-            get
-            {
-                return this.OpenAccessEnhancedGet_ativarsombrajanelainativa(this);
-             }
-            set
-            {
-                this.OpenAccessEnhancedSet_ativarsombrajanelainativa(this, value);
+                OpenAccessEnhancedSet_tempoanimacaojanela(this, value);
             }
         }
     
@@ -1077,13 +902,13 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tamanhofontemenu(this);
+                return OpenAccessEnhancedGet_tamanhofontemenu(this);
              }
             set
             {
                 // No range check is applied here; any int, including 0 or a negative number, is
                 // stored.
-                this.OpenAccessEnhancedSet_tamanhofontemenu(this, value);
+                OpenAccessEnhancedSet_tamanhofontemenu(this, value);
             }
         }
     
@@ -1096,12 +921,12 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibirlocalizacaocarga(this);
+                return OpenAccessEnhancedGet_exibirlocalizacaocarga(this);
              }
             // Non-nullable flag. An unset object persists 0.
             set
             {
-                this.OpenAccessEnhancedSet_exibirlocalizacaocarga(this, value);
+                OpenAccessEnhancedSet_exibirlocalizacaocarga(this, value);
             }
         }
     
@@ -1114,11 +939,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibircoletas(this);
+                return OpenAccessEnhancedGet_exibircoletas(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibircoletas(this, value);
+                OpenAccessEnhancedSet_exibircoletas(this, value);
             }
         }
     
@@ -1131,11 +956,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibircontasapagar(this);
+                return OpenAccessEnhancedGet_exibircontasapagar(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibircontasapagar(this, value);
+                OpenAccessEnhancedSet_exibircontasapagar(this, value);
             }
         }
     
@@ -1148,11 +973,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibircontasreceber(this);
+                return OpenAccessEnhancedGet_exibircontasreceber(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibircontasreceber(this, value);
+                OpenAccessEnhancedSet_exibircontasreceber(this, value);
             }
         }
     
@@ -1165,11 +990,11 @@ namespace DrateVio.Web.Data
         {
             get
             {
-                return this.OpenAccessEnhancedGet_exibiragendamento(this);
+                return OpenAccessEnhancedGet_exibiragendamento(this);
              }
             set
             {
-                this.OpenAccessEnhancedSet_exibiragendamento(this, value);
+                OpenAccessEnhancedSet_exibiragendamento(this, value);
             }
         }
 

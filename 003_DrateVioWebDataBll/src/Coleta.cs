@@ -86,7 +86,7 @@ namespace DrateVio.Web.Data.Bll
             // ignored.
             if (pDataInicial != DateTime.MinValue & pDataFinal != DateTime.MinValue)
                 sqlWhere.AppendFormat("  AND coleta.dtcoletar::DATE BETWEEN ('{0}')::DATE AND ('{1}')::DATE ", pDataInicial.ToString("yyyy-MM-dd"), pDataFinal.ToString("yyyy-MM-dd"));
-            if (pSituacao != SituacaoColeta.Todas)
+            if (pSituacao != SituacaoColeta.Todos)
                 sqlWhere.AppendFormat("  AND coleta.situacao = ({0})::INT ", pSituacao.GetHashCode());
 
             return Coleta.DoSelect(pUsuario, sqlWhere.ToString());

@@ -366,8 +366,8 @@ namespace DrateVio.Web.Data.Dal
                         vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pnunidade", NpgsqlTypes.NpgsqlDbType.Integer, usuarioData.Unidade.ToString());
                         vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pndiferenciadornumero", NpgsqlTypes.NpgsqlDbType.Integer, null);
                         vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pnserie", NpgsqlTypes.NpgsqlDbType.Integer, null);
-                        vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pncodigousuario", NpgsqlTypes.NpgsqlDbType.Integer, null);
-                        vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pnnumero", NpgsqlTypes.NpgsqlDbType.Integer, idUsuario.ToString());
+                        vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pncodigousuario", NpgsqlTypes.NpgsqlDbType.Integer, idUsuario.ToString());
+                        vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pnnumero", NpgsqlTypes.NpgsqlDbType.Integer, null);
                         vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pnsolicitante", NpgsqlTypes.NpgsqlDbType.Integer, hString.SetNullIfEmpty(parmForm["solicitante"]));
                         vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pndestinatariodefinido", NpgsqlTypes.NpgsqlDbType.Integer, hString.SetNullIfEmpty(parmForm["destinatario_definido"]));
                         vlNpgsqlCommand.CommandText = hString.SetNpgSqlParameter(vlNpgsqlCommand.CommandText, ":pnpagadorfrete", NpgsqlTypes.NpgsqlDbType.Integer, hString.SetNullIfEmpty(parmForm["pagador_frete"]));

@@ -46,22 +46,22 @@ namespace DrateVio.Web.Data.Dal
                             while (lReader.Read())
                             {
                                 // privadopublico maps 1 to Privado and 2 to Publico; NULL or any
-                                // other value leaves NaoDefinido, so an unknown code never throws
+                                // other value leaves NaoCadastrado, so an unknown code never throws
                                 // here.
-                                TipoMenu lTipoMenu = TipoMenu.NaoDefinido;
+                                TipoMenu lTipoMenu = TipoMenu.NaoCadastrado;
                                 if (!lReader.IsDBNull(1))
                                 {
                                     switch (lReader[1].ToString())
                                     {
                                         case "1":
-                                            lTipoMenu = TipoMenu.Privado;
+                                            lTipoMenu = TipoMenu.Privados;
                                             break;
                                         case "2":
-                                            lTipoMenu = TipoMenu.Publico;
+                                            lTipoMenu = TipoMenu.Publicos;
                                             break;
 
                                         default:
-                                            lTipoMenu = TipoMenu.NaoDefinido;
+                                            lTipoMenu = TipoMenu.NaoCadastrado;
                                             break;
                                     }
 

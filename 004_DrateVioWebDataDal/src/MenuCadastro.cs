@@ -127,20 +127,20 @@ namespace DrateVio.Web.Data.Dal
                         {
                             while (lReader.Read())
                             {
-                                TipoMenu lTipoMenu = TipoMenu.NaoDefinido;
+                                TipoMenu lTipoMenu = TipoMenu.NaoCadastrado;
                                 if (!lReader.IsDBNull(4))
                                 {
                                     switch (lReader[4].ToString())
                                     {
                                         case "1":
-                                            lTipoMenu = TipoMenu.Privado;
+                                            lTipoMenu = TipoMenu.Privados;
                                             break;
                                         case "2":
-                                            lTipoMenu = TipoMenu.Publico;
+                                            lTipoMenu = TipoMenu.Publicos;
                                             break;
 
                                         default:
-                                            lTipoMenu = TipoMenu.NaoDefinido;
+                                            lTipoMenu = TipoMenu.NaoCadastrado;
                                             break;
                                     }
 

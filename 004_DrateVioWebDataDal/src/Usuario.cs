@@ -50,7 +50,7 @@ namespace DrateVio.Web.Data.Dal
                             Empresa = int.Parse(reader[1].ToString()),
                             Filial = int.Parse(reader[2].ToString()),
                             Unidade = int.Parse(reader[3].ToString()),
-                            CnpjEmpresa = (String)reader[4],
+                            CnpjEmpresa = reader.IsDBNull(4) ? null : (String)reader[4],
                             FiltrarMesmoRadical = reader[5].ToString() == "1" ? true : false,
                             ListarTodosHolding = reader[6].ToString() == "1" ? true : false,
                             ExibirLocalizacaoCarga = reader[7].ToString() == "1" ? true : false,

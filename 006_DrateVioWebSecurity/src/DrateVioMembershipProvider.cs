@@ -327,7 +327,7 @@ namespace DrateVio.Web.Security
 
                             dbReader.Close();
 
-                            if (userPassword == oldPassword)
+                            if (userPassword.Equals(oldPassword.ToMD5(), StringComparison.InvariantCultureIgnoreCase))
                             {
                                 if (!ValidateNewPassword(newPassword, dbConnection))
                                     throw new MembershipPasswordException("A senha informada não atende aos requisitos mínimos. Verifique!");
@@ -344,7 +344,7 @@ namespace DrateVio.Web.Security
                                 dbCommand.CommandText = sB.ToString();
                                 dbCommand.Parameters.Clear();
                                 dbCommand.Parameters.Add(":id_usuario", NpgsqlTypes.NpgsqlDbType.Integer).Value = idUsuario;
-                                dbCommand.Parameters.Add(":senha", NpgsqlTypes.NpgsqlDbType.Varchar).Value = newPassword;
+                                dbCommand.Parameters.Add(":senha", NpgsqlTypes.NpgsqlDbType.Varchar).Value = newPassword.ToMD5();
                                 dbCommand.ExecuteNonQuery();
                                 
                                 Result = true;
@@ -1424,7 +1424,7 @@ namespace DrateVio.Web.Security
                 , dbReader.IsDBNull(2) ? string.Empty : (string)dbReader[2]  // E-mail
                 , dbReader.IsDBNull(6) ? string.Empty : (string)dbReader[6]  // Pergunta da senha
                 , dbReader.IsDBNull(0) ? string.Empty : dbReader[0].ToString()   // Código do usuário
-                , dbReader[3].ToString() == "2"   // Login não está aprovado
+                , dbReader[3].ToString() != "2"   // Login aprovado (não bloqueado)
                 , false
                 , dbReader.IsDBNull(4) ? DateTime.MinValue : (DateTime)dbReader[4]   // Data de criação do login
                 , dbReader.IsDBNull(7) ? DateTime.MinValue : (DateTime)dbReader[7]   // Data do último login

@@ -429,7 +429,7 @@ namespace DrateVio.Virtual.DAL
 
             #endregion
 
-            string pCaminhoTypes = Path.Combine(new Uri(Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(BaseDALFactory)).CodeBase)).LocalPath, "Types.dll");
+            string pCaminhoTypes = Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetAssembly(typeof(BaseDALFactory)).CodeBase).LocalPath), "Types.dll");
             System.Reflection.Assembly assemble = System.Reflection.Assembly.LoadFrom(pCaminhoTypes);
             Type _Registro = assemble.GetType("DrateVio.Virtual.Types." + this.tabela, false, true);
             object _Saida = Activator.CreateInstance(_Registro);
@@ -616,7 +616,7 @@ namespace DrateVio.Virtual.DAL
 
         private string[] RetornaTodosCampos()
         {
-            string _pCaminhoTypes = Path.Combine(new Uri(Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(BaseDALFactory)).CodeBase)).LocalPath, "Types.dll");
+            string _pCaminhoTypes = Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetAssembly(typeof(BaseDALFactory)).CodeBase).LocalPath), "Types.dll");
             System.Reflection.Assembly _Assemble = System.Reflection.Assembly.LoadFrom(_pCaminhoTypes);
             Type type = _Assemble.GetType("DrateVio.Virtual.Types." + this.tabela, false, true);
             object objeto = Activator.CreateInstance(type);

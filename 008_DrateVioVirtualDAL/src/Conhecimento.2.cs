@@ -233,7 +233,7 @@ namespace DrateVio.Virtual.DAL
             sqlCommand.AppendFormat(" AND lote.tipodocumento = '{0}'", pTipodocumento);
             sqlCommand.AppendFormat(" AND lote.numerolote = '{0}'", pNumerolote);
 
-            return BancoDados.Cast.ToNullableString(base.Generico.ExecuteScalar(PelvivioConection, sqlCommand.ToString()));
+            return BancoDados.Cast.ToNullableString(Generico.ExecuteScalar(PelvivioConection, sqlCommand.ToString()));
         }
 
         public DrateVio.Virtual.Types.Conhecimento SelectPorChaveAcesso(string pChaveAcesso)

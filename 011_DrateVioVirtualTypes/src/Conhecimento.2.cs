@@ -14,7 +14,6 @@ namespace DrateVio.Virtual.Types
         /// the two strings without the other breaks the link between the change mark and the
         /// column.
         /// </summary>
-        string cidadeDestiNoTabela;
 		/// <summary>
 		/// A varchar of length 69 holds at most 69 characters. Nothing in the setter trims or
 		/// checks the length, so a longer string reaches the database unchanged.
@@ -39,7 +38,6 @@ namespace DrateVio.Virtual.Types
                 cidadeDestiNoTabela = value; 
             }
 		}
-        string regiaoDestiNoTabela;
 		/// <summary>
 		/// This varchar is limited to 7 characters, and the setter does not enforce that length.
 		/// </summary>
@@ -56,7 +54,6 @@ namespace DrateVio.Virtual.Types
                 regiaoDestiNoTabela = value; 
             }
 		}
-        string condicaoEspecialTabela;
 		/// <summary>
 		/// This varchar is limited to 7 characters, and the setter does not enforce that length.
 		/// </summary>
@@ -73,7 +70,6 @@ namespace DrateVio.Virtual.Types
                 condicaoEspecialTabela = value; 
             }
 		}
-        int? tarifaTabela;
 		/// <summary>
 		/// int4 is a 32-bit column, which matches C# int. A null here stands for an absent value.
 		/// </summary>
@@ -90,7 +86,6 @@ namespace DrateVio.Virtual.Types
                 tarifaTabela = value; 
             }
 		}
-        int? calcularPesoQuantidade;
 		/// <summary>
 		/// ValorPadrao 99 is a column attribute only. The backing field is an int? with no
 		/// initializer, so it starts as null until it is assigned.
@@ -108,7 +103,6 @@ namespace DrateVio.Virtual.Types
                 calcularPesoQuantidade = value; 
             }
 		}
-        decimal? quantidade;
 		/// <summary>
 		/// numeric(12,2) allows 10 integer digits and 2 decimals, so the largest value is
 		/// 9999999999.99. The decimal in C# holds more than that, and the setter does not round it.
@@ -126,7 +120,6 @@ namespace DrateVio.Virtual.Types
                 quantidade = value; 
             }
 		}
-        decimal? pesoBruto;
 		/// <summary>
 		/// numeric(11,3) allows 8 integer digits and 3 decimals, so the largest value is
 		/// 99999999.999. For example, a weight of 1234.5678 has one decimal too many for the
@@ -145,7 +138,6 @@ namespace DrateVio.Virtual.Types
                 pesoBruto = value; 
             }
 		}
-        decimal? pesoimpureza;
 		/// <summary>
 		/// This column has the same numeric(11,3) range as pesobruto.
 		/// </summary>
@@ -162,7 +154,6 @@ namespace DrateVio.Virtual.Types
                 pesoimpureza = value; 
             }
 		}
-        decimal? peso;
 		/// <summary>
 		/// This column has the same numeric(11,3) range as pesobruto.
 		/// </summary>
@@ -179,7 +170,6 @@ namespace DrateVio.Virtual.Types
                 peso = value; 
             }
 		}
-        decimal? pesoCubado;
 		/// <summary>
 		/// This column has the same numeric(11,3) range as pesobruto.
 		/// </summary>
@@ -196,7 +186,6 @@ namespace DrateVio.Virtual.Types
                 pesoCubado = value; 
             }
 		}
-        decimal? valorTotalMercadoria;
 		/// <summary>
 		/// numeric(15,2) allows 13 integer digits, so the largest value is 9999999999999.99. The
 		/// default of 0 lives only in the attribute, and the field starts as null.
@@ -214,7 +203,6 @@ namespace DrateVio.Virtual.Types
                 valorTotalMercadoria = value; 
             }
 		}
-        decimal? valortaxaDespacho;
 		/// <summary>
 		/// This column uses the same numeric(15,2) range as valortotalmercadoria.
 		/// </summary>
@@ -231,7 +219,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaDespacho = value; 
             }
 		}
-        decimal? valortaxaseccat;
 		[AtributoCampo(NomeCampo="valortaxaseccat", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? Valortaxaseccat
 		{
@@ -245,7 +232,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaseccat = value; 
             }
 		}
-        decimal? valortaxaaDeme;
 		[AtributoCampo(NomeCampo="valortaxaademe", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValortaxaaDeme
 		{
@@ -259,7 +245,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaaDeme = value; 
             }
 		}
-        decimal? valortaxagris;
 		[AtributoCampo(NomeCampo="valortaxagris", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? Valortaxagris
 		{
@@ -273,7 +258,6 @@ namespace DrateVio.Virtual.Types
                 valortaxagris = value; 
             }
 		}
-        decimal? valortaxaSeguro;
 		[AtributoCampo(NomeCampo="valortaxaseguro", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValortaxaSeguro
 		{
@@ -287,7 +271,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaSeguro = value; 
             }
 		}
-        decimal? valortaxaEntrega;
 		[AtributoCampo(NomeCampo="valortaxaentrega", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValortaxaEntrega
 		{
@@ -301,7 +284,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaEntrega = value; 
             }
 		}
-        decimal? valortaxaDesCarga;
 		[AtributoCampo(NomeCampo="valortaxadescarga", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValortaxaDesCarga
 		{
@@ -315,7 +297,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaDesCarga = value; 
             }
 		}
-        decimal? valortaxareembolso;
 		[AtributoCampo(NomeCampo="valortaxareembolso", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? Valortaxareembolso
 		{
@@ -329,7 +310,6 @@ namespace DrateVio.Virtual.Types
                 valortaxareembolso = value; 
             }
 		}
-        decimal? valortaxaPedagio;
 		[AtributoCampo(NomeCampo="valortaxapedagio", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValortaxaPedagio
 		{
@@ -343,7 +323,6 @@ namespace DrateVio.Virtual.Types
                 valortaxaPedagio = value; 
             }
 		}
-        decimal? valorTotaltaxas;
 		/// <summary>
 		/// This total is stored as its own column. The setter does not derive it from the
 		/// individual valortaxa fields, so it changes only when it is assigned.
@@ -361,7 +340,6 @@ namespace DrateVio.Virtual.Types
                 valorTotaltaxas = value; 
             }
 		}
-        decimal? valorFretePeso;
 		[AtributoCampo(NomeCampo="valorfretepeso", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorFretePeso
 		{
@@ -375,7 +353,6 @@ namespace DrateVio.Virtual.Types
                 valorFretePeso = value; 
             }
 		}
-        decimal? tarifaPercValorFrete;
 		/// <summary>
 		/// numeric(15,6) keeps 6 decimals and 9 integer digits, so the largest value is
 		/// 999999999.999999. This precision is finer than the two decimals used by the value
@@ -394,7 +371,6 @@ namespace DrateVio.Virtual.Types
                 tarifaPercValorFrete = value; 
             }
 		}
-        decimal? valorFreteMercadoria;
 		[AtributoCampo(NomeCampo="valorfretemercadoria", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorFreteMercadoria
 		{
@@ -408,7 +384,6 @@ namespace DrateVio.Virtual.Types
                 valorFreteMercadoria = value; 
             }
 		}
-        decimal? valorDesconto;
 		[AtributoCampo(NomeCampo="valordesconto", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorDesconto
 		{
@@ -422,7 +397,6 @@ namespace DrateVio.Virtual.Types
                 valorDesconto = value; 
             }
 		}
-        decimal? valorLiquido;
 		/// <summary>
 		/// The setter stores the value as given. It is not computed from the freight, fee or
 		/// discount properties in this class.
@@ -440,7 +414,6 @@ namespace DrateVio.Virtual.Types
                 valorLiquido = value; 
             }
 		}
-        int? segurorCfdc;
 		/// <summary>
 		/// This int4 column has no default, so null means not set. The column is not marked as
 		/// changed until the property is assigned.
@@ -458,7 +431,6 @@ namespace DrateVio.Virtual.Types
                 segurorCfdc = value; 
             }
 		}
-        decimal? percSegurorCfdc;
 		/// <summary>
 		/// numeric(8,4) allows 4 integer digits and 4 decimals, so the largest value is 9999.9999.
 		/// For example, 0.1235 fits, but 0.12345 has one decimal too many.
@@ -476,7 +448,6 @@ namespace DrateVio.Virtual.Types
                 percSegurorCfdc = value; 
             }
 		}
-        decimal? valorSegurorCfdc;
 		[AtributoCampo(NomeCampo="valorsegurorcfdc", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorSegurorCfdc
 		{
@@ -490,7 +461,6 @@ namespace DrateVio.Virtual.Types
                 valorSegurorCfdc = value; 
             }
 		}
-        decimal? percSegurorCtrc;
 		/// <summary>
 		/// This column has the same numeric(8,4) range as percsegurorcfdc.
 		/// </summary>
@@ -507,7 +477,6 @@ namespace DrateVio.Virtual.Types
                 percSegurorCtrc = value; 
             }
 		}
-        decimal? valorSegurorCtrc;
 		[AtributoCampo(NomeCampo="valorsegurorctrc", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorSegurorCtrc
 		{
@@ -521,7 +490,6 @@ namespace DrateVio.Virtual.Types
                 valorSegurorCtrc = value; 
             }
 		}
-        decimal? valorTotalSeguro;
 		/// <summary>
 		/// This total is stored as assigned. The setter does not compute it from valorsegurorcfdc
 		/// and valorsegurorctrc.
@@ -539,7 +507,6 @@ namespace DrateVio.Virtual.Types
                 valorTotalSeguro = value; 
             }
 		}
-        decimal? valorMercadoriaSeguroComplementar;
 		[AtributoCampo(NomeCampo="valormercadoriasegurocomplementar", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorMercadoriaSeguroComplementar
 		{
@@ -553,7 +520,6 @@ namespace DrateVio.Virtual.Types
                 valorMercadoriaSeguroComplementar = value; 
             }
 		}
-        decimal? valorBaseCalculoIcms;
 		[AtributoCampo(NomeCampo="valorbasecalculoicms", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorBaseCalculoIcms
 		{
@@ -567,7 +533,6 @@ namespace DrateVio.Virtual.Types
                 valorBaseCalculoIcms = value; 
             }
 		}
-        decimal? percAliquotaIcms;
 		/// <summary>
 		/// numeric(6,2) allows 4 integer digits, so the largest value is 9999.99. A rate such as
 		/// 12.5 fits.
@@ -585,7 +550,6 @@ namespace DrateVio.Virtual.Types
                 percAliquotaIcms = value; 
             }
 		}
-        decimal? valorIcms;
 		/// <summary>
 		/// The setter stores this amount as given. It is not calculated here from the base and the
 		/// rate.
@@ -603,7 +567,6 @@ namespace DrateVio.Virtual.Types
                 valorIcms = value; 
             }
 		}
-        decimal? valorIcmssubstituicaotributaria;
 		[AtributoCampo(NomeCampo="valoricmssubstituicaotributaria", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorIcmssubstituicaotributaria
 		{
@@ -617,7 +580,6 @@ namespace DrateVio.Virtual.Types
                 valorIcmssubstituicaotributaria = value; 
             }
 		}
-        decimal? valorIcmsisento;
 		[AtributoCampo(NomeCampo="valoricmsisento", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorIcmsisento
 		{
@@ -631,7 +593,6 @@ namespace DrateVio.Virtual.Types
                 valorIcmsisento = value; 
             }
 		}
-        decimal? valorIcmsoutros;
 		[AtributoCampo(NomeCampo="valoricmsoutros", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorIcmsoutros
 		{
@@ -645,7 +606,6 @@ namespace DrateVio.Virtual.Types
                 valorIcmsoutros = value; 
             }
 		}
-        int? complementar;
 		/// <summary>
 		/// ValorPadrao 2 applies only to the column attribute. The int? field itself starts as null
 		/// until it is assigned.
@@ -663,7 +623,6 @@ namespace DrateVio.Virtual.Types
                 complementar = value; 
             }
 		}
-        decimal? valorBaseCalculoIss;
 		[AtributoCampo(NomeCampo="valorbasecalculoiss", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0)]
         public decimal? ValorBaseCalculoIss
 		{
@@ -677,7 +636,6 @@ namespace DrateVio.Virtual.Types
                 valorBaseCalculoIss = value; 
             }
 		}
-        decimal? percAliquotaIss;
 		/// <summary>
 		/// This column has the same numeric(6,2) range as percaliquotaicms, so the largest value is
 		/// 9999.99.
@@ -695,7 +653,6 @@ namespace DrateVio.Virtual.Types
                 percAliquotaIss = value; 
             }
 		}
-        decimal? valorIss;
 		/// <summary>
 		/// The setter stores this amount as given. It is not calculated here from the ISS base and
 		/// rate.
@@ -713,7 +670,6 @@ namespace DrateVio.Virtual.Types
                 valorIss = value; 
             }
 		}
-        int? cargaexPressa;
 		/// <summary>
 		/// ValorPadrao 2 is declared only in the attribute. The backing field starts as null.
 		/// </summary>
@@ -730,7 +686,6 @@ namespace DrateVio.Virtual.Types
                 cargaexPressa = value; 
             }
 		}
-        int? prazoPadraoEntrega;
 		[AtributoCampo(NomeCampo="prazopadraoentrega", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public int? PrazoPadraoEntrega
 		{
@@ -744,7 +699,6 @@ namespace DrateVio.Virtual.Types
                 prazoPadraoEntrega = value; 
             }
 		}
-        int? adicionalEntrega;
 		/// <summary>
 		/// ValorPadrao 2 is declared only in the attribute. The backing field starts as null.
 		/// </summary>
@@ -761,7 +715,6 @@ namespace DrateVio.Virtual.Types
                 adicionalEntrega = value; 
             }
 		}
-        int? reentrega;
 		/// <summary>
 		/// ValorPadrao 2 is declared only in the attribute. The backing field starts as null.
 		/// </summary>
@@ -778,7 +731,6 @@ namespace DrateVio.Virtual.Types
                 reentrega = value; 
             }
 		}
-        int? filialCtrcOrigem;
 		/// <summary>
 		/// The setter of this int4 column enforces no range. Null means no value was given.
 		/// </summary>
@@ -795,7 +747,6 @@ namespace DrateVio.Virtual.Types
                 filialCtrcOrigem = value; 
             }
 		}
-        int? unidadeCtrcOrigem;
 		[AtributoCampo(NomeCampo="unidadectrcorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public int? UnidadeCtrcOrigem
 		{
@@ -809,7 +760,6 @@ namespace DrateVio.Virtual.Types
                 unidadeCtrcOrigem = value; 
             }
 		}
-        int? diferenciadorNumeroCtrcOrigem;
 		[AtributoCampo(NomeCampo="diferenciadornumeroctrcorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public int? DiferenciadorNumeroCtrcOrigem
 		{
@@ -823,7 +773,6 @@ namespace DrateVio.Virtual.Types
                 diferenciadorNumeroCtrcOrigem = value; 
             }
 		}
-        int? serieCtrcOrigem;
 		[AtributoCampo(NomeCampo="seriectrcorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public int? SerieCtrcOrigem
 		{
@@ -837,7 +786,6 @@ namespace DrateVio.Virtual.Types
                 serieCtrcOrigem = value; 
             }
 		}
-        int? numeroCtrcOrigem;
 		[AtributoCampo(NomeCampo="numeroctrcorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public int? NumeroCtrcOrigem
 		{
@@ -851,7 +799,6 @@ namespace DrateVio.Virtual.Types
                 numeroCtrcOrigem = value; 
             }
 		}
-        string observacaopadrao;
 		/// <summary>
 		/// TamanhoSql 0 gives no length in the attribute, and the setter applies no limit to the
 		/// string.
@@ -859,17 +806,16 @@ namespace DrateVio.Virtual.Types
 		[AtributoCampo(NomeCampo="observacaopadrao", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public string ObservacaoPadrao
 		{
-			get { return observacaopadrao; }
+			get { return observacaoPadrao; }
 			set 
             { 
                 if (!CampoAlterado.ContainsKey("observacaopadrao"))
                 {
                     CampoAlterado.Add("observacaopadrao", true);
                 }    
-                observacaopadrao = value; 
+                observacaoPadrao = value; 
             }
 		}
-        string observacaoIcms;
 		/// <summary>
 		/// TamanhoSql 0 gives no length in the attribute, and the setter applies no limit to the
 		/// string.
@@ -887,7 +833,6 @@ namespace DrateVio.Virtual.Types
                 observacaoIcms = value; 
             }
 		}
-        string observacaoDigitada;
 		/// <summary>
 		/// TamanhoSql 0 gives no length in the attribute, and the setter applies no limit to the
 		/// string.
@@ -905,7 +850,6 @@ namespace DrateVio.Virtual.Types
                 observacaoDigitada = value; 
             }
 		}
-        int? condicaoPagamento;
 		[AtributoCampo(NomeCampo="condicaopagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public int? CondicaoPagamento
 		{
@@ -919,7 +863,6 @@ namespace DrateVio.Virtual.Types
                 condicaoPagamento = value; 
             }
 		}
-        int? alterarParcelasManualmente;
 		/// <summary>
 		/// ValorPadrao 2 is declared only in the attribute. The backing field starts as null.
 		/// </summary>
@@ -936,7 +879,6 @@ namespace DrateVio.Virtual.Types
                 alterarParcelasManualmente = value; 
             }
 		}
-        int? lotacao;
 		/// <summary>
 		/// ValorPadrao 2 is declared only in the attribute. The backing field starts as null.
 		/// </summary>
@@ -953,7 +895,6 @@ namespace DrateVio.Virtual.Types
                 lotacao = value; 
             }
 		}
-        int? tipoDocumento;
 		/// <summary>
 		/// ValorPadrao 6 is declared only in the attribute. The backing field starts as null until
 		/// it is assigned.
@@ -971,7 +912,6 @@ namespace DrateVio.Virtual.Types
                 tipoDocumento = value; 
             }
 		}
-        decimal? valorAdicionalCargaexPressa;
 		/// <summary>
 		/// This column uses the numeric(15,2) range, so the largest value is 9999999999999.99.
 		/// </summary>
@@ -988,7 +928,6 @@ namespace DrateVio.Virtual.Types
                 valorAdicionalCargaexPressa = value; 
             }
 		}
-        decimal? valorPedagioDestacado;
 		/// <summary>
 		/// This is stored separately from valortaxapedagio. Setting one does not change or mark the
 		/// other.

@@ -1,11 +1,4 @@
-using DrateVio.Virtual.DataAccessLayer.DataControlMethod;
-using DrateVio.Virtual.BusinessLayer.Core.Requests;
-using DrateVio.Virtual.DataTransferObject;
 using System;
-using DrateVio.Virtual.Data;
-using DrateVio.Virtual.DataAccessLayer.ConnectionManager.DataAccessControl;
-using DrateVio.Virtual.BusinessLayer;
-using DrateVio.Virtual.BusinessLayer.Core;
 
 namespace DrateVio.Virtual.Types
 {

@@ -174,6 +174,20 @@ namespace System
         }
 
         /// <summary>
+        /// Se o valor for texto, prepara-o para ser mostrado como HTML: codifica-o (quando pedido) e troca as
+        /// quebras de linha por &lt;br /&gt;. Outros valores voltam como vieram.
+        /// </summary>
+        public static object NormalizeHtmlIfString(this object value, bool htmlEncode)
+        {
+            string text = value as string;
+            if (text == null)
+                return value;
+            if (htmlEncode)
+                text = System.Web.HttpUtility.HtmlEncode(text);
+            return text.Replace("\r\n", "<br />").Replace("\n", "<br />");
+        }
+
+        /// <summary>
         /// Remove os caracteres inválidos em caminhos de arquivos
         /// </summary>
         /// <param name="text"></param>

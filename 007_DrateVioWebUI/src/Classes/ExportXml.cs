@@ -238,7 +238,7 @@ namespace DrateVio.Web.UI.Classes
 
                 if (this.TipoDocumento == 6)
                 {
-                    retornoExportar = Conhecimento.ExportXmlEmissao(this.Conexao, chavesAcesso);
+                    retornoExportar = Virtual.BLL.Conhecimento.ExportXmlEmissao(this.Conexao, chavesAcesso);
                 }
                 else if (this.TipoDocumento == 12)
                 {
@@ -255,7 +255,7 @@ namespace DrateVio.Web.UI.Classes
 
                 if (this.TipoDocumento == 6)
                 {
-                    retornoExportar = Conhecimento.ExportXmlCancelamento(this.Conexao, chavesAcesso);
+                    retornoExportar = Virtual.BLL.Conhecimento.ExportXmlCancelamento(this.Conexao, chavesAcesso);
                 }
                 else if (this.TipoDocumento == 12)
                 {

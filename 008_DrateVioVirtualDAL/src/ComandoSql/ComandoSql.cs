@@ -116,9 +116,9 @@ namespace DrateVio.Virtual.DAL.ComandoSql
         public static string Format(AtributoCampo pCampo, OperadorRelacional pOperadorRelacional, object pValor, OperadorLogico pOperadorLogico)
         {
             string pValorCampo = Convert.ToString(pValor);
-            if (pCampo.TipoSql.Equals("varchar") && pCampo.TamanhoSql > 0)
+            if (pCampo.TipoSql.Equals("varchar") && pCampo.TamanhoSql > 0 && pValorCampo.Length > pCampo.TamanhoSql)
             {
-                pValorCampo = pValorCampo.Substring(1, pCampo.TamanhoSql);
+                pValorCampo = pValorCampo.Substring(0, pCampo.TamanhoSql);
             }
 
             return Where.Format(pCampo.NomeCampo, pCampo.TipoSql, pOperadorRelacional, pValor, pOperadorLogico);

@@ -10,6 +10,15 @@ namespace DrateVio.Virtual.Types.Enums
         /// Selects documents that are not cancelled.
         /// </summary>
         DocumentosNaoCancelados = 1,
-        DocumentosCancelados = 2
+        DocumentosCancelados = 2,
+        /// <summary>
+        /// CT-es não cancelados com as faturas que os cobram.
+        /// </summary>
+        CtesFatura = 3,
+        Cancelados = DocumentosCancelados,
+        SomenteCTesCancelados = DocumentosCancelados,
+        SomenteCTeAutorizados = CtesFatura,
+        SomenteCancelados = DocumentosCancelados,
+        Autorizadas = DocumentosNaoCancelados
     }
 }

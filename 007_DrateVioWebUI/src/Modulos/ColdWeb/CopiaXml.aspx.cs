@@ -17,6 +17,26 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
     {
         StringWriter output;
 
+        /// <summary>
+        /// ?q= is the encrypted key of one CT-e, "grupo-empresa-uf-numerolote-chaveacesso-numero-versao"; its XML is
+        /// zipped and sent through DownloadArquivo.aspx.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                string[] p = this.SplitFatura(hCrypto.TextDecrypt(this.Page.Request.QueryString["q"]));
+                this.ExportarXml(new List<ChaveDocumentoEletronico>
+                {
+                    new ChaveDocumentoEletronico { Grupo = Convert.ToInt32(p[0]), Empresa = Convert.ToInt32(p[1]), Uf = p[2], NumeroLote = Convert.ToInt64(p[3]), ChaveAcesso = p[4], Numero = Convert.ToInt32(p[5]), Versao = p[6] }
+                });
+            }
+            catch (Exception ex)
+            {
+                this.lblMensagem.Text = ex.Message;
+            }
+        }
+
         private string[] SplitFatura(string p)
         {
             return p.Split('-');

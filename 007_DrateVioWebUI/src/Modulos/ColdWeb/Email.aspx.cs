@@ -130,7 +130,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             PelvivioConnection cnn = GetConnection();
             string operacao = "Inclusão na tabela LogEmailEnviado";
             Log LogErro = new Log();
-            FileInfo log = cnn.LogFile;
+            FileInfo log = cnn.LogFile.LogFile;
 
             /* Abrindo Conexão para Insert */
             using (Npgsql.NpgsqlConnection conexao = new Npgsql.NpgsqlConnection(ConfigurationManager.ConnectionStrings["DrateVioDbContext"].ConnectionString))

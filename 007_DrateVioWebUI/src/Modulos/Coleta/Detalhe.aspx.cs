@@ -28,31 +28,31 @@ namespace DrateVio.Web.UI.Modulos.Coleta
 
             switch (_coleta.Situacao)
             {
-                case ColetaServices.SituacaoColeta.AguardandoConfirmacao:
+                case Data.Model.SituacaoColeta.AguardandoConfirmacao:
                     rcbSituacao.Items[0].Text = "Aguardando confirmação";
                     break;
-                case ColetaServices.SituacaoColeta.Inclusa:
+                case Data.Model.SituacaoColeta.Inclusa:
                     rcbSituacao.Items[0].Text = "Inclusa";
                     break;
-                case ColetaServices.SituacaoColeta.AssociadaVeiculo:
+                case Data.Model.SituacaoColeta.AssociadaVeiculo:
                     rcbSituacao.Items[0].Text = "Associada ao veículo";
                     break;
-                case ColetaServices.SituacaoColeta.PassadoParaVeiculo:
+                case Data.Model.SituacaoColeta.PassadoParaVeiculo:
                     rcbSituacao.Items[0].Text = "Passado para Veículo";
                     break;
-                case ColetaServices.SituacaoColeta.Realizada:
+                case Data.Model.SituacaoColeta.Realizada:
                     rcbSituacao.Items[0].Text = "Realizada";
                     break;
-                case ColetaServices.SituacaoColeta.Finalizada:
+                case Data.Model.SituacaoColeta.Finalizada:
                     rcbSituacao.Items[0].Text = "Finalizada";
                     break;
-                case ColetaServices.SituacaoColeta.ConhecimentoEmitido:
+                case Data.Model.SituacaoColeta.ConhecimentoEmitido:
                     rcbSituacao.Items[0].Text = "Conhecimento emitido";
                     break;
-                case ColetaServices.SituacaoColeta.Calcelada:
+                case Data.Model.SituacaoColeta.Calcelada:
                     rcbSituacao.Items[0].Text = "Calcelada";
                     break;
-                case ColetaServices.SituacaoColeta.Bloqueada:
+                case Data.Model.SituacaoColeta.Bloqueada:
                     rcbSituacao.Items[0].Text = "Bloqueada";
                     break;
                 default:

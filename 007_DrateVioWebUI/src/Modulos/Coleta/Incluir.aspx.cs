@@ -15,7 +15,7 @@ using DrateVio.Web.Data.Bll;
 using DrateVio.Web.UI.Modulos.Relatorio;
 using System.Text;
 using Npgsql;
-
+using Cadastro = DrateVio.Web.Data.Model.Cadastro;
 
 
 

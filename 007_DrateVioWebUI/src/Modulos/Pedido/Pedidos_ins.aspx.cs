@@ -13,7 +13,8 @@ namespace DrateVio.Web.UI.Modulos.Pedido
     {
         DrateVio.Web.UI.ColetaServices.Coletas col;
 
-        static bool _pedidoSalvo = false;
+        // Kept per page (ViewState), not shared by all users as a static field would be.
+        bool _pedidoSalvo { get { return (ViewState["_pedidoSalvo"] as bool?) == true; } set { ViewState["_pedidoSalvo"] = value; } }
 
         protected Telerik.Web.UI.RadToolBar rtCima;
         protected Telerik.Web.UI.RadTextBox GRUPO;
@@ -470,7 +471,7 @@ namespace DrateVio.Web.UI.Modulos.Pedido
                 }
 
             }
-            catch (SqlException grid)
+            catch (Devart.Data.PostgreSql.PgSqlException grid)
             {
                 StatusGrid.Text = grid.Message;
             }
@@ -497,7 +498,7 @@ namespace DrateVio.Web.UI.Modulos.Pedido
                     MostrarProdutos();
                 }
             }
-            catch (SqlException atualiza)
+            catch (Devart.Data.PostgreSql.PgSqlException atualiza)
             {
                 StatusPedido.Text = atualiza.Message;
             }
@@ -521,7 +522,7 @@ namespace DrateVio.Web.UI.Modulos.Pedido
                     MostrarProdutos();
                 }
             }
-            catch (SqlException itens_del)
+            catch (Devart.Data.PostgreSql.PgSqlException itens_del)
             {
                 StatusPedido.Text = itens_del.Message;
             }
@@ -544,7 +545,7 @@ namespace DrateVio.Web.UI.Modulos.Pedido
                     StatusPedido.Text = "Pedido foi deletado com sucesso.";
                 }
             }
-            catch (SqlException pedido_del)
+            catch (Devart.Data.PostgreSql.PgSqlException pedido_del)
             {
                 StatusPedido.Text = pedido_del.Message;
             }
@@ -566,7 +567,7 @@ namespace DrateVio.Web.UI.Modulos.Pedido
                     StatusGrid.Text = "Itens atualizados com sucesso.";
                 }
             }
-            catch (SqlException itens)
+            catch (Devart.Data.PostgreSql.PgSqlException itens)
             {
                 StatusPedido.Text = itens.Message;
             }
