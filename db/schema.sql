@@ -106,7 +106,9 @@ CREATE TABLE usuario (
     nomecompleto varchar, grupousuario integer, empresausuario integer, filialusuario integer, unidadeusuario integer,
     cnpjcpfcodigoausuarioexterno varchar(20), consultaexternamesmoradical integer DEFAULT 0,
     consultaexternaholding integer DEFAULT 0, exibirlocalizacaocarga integer DEFAULT 0,
-    grupousuarios integer, ativoinativo integer
+    grupousuarios integer, ativoinativo integer, email varchar, dtinc timestamp, dtalt date, chavemembership varchar,
+    perguntamembership varchar, respostamembership varchar, dtultimologin timestamp, dtultimaatividade timestamp,
+    dtultimatrocasenha timestamp
 );
 CREATE TABLE cadastro (
     codigo varchar(20) PRIMARY KEY, razaosocial varchar, nomefantasia varchar, inscricaoestadual varchar, cep integer,
@@ -114,7 +116,7 @@ CREATE TABLE cadastro (
     fone varchar, cnpjcpfcodigoholding varchar(20)
 );
 CREATE TABLE filial (grupo integer, empresa integer, codigo integer, apelido varchar);
-CREATE TABLE unidade (grupo integer, empresa integer, filial integer, codigo integer, descricao varchar);
+CREATE TABLE unidade (grupo integer, empresa integer, filial integer, codigo integer, descricao varchar, uf varchar(2));
 -- identificadortree: the item's path in its menu, descriptions joined by a tab (CHR(9)).
 CREATE TABLE menucadastro (
     codigo integer PRIMARY KEY, descricao varchar, nomeprocedure varchar, privadopublico integer,
@@ -292,7 +294,9 @@ CREATE TABLE notafiscalsaida (
 );
 CREATE TABLE unidade_parametro (
     grupo integer, empresa integer, filial integer, unidade integer, tipodocumento integer, nomeformulario varchar,
-    nomeformulariocce varchar, nomeformulariodocumentoeletronico varchar, nomeformulariofaturaduplicata varchar
+    nomeformulariocce varchar, nomeformulariodocumentoeletronico varchar, nomeformulariofaturaduplicata varchar,
+    diferenciadornumeropadrao integer, tipooperacaopadraodentroestado integer, tipooperacaopadraoforaestado integer,
+    condicaopagamento integer, cnpjcpfcodigotransportadorapadrao varchar(20)
 );
 -- 002 (DrateVioDbContext): the invoice copy page reads an invoice, its bank's and its unit's form names.
 CREATE TABLE fatura (

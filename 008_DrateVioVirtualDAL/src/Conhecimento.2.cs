@@ -186,6 +186,7 @@ namespace DrateVio.Virtual.DAL
 
                     retorno.Add(item);
                 }
+                dataReader.Close();
             }
             catch (Exception erro)
             {
@@ -216,6 +217,7 @@ namespace DrateVio.Virtual.DAL
 
                 retorno.Add(item);
             }
+            dataReader.Close();
 
             return retorno;
         }

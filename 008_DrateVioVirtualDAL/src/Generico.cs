@@ -69,9 +69,9 @@ namespace DrateVio.Virtual.DAL
                     xDataReader = typeof(T).GetInterface("IDataReader");
                     if (xDataReader != null)
                     {
-                        // The caller owns the open reader and, outside a transaction, the
-                        // connection behind it.
-                        return xCommand.ExecuteReader() as T;
+                        // The caller owns the open reader; outside a transaction, closing it
+                        // closes the connection behind it.
+                        return xCommand.ExecuteReader(pConnection.InTransaction ? CommandBehavior.Default : CommandBehavior.CloseConnection) as T;
                     }
                     else
                     {

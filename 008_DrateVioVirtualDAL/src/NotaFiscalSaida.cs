@@ -145,6 +145,7 @@ namespace DrateVio.Virtual.DAL
                     };
                     ListaNFe.Add(ccNfe);
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -168,6 +169,7 @@ namespace DrateVio.Virtual.DAL
                 }
                 lista.Add(item);
             }
+            reader.Close();
             return lista;
         }
     }

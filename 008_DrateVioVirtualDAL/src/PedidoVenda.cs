@@ -79,6 +79,7 @@ namespace DrateVio.Virtual.DAL
 
                     ListaPedVenda.Add(pPedVenda);
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {

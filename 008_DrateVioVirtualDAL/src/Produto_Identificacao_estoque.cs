@@ -45,6 +45,7 @@ namespace DrateVio.Virtual.DAL
 
                     retorno.Add(item);
                 }
+                dataReader.Close();
             }
             catch (Exception erro)
             {

@@ -650,7 +650,7 @@ namespace DrateVio.Virtual.Types
 			}
 		}
 
-		[AtributoCampo(NomeCampo="descricao",TipoSql="varchar",TamanhoSql=120,PrimaryKey=true,Decimais=0,Obrigatorio=false,ValorPadrao=null)]
+		[AtributoCampo(NomeCampo="descricao",TipoSql="varchar",TamanhoSql=120,PrimaryKey=false,Decimais=0,Obrigatorio=false,ValorPadrao=null)]
 		public string Descricao
 		{
 			get { return this.descricao; }

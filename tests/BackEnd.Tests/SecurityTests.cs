@@ -40,8 +40,8 @@ namespace BackEnd.Tests
         {
             Sql("INSERT INTO usuario (codigo, loginusuario, senha, tipo, grupousuarios, ativoinativo, nomecompleto, email, " +
                 "cnpjcpfcodigoausuarioexterno, grupousuario, empresausuario, filialusuario, unidadeusuario, nivelacesso, dtinc) " +
-                "VALUES (:c, :l, :s, :t, :g, :a, :n, :l || '@teste', '12345678000195', 3, 4, 5, 6, :v, now())",
-                ("c", codigo), ("l", login), ("s", senha == null ? null : hString.ToMD5(senha)), ("t", tipo),
+                "VALUES (:c, :l, :s, :t, :g, :a, :n, :e, '12345678000195', 3, 4, 5, 6, :v, now())",
+                ("c", codigo), ("l", login), ("e", login + "@teste"), ("s", senha == null ? null : hString.ToMD5(senha)), ("t", tipo),
                 ("g", grupousuarios), ("a", ativo), ("n", nome), ("v", nivel));
         }
 

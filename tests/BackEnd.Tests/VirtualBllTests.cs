@@ -101,6 +101,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void Lists_give_their_connection_back_to_the_pool()
+        {
+            // More lists than the pool holds (100): each must release its connection, or the next one waits and fails.
+            var conexao = new PelvivioConnection(Portal.ProviderName, Portal.ConnectionString + ";Timeout=3");
+            for (int i = 0; i < 101; i++)
+                Bll.NotaFiscalSaida.Select(conexao, TipoFiltroColdWeb.Autorizadas, Dia, Dia, "notafiscalsaida.grupo = 908");
+        }
+
+        [Fact]
         public void CTe_xml_is_exported_through_the_database_with_its_batch_version()
         {
             var emissao = Bll.Conhecimento.ExportXmlEmissao(Conexao(), new List<string> { ChaveCte1, ChaveCte2 });
@@ -139,6 +148,18 @@ namespace BackEnd.Tests
 
             Bll.DocumentoEletronicoLote.Delete(Conexao(), 908, 1, "RJ", 6, 908999);
             Assert.Null(Bll.DocumentoEletronicoLote.Select(Conexao(), 908, 1, "RJ", 6, 908999).Uf);
+        }
+
+        [Fact]
+        public void Stock_row_without_product_description_is_updated_by_its_keys()
+        {
+            Bll.Produto_Identificacao_estoque.Delete(Conexao(), 908, 1, "PR908", 1, "U", 1, 1, "D", "S", "L");
+            Bll.Produto_Identificacao_estoque.Insert(Conexao(), new Types.Produto_Identificacao_Estoque
+            { Grupo = 908, Empresa = 1, Produto = "PR908", Cor = 1, Tamanho = "U", Filial = 1, Unidade = 1, Departamento = "D", Secao = "S", Localizacao = "L" });
+            var estoque = Bll.Produto_Identificacao_estoque.Select(Conexao(), 908, 1, "PR908", 1, "U", 1, 1, "D", "S", "L");
+            estoque.ValorVenda = 7.5m;
+            Bll.Produto_Identificacao_estoque.Update(Conexao(), estoque);
+            Assert.Equal(7.5m, Bll.Produto_Identificacao_estoque.Select(Conexao(), 908, 1, "PR908", 1, "U", 1, 1, "D", "S", "L").ValorVenda);
         }
     }
 }

@@ -402,7 +402,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                     // commands in one postback, the error is shown once and not once per row.
                     if (!this.limiteMarcacaoExcedido)
                     {
-                        base.Master.MensagemErro(string.Format("Alguns documentos não foram selecionados pois a quantidade máxima ({0}) foi excedida.", num));
+                        this.Master.MensagemErro(string.Format("Alguns documentos não foram selecionados pois a quantidade máxima ({0}) foi excedida.", num));
                     }
                     this.limiteMarcacaoExcedido = true;
                     // Cancelling and unticking the row keeps the grid consistent with the session

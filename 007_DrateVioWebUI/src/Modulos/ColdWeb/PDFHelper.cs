@@ -77,3 +77,18 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
         }
     }
 }
+
+namespace DrateVio.Web.UI.Modulos.ColdWeb
+{
+    /// <summary>
+    /// PdfCopy.AddDocument, which the iTextSharp package served here (LGPL line) lacks: copies every page of the reader.
+    /// </summary>
+    internal static class PdfCopyExtensions
+    {
+        public static void AddDocument(this iTextSharp.text.pdf.PdfCopy copy, iTextSharp.text.pdf.PdfReader reader)
+        {
+            for (int i = 1; i <= reader.NumberOfPages; i++)
+                copy.AddPage(copy.GetImportedPage(reader, i));
+        }
+    }
+}

@@ -1,5 +1,4 @@
 <%@ Page Language="C#" MasterPageFile="~/Default.master" AutoEventWireup="true" Inherits="DrateVio.Web.UI.Modulos.Pedido.Pedidos_ins" Title="Pedido de venda" %>
-<%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="server">
     <telerik:RadToolBar ID="rtCima" runat="server" OnButtonClick="ToolBar_Click">
         <Items>

@@ -1,6 +1,4 @@
 <%@ Page Language="C#" MasterPageFile="~/Default.master" AutoEventWireup="true" Inherits="DrateVio.Web.UI.Modulos.Relatorio.Default" Title="Relatórios" %>
-<%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
-<%@ Register TagPrefix="uc" TagName="LeftMenu" Src="~/LeftMenu.ascx" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="server">
     <telerik:RadSplitter ID="NestedSplitter" runat="server">
         <telerik:RadPane ID="LeftPane" runat="server">

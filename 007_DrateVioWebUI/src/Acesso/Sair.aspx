@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="DrateVio.Web.UI.Acesso.Sair" %>
