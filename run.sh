@@ -17,7 +17,9 @@ else
 fi
 dotnet build BackEnd.sln -v q -nologo
 [ -f "$PIDFILE" ] && kill "$(cat "$PIDFILE")" 2>/dev/null && sleep 1 || true
-nohup fastcgi-mono-server4 /applications=/:"$SITE",/ws:"$WS" /socket=tcp:127.0.0.1:$FCGI_PORT > /tmp/fastcgi-mono-$FCGI_PORT.log 2>&1 &
+# Each server compiles the pages in its own temporary folder, so several can serve the site side by side.
+mkdir -p /tmp/aspnet-$FCGI_PORT
+TMPDIR=/tmp/aspnet-$FCGI_PORT nohup fastcgi-mono-server4 /applications=/:"$SITE",/ws:"$WS" /socket=tcp:127.0.0.1:$FCGI_PORT > /tmp/fastcgi-mono-$FCGI_PORT.log 2>&1 &
 echo $! > "$PIDFILE"
 cat > /etc/nginx/sites-enabled/backend-$PORT <<CONF
 server {

@@ -190,6 +190,18 @@ namespace DrateVio.Web.UI
 		{
             // This call is required by the Designer.
             InitializeComponent();
+
+            // Mono's installutil hands the installer no InstallContext and takes no /name=value options: the
+            // parameters come on its command line as DbHost=… DbPort=… DbName=… Url=… after the assembly.
+            if (Context == null)
+            {
+                Context = new InstallContext(null, new string[0]);
+                foreach (string arg in Environment.GetCommandLineArgs())
+                    if (arg.IndexOf('=') > 0)
+                        Context.Parameters[arg.Substring(0, arg.IndexOf('=')).TrimStart('/', '-')] = arg.Substring(arg.IndexOf('=') + 1);
+                if (!Context.Parameters.ContainsKey("assemblypath"))
+                    Context.Parameters["assemblypath"] = GetType().Assembly.Location;
+            }
 		}
 
         /// <summary>

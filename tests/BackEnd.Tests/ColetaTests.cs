@@ -1,9 +1,10 @@
+extern alias web;
 using System;
 using System.Configuration;
 using System.Linq;
 using DrateVio.Helpers;
 using DrateVio.Web.Data.Model;
-using DrateVio.Web.UI.ColetaServices;
+using web::DrateVio.Web.UI.ColetaServices;
 using Npgsql;
 using Xunit;
 

@@ -128,7 +128,7 @@ namespace BackEnd.Tests
             var names = new[] { "CurrentUser", "NomeUsuario", "NomeCompleto", "CnpjCpfVinculado", "GrupoVinculado",
                 "EmpresaVinculado", "FilialVinculado", "UnidadeVinculado", "CodigoUsuario", "NivelAcesso" };
             var props = new SettingsPropertyCollection();
-            foreach (var n in names) props.Add(new SettingsProperty(n));
+            foreach (var n in names) props.Add(new SettingsProperty(n) { PropertyType = typeof(object) });
             var context = new SettingsContext { ["UserName"] = "sec006_ana" };
 
             var values = p.GetPropertyValues(context, props);

@@ -1,9 +1,7 @@
 <%@ Page Title="CT-e" Language="C#" MasterPageFile="~/Default.master" AutoEventWireup="true" CodeBehind="CTe.aspx.cs" Inherits="DrateVio.Web.UI.Modulos.ColdWeb.CTe" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <asp:Content ID="cntCTe" ContentPlaceHolderID="MainContent" runat="server">
-    <telerik:RadScriptBlock ID="RadScriptBlock1" runat="server">
-        <script type="text/javascript">function alertCallBackFn(arg) { }</script>
-    </telerik:RadScriptBlock>
+    <telerik:RadScriptBlock ID="RadScriptBlock1" runat="server" />
     <telerik:RadAjaxManager ID="ramDefault" runat="server" />
     <telerik:RadAjaxLoadingPanel ID="ralpDefault" runat="server" />
     <telerik:RadWindowManager ID="EmailWindowManager" runat="server" />
