@@ -14,6 +14,11 @@ namespace DrateVio.Virtual.OpenAccess
         {
             FileInfo fiWebConfig = new FileInfo(configPath);
 
+            // Outside a running web application (e.g. from installutil) Mono's web configuration host cannot save the
+            // file: it is opened as a plain configuration file, which reads and writes the same sections.
+            if (!System.Web.Hosting.HostingEnvironment.IsHosted && Type.GetType("Mono.Runtime") != null)
+                return ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = fiWebConfig.FullName }, ConfigurationUserLevel.None);
+
             //Cria um mapeamento de Virtual Directorie para o Web.config
             VirtualDirectoryMapping vdm = new VirtualDirectoryMapping(fiWebConfig.DirectoryName, true, fiWebConfig.Name);
 

@@ -56,7 +56,7 @@ namespace DrateVio.Web.UI
                 bool ValidaLogin = true;
                 if (User.Identity.IsAuthenticated)
                 {
-                    if (String.Equals(User.Identity.Name, UsuarioURL, StringComparison.InvariantCultureIgnoreCase))
+                    if (!String.Equals(User.Identity.Name, UsuarioURL, StringComparison.InvariantCultureIgnoreCase))
                     {
                         FormsAuthentication.SignOut();
                     }

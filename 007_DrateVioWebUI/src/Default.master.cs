@@ -302,10 +302,9 @@ namespace DrateVio.Web.UI
                 new ConnectionStringSettings("PortalConnection", strConnection, providerName));
 
 			// The replace is case-sensitive and targets only the lowercase keyword, turning the
-			// provider's "host" into the "Server" key used by the Npgsql entry. The unanchored
-			// form here also replaces "host" if it shows up inside a value.
+			// provider's "host=" into the "Server=" key used by the Npgsql entry.
 			webConfig.ConnectionStrings.ConnectionStrings.Add(
-                new ConnectionStringSettings("DrateVio", strConnectionPublico.Replace("host", "Server"), "Npgsql"));
+                new ConnectionStringSettings("DrateVio", strConnectionPublico.Replace("host=", "Server="), "Npgsql"));
 
             webConfig.ConnectionStrings.ConnectionStrings.Add(
                 new ConnectionStringSettings("DrateVioDbContext", strConnectionPublico.Replace("host=", "Server="), "Npgsql"));

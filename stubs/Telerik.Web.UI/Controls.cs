@@ -168,7 +168,7 @@ namespace Telerik.Web.UI
     public partial class RadNumericTextBox : RadTextBox
     {
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public NumberFormat NumberFormat { get; } = new NumberFormat();
+        public NumberFormat NumberFormat { get; set; } = new NumberFormat();
         public double? Value
         {
             get { double d; return double.TryParse(Text, out d) ? d : (double?)null; }

@@ -52,9 +52,9 @@ namespace Telerik.Web.UI
         public bool AllowFiltering { get; set; } = true;
         public Unit FilterControlWidth { get; set; }
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public TableItemStyle HeaderStyle { get; } = new TableItemStyle();
+        public TableItemStyle HeaderStyle { get; set; } = new TableItemStyle();
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public TableItemStyle ItemStyle { get; } = new TableItemStyle();
+        public TableItemStyle ItemStyle { get; set; } = new TableItemStyle();
         public virtual string ColumnType { get { return GetType().Name; } }
         public string CurrentFilterValue { get; set; } = "";
         public GridTableView Owner { get; internal set; }
@@ -230,14 +230,23 @@ namespace Telerik.Web.UI
     public partial class RadGrid : WebControl, INamingContainer
     {
         private bool bound;
-        public RadGrid() : base(HtmlTextWriterTag.Div)
-        {
-            MasterTableView = new GridTableView { OwnerGrid = this, ID = "mtv" };
-            Controls.Add(MasterTableView);
-        }
+        private GridTableView masterTableView;
+        public RadGrid() : base(HtmlTextWriterTag.Div) { MasterTableView = new GridTableView(); }
 
+        /// <summary>Settable because Mono's page compiler assigns inner-property objects instead of filling them.</summary>
         [PersistenceMode(PersistenceMode.InnerProperty)]
-        public GridTableView MasterTableView { get; private set; }
+        public GridTableView MasterTableView
+        {
+            get { return masterTableView; }
+            set
+            {
+                if (masterTableView != null) Controls.Remove(masterTableView);
+                masterTableView = value;
+                value.OwnerGrid = this;
+                value.ID = "mtv";
+                Controls.Add(value);
+            }
+        }
         public GridColumnCollection Columns { get { return MasterTableView.Columns; } }
         public object DataSource { get; set; }
         public bool AllowPaging { get; set; }

@@ -33,7 +33,7 @@ namespace Telerik.Web.UI
         public DateTime? DbSelectedDate { get { return SelectedDate; } set { SelectedDate = value; } }
         public bool EnableTyping { get; set; } = true;
         public bool AutoPostBack { get; set; }
-        public DatePickingButton DatePopupButton { get; } = new DatePickingButton();
+        public DatePickingButton DatePopupButton { get; set; } = new DatePickingButton();
         public event Calendar.SelectedDateChangedEventHandler SelectedDateChanged;
 
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)

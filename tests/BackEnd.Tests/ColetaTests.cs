@@ -1,25 +1,30 @@
 extern alias web;
 using System;
+using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
 using DrateVio.Helpers;
-using DrateVio.Web.Data.Model;
 using web::DrateVio.Web.UI.ColetaServices;
 using Npgsql;
 using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Pickups (job 16): ColetaServices.Coletas over the 003 Bll, with rows the tests insert (grupo 916, usuario 916001).</summary>
+    /// <summary>Pickups (job 16): the Coleta pages of the site and ColetaServices.Coletas over the 003 Bll, with rows the
+    /// tests insert (grupo 916, usuario 916001).</summary>
     public class ColetaTests
     {
         static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
         static readonly object Lock = new object();
         static bool ready;
-        internal const string Login = "col016_ana", Rem = "91600000000101", Des = "91600000000202";
+        const string Login = "col016_ana", Rem = "91600000000101", Des = "91600000000202";
         // What Membership.GetUser().GetPassword() hands the pages: the stored MD5.
-        internal static readonly string Senha = hString.ToMD5("Senha#916");
-        static readonly DateTime Hoje = DateTime.Today;
+        static readonly string Senha = hString.ToMD5("Senha#916");
         readonly Coletas col = new Coletas();
 
         public ColetaTests()
@@ -27,6 +32,7 @@ namespace BackEnd.Tests
             lock (Lock)
             {
                 if (ready) return;
+                var dias = new[] { "domingo", "segundafeira", "tercafeira", "quartafeira", "quintafeira", "sextafeira", "sabado" };
                 Sql("DELETE FROM coleta WHERE grupo = 916; DELETE FROM usuario WHERE codigo = 916001;" +
                     "DELETE FROM cadastro WHERE codigo LIKE '916%'; DELETE FROM filial WHERE grupo = 916;" +
                     "DELETE FROM unidade WHERE grupo = 916; DELETE FROM naturezamercadoria WHERE grupo = 916;" +
@@ -39,24 +45,24 @@ namespace BackEnd.Tests
                     " (:r, 'Remetente Ltda', 'REMETENTE', '111', 1310100, 'BRASIL', 'SP', 'SAO PAULO', 'CENTRO', 'RUA A', 10, '1130000000')," +
                     " (:d, 'Destinatario SA', 'DESTINATARIO', '222', 20040002, 'BRASIL', 'RJ', 'RIO DE JANEIRO', 'CENTRO', 'RUA B', 20, '2130000000');" +
                     "INSERT INTO filial VALUES (916, 1, 1, 'MATRIZ'); INSERT INTO unidade VALUES (916, 1, 1, 1, 'CENTRO');" +
-                    "INSERT INTO coleta (grupo, empresa, filial, unidade, numero, situacao, dtcoletar, dtemissao, remetente, destinatario, peso, quantidade, origeminclusao, dtcancelamento) VALUES " +
-                    " (916, 1, 1, 1, 1, 2, CURRENT_DATE - 3, CURRENT_DATE - 4, :r, :d, 10.5, 2, 1, NULL)," +
-                    " (916, 1, 1, 1, 2, 5, CURRENT_DATE - 5, NULL, :d, :r, 3, 1, 1, NULL)," +
-                    " (916, 1, 1, 1, 3, 2, CURRENT_DATE - 60, NULL, :r, :d, 1, 1, 1, NULL)," +
-                    " (916, 1, 1, 1, 4, 2, CURRENT_DATE - 3, NULL, :r, :d, 1, 1, 1, now())," +
-                    " (916, 1, 1, 1, 5, 2, CURRENT_DATE - 3, NULL, :d, '91600000000303', 1, 1, 1, NULL);" +
+                    "INSERT INTO coleta (grupo, empresa, filial, unidade, numero, situacao, dtcoletar, remetente, destinatario, peso, quantidade, origeminclusao, dtcancelamento) VALUES " +
+                    " (916, 1, 1, 1, 1, 2, CURRENT_DATE - 3, :r, :d, 10.5, 2, 1, NULL)," +
+                    " (916, 1, 1, 1, 2, 5, CURRENT_DATE - 5, :d, :r, 3, 1, 1, NULL)," +
+                    " (916, 1, 1, 1, 3, 2, CURRENT_DATE - 60, :r, :d, 1, 1, 1, NULL)," +
+                    " (916, 1, 1, 1, 4, 2, CURRENT_DATE - 3, :r, :d, 1, 1, 1, now())," +
+                    " (916, 1, 1, 1, 5, 2, CURRENT_DATE - 3, :d, '91600000000303', 1, 1, 1, NULL);" +
                     "INSERT INTO naturezamercadoria VALUES (916, 1, 'CARGA SECA', NULL), (916, 1, 'PERECIVEL', now());" +
                     "INSERT INTO caracteristicaveiculo VALUES (916, 'TRUCK', 12000, 1);" +
-                    "INSERT INTO cadastro_vinculo_clienteapoiologistico (grupo, empresa, cnpjcpfcodigo, vinculo, " +
-                    " hrinicialcoletarrecebersegundafeira, hrfinalcoletarrecebersegundafeira, hrinicialcoletarrecebersextafeira, " +
-                    " hrfinalcoletarrecebersextafeira, hrinicialalmoco, hrfinalalmoco, quantidadeajudantes) VALUES (916, 1, :r, 1, " +
-                    " '2000-01-01 08:00', '2000-01-01 17:00', '2000-01-01 09:00', '2000-01-01 15:00', '2000-01-01 12:00', '2000-01-01 13:00', 2)",
+                    "INSERT INTO cadastro_vinculo_clienteapoiologistico (grupo, empresa, cnpjcpfcodigo, vinculo, hrinicialalmoco, hrfinalalmoco, " +
+                    " quantidadeajudantes, " + string.Join(", ", dias.Select(d => "hrinicialcoletarreceber" + d + ", hrfinalcoletarreceber" + d)) +
+                    ") VALUES (916, 1, :r, 1, '2000-01-01 12:00', '2000-01-01 13:00', 2, " +
+                    string.Join(", ", dias.Select(d => d == "sextafeira" ? "'2000-01-01 09:00', '2000-01-01 15:00'" : "'2000-01-01 08:00', '2000-01-01 17:00'")) + ")",
                     ("l", Login), ("s", Senha), ("r", Rem), ("d", Des));
                 ready = true;
             }
         }
 
-        internal static object Sql(string sql, params (string, object)[] args)
+        static object Sql(string sql, params (string, object)[] args)
         {
             using (var conn = new NpgsqlConnection(Cs))
             using (var cmd = new NpgsqlCommand(sql, conn))
@@ -67,44 +73,114 @@ namespace BackEnd.Tests
             }
         }
 
-        [Fact]
-        public void GetAll_lists_the_users_pickups_in_the_date_range_not_cancelled_newest_first()
+        /// <summary>A browser of the site: keeps the sign-in cookie and posts a page's form back with some fields changed.</summary>
+        class Browser
         {
-            var lista = col.GetAll(Login, Senha, Hoje.AddDays(-30), Hoje, 999);
-            Assert.Equal(new[] { 1, 2 }, lista.Select(c => c.Numero));
-            Assert.Equal(SituacaoColeta.Inclusa, lista[0].Situacao);
-            Assert.Equal("MATRIZ", lista[0].NomeFilial);
-            Assert.Equal("CENTRO", lista[0].NomeUnidade);
-            Assert.Equal("REMETENTE", lista[0].Remetente);
-            Assert.Equal(10.5, lista[0].Peso);
+            readonly CookieContainer cookies = new CookieContainer();
+            public Browser() { Send("Acesso/Entrar.aspx?pUsuario=" + Login + "&pSenha=Senha%23916", null); }
 
-            Assert.Equal(new[] { 2 }, col.GetAll(Login, Senha, Hoje.AddDays(-30), Hoje, (int)SituacaoColeta.Realizada).Select(c => c.Numero));
+            public string Send(string path, string body)
+            {
+                var req = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(ConfigurationManager.AppSettings["SiteUrl"]), path));
+                req.CookieContainer = cookies;
+                if (body != null)
+                {
+                    req.Method = "POST";
+                    req.ContentType = "application/x-www-form-urlencoded";
+                    var bytes = Encoding.UTF8.GetBytes(body);
+                    using (var s = req.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
+                }
+                try
+                {
+                    using (var resp = req.GetResponse())
+                    using (var r = new StreamReader(resp.GetResponseStream())) return r.ReadToEnd();
+                }
+                catch (WebException e) when (e.Response != null)
+                {
+                    var error = new StreamReader(e.Response.GetResponseStream()).ReadToEnd();
+                    throw new Exception(HttpUtility.HtmlDecode(Regex.Match(error, @"exceptionMessage"">([^<]*)").Groups[1].Value), e);
+                }
+            }
+
+            public string Post(string path, string page, params (string, string)[] changes)
+            {
+                var form = new Dictionary<string, string>();
+                foreach (Match m in Regex.Matches(page, @"<input\b[^>]*>"))
+                    if (Attr(m.Value, "name") != null && Attr(m.Value, "type") != "submit" && Attr(m.Value, "disabled") == null)
+                        form[Attr(m.Value, "name")] = Attr(m.Value, "value") ?? "";
+                foreach (Match m in Regex.Matches(page, @"<select\b([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+                    if (Attr(m.Groups[1].Value, "disabled") == null)
+                        form[Attr(m.Groups[1].Value, "name")] = Regex.Match(m.Groups[2].Value, @"<option value=""([^""]*)""( selected)?").Groups[1].Value;
+                foreach (Match m in Regex.Matches(page, @"<textarea\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
+                    form[Attr(m.Groups[1].Value, "name")] = HttpUtility.HtmlDecode(m.Groups[2].Value).Trim();
+                foreach (var (name, value) in changes) form["ctl00$MainContent$" + name] = value;
+                return Send(path, string.Join("&", form.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value))));
+            }
+
+            static string Attr(string tag, string name)
+            {
+                var m = Regex.Match(tag, @"\s" + name + @"=""([^""]*)""");
+                return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+            }
         }
 
         [Fact]
-        public void GetById_returns_the_pickup_of_the_users_group()
+        public void The_list_shows_the_users_pickups_of_the_last_month_not_cancelled_and_filters_by_situation()
         {
-            var c = col.GetById(Login, Senha, 2);
-            Assert.Equal(SituacaoColeta.Realizada, c.Situacao);
-            Assert.Equal(Hoje.AddDays(-5), c.DataColetar);
-            Assert.Equal("DESTINATARIO", c.Remetente);
-            Assert.Equal(DateTime.MinValue, c.DataEmissao);
+            var b = new Browser();
+            var page = b.Send("Modulos/Coleta/Default.aspx", null);
+            var numeros = Regex.Matches(page, @"Detalhe\.aspx\?idColeta=(\d+)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(new[] { "1", "2" }, numeros.Where(n => int.Parse(n) <= 5));
+            Assert.Contains("MATRIZ", page);
+
+            page = b.Post("Modulos/Coleta/Default.aspx", page, ("txtStatusColeta", "5"), ("RadToolBar1", "0"));
+            Assert.Equal(new[] { "2" }, Regex.Matches(page, @"idColeta=(\d+)").Cast<Match>().Select(m => m.Groups[1].Value));
+        }
+
+        [Fact]
+        public void The_detail_page_shows_one_pickup()
+        {
+            var page = new Browser().Send("Modulos/Coleta/Detalhe.aspx?idColeta=2", null);
+            Assert.Contains(">Realizada</option>", page);
+            Assert.Contains("value=\"DESTINATARIO\"", page);
+            Assert.Contains("value=\"" + DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd") + "\"", page);
+        }
+
+        [Fact]
+        public void A_new_pickup_is_saved_with_the_partners_and_time_window_looked_up_and_then_listed()
+        {
+            var b = new Browser();
+            var page = b.Send("Modulos/Coleta/Incluir.aspx", null);
+            Assert.Contains("value=\"Remetente Ltda\"", page);
+            page = b.Post("Modulos/Coleta/Incluir.aspx", page, ("rcbSolicitante", "1"), ("rtbCnpjDestinatario", Des),
+                ("rtbNomeSolicitante", "Joao"), ("rdpDataColeta", DateTime.Today.ToString("yyyy-MM-dd")), ("rtpHoraColeta", "10:30"),
+                ("rtbQuantidadeProduto", "3"), ("rtbPesoProduto", "12,5"), ("rcbLookupTipoVeiculo", "0"), ("rbGravar", "Gravar"));
+
+            var numero = Sql("SELECT max(numero) FROM coleta WHERE grupo = 916 AND origeminclusao = 2 AND remetente = :r AND destinatario = :d " +
+                             "AND peso = 12.5 AND situacao = 1 AND dtcoletar = CURRENT_DATE + time '10:30'", ("r", Rem), ("d", Des));
+            Assert.NotEqual(DBNull.Value, numero);
+            Assert.Contains("Detalhe.aspx?idColeta=" + numero + "\"", page);
+        }
+
+        [Fact]
+        public void A_CNPJ_CPF_that_is_not_registered_gets_the_pages_alert()
+        {
+            var b = new Browser();
+            var page = b.Post("Modulos/Coleta/Incluir.aspx", b.Send("Modulos/Coleta/Incluir.aspx", null), ("rtbCnpjDestinatario", "91699999999999"));
+            Assert.Contains("radalert('CNPJ/CPF digitado não foi encontrado! Verifique.'", page);
         }
 
         [Fact]
         public void A_wrong_password_is_refused()
         {
-            var ex = Assert.Throws<Exception>(() => col.GetAll(Login, hString.ToMD5("outra"), Hoje.AddDays(-30), Hoje, 999));
+            var ex = Assert.Throws<Exception>(() => col.GetAll(Login, hString.ToMD5("outra"), DateTime.Today.AddDays(-30), DateTime.Today, 999));
             Assert.Equal("A senha informada é inválida! Verifique.", ex.Message);
         }
 
         [Fact]
-        public void Lookups_give_the_partner_goods_and_time_window_of_the_chosen_weekday()
+        public void Lookups_give_active_goods_and_the_time_window_of_the_chosen_weekday_or_none()
         {
-            Assert.Equal("Remetente Ltda", col.LookUpCadastro(Login, Senha, Rem).Nome);
-            Assert.Null(col.LookUpCadastro(Login, Senha, "91699999999999"));
             Assert.Equal(new[] { "Carga Seca" }, col.GetMercadorias(Login, Senha).Select(m => m.Descricao));
-
             var sexta = col.GetHorarioColeta(Login, Senha, Rem, new DateTime(2026, 12, 11));
             Assert.Equal(9, sexta.HorarioMinimo.Hour);
             Assert.Equal(15, sexta.HorarioMaximo.Hour);

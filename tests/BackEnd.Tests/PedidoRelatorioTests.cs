@@ -1,110 +1,225 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
-using DrateVio.DAC;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Xml.Linq;
 using Npgsql;
 using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Sales order entry (PedidoDAC) and reports (Relatorio/Default), over rows the tests insert (grupo 918, usuario 918001).</summary>
+    /// <summary>
+    /// Sales order entry (Pedido/Pedidos_ins) and reports (Relatorio/Default) through the site that run.sh starts, signed
+    /// in as a user the tests insert (usuario 918001, grupo 918).
+    /// </summary>
     public class PedidoRelatorioTests
     {
         static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
-        const int G = 918, E = 1, F = 1, U = 1, Usuario = 918001;
-        const string Cliente = "91800000000191", Vendedor = "91800000000272";
+        static readonly string Site = ConfigurationManager.AppSettings["SiteUrl"];
+        const string M = "ctl00$MainContent$", Cliente = "91800000000191";
 
         static PedidoRelatorioTests()
         {
             Sql("DELETE FROM pedidovenda_item WHERE grupo = 918; DELETE FROM pedidovenda WHERE grupo = 918;" +
                 "DELETE FROM produto_identificacao_estoque WHERE grupo = 918; DELETE FROM produto WHERE codigo LIKE 'PR918%';" +
-                "DELETE FROM unidade_parametro WHERE grupo = 918; DELETE FROM unidade WHERE grupo = 918;" +
+                "DELETE FROM unidade_parametro WHERE grupo = 918; DELETE FROM unidade WHERE grupo = 918; DELETE FROM filial WHERE grupo = 918;" +
                 "DELETE FROM condicaopagamento WHERE grupo = 918; DELETE FROM cadastro_vinculo_vendedorparametro WHERE grupo = 918;" +
                 "DELETE FROM cadastro_vinculo_contato WHERE grupo = 918; DELETE FROM cadastro_vinculo_contato_tipocontato WHERE grupo = 918;" +
-                "DELETE FROM usuario WHERE codigo = 918001");
-            Sql("INSERT INTO usuario (codigo, loginusuario, senha, tipo, grupousuarios, ativoinativo, nomecompleto, " +
-                "cnpjcpfcodigoausuarioexterno, grupousuario, empresausuario, filialusuario, unidadeusuario, dtinc) " +
-                "VALUES (918001, 'pr918_vend', md5('Senha#918'), 1, 2, 1, 'Vendedor 918', '" + Vendedor + "', 918, 1, 1, 1, now());" +
+                "DELETE FROM cadastro WHERE codigo = '91800000000191'; DELETE FROM usuario WHERE codigo = 918001;" +
+                "DELETE FROM menucadastro WHERE codigo = 918001; DELETE FROM menucadastro_autorizacao WHERE codigo = 918001;" +
+                "DELETE FROM controle WHERE tipo = 918; DELETE FROM controle_usuarioweb WHERE usuario = 918001; DELETE FROM consultaweb WHERE sequencia = 918;" +
+                "INSERT INTO usuario (codigo, loginusuario, senha, tipo, grupousuarios, ativoinativo, nomecompleto, cnpjcpfcodigoausuarioexterno, " +
+                " grupousuario, empresausuario, filialusuario, unidadeusuario, dtinc) " +
+                " VALUES (918001, 'pr918_vend', upper(md5('Senha918')), 1, 2, 1, 'Vendedor 918', '91800000000272', 918, 1, 1, 1, now());" +
+                "INSERT INTO cadastro (codigo, razaosocial, nomefantasia, cep, uf, cidade, endereco, numero, complemento, fone) " +
+                " VALUES ('91800000000191', 'Cliente 918 Ltda', 'CLIENTE 918', 1310100, 'RJ', 'RIO DE JANEIRO', 'RUA C', 30, '', '2130000918');" +
                 "INSERT INTO unidade (grupo, empresa, filial, codigo, descricao, uf) VALUES (918, 1, 1, 1, 'UNIDADE 918', 'SP');" +
-                "INSERT INTO unidade_parametro (grupo, empresa, filial, unidade, tipodocumento, diferenciadornumeropadrao, " +
-                "tipooperacaopadraodentroestado, tipooperacaopadraoforaestado, condicaopagamento, cnpjcpfcodigotransportadorapadrao) " +
-                "VALUES (918, 1, 1, 1, 20, 7, 501, 602, 3, '91800000000353');" +
+                "INSERT INTO unidade_parametro (grupo, empresa, filial, unidade, tipodocumento, diferenciadornumeropadrao, tipooperacaopadraodentroestado, " +
+                " tipooperacaopadraoforaestado, condicaopagamento, cnpjcpfcodigotransportadorapadrao) VALUES (918, 1, 1, 1, 20, 7, 501, 602, 3, '91800000000353');" +
                 "INSERT INTO condicaopagamento (grupo, empresa, codigo, faturaremissaodocumento) VALUES (918, 1, 3, 2);" +
-                "INSERT INTO cadastro_vinculo_vendedorparametro (grupo, empresa, cnpjcpfcodigo, vinculo, perccomissao) VALUES (918, 1, '" + Vendedor + "', 5, 10);" +
+                "INSERT INTO cadastro_vinculo_vendedorparametro (grupo, empresa, cnpjcpfcodigo, vinculo, perccomissao) VALUES (918, 1, '91800000000272', 5, 10);" +
                 "INSERT INTO produto (codigo, descricao) VALUES ('PR918A', 'CAIXA A'), ('PR918B', 'CAIXA B'), ('PR918C', 'CAIXA C');" +
-                "INSERT INTO produto_identificacao_estoque (grupo, empresa, filial, unidade, produto, cor, tamanho, departamento, secao, " +
-                "localizacao, valorvenda, quantidadeporembalagem, ativoinativo) VALUES " +
-                "(918, 1, 1, 1, 'PR918A', 1, 'U', 'D', 'S', 'L', 2.5, 12, 1), (918, 1, 1, 1, 'PR918B', 1, 'U', 'D', 'S', 'L', 10, NULL, 1)," +
-                "(918, 1, 1, 1, 'PR918C', 1, 'U', 'D', 'S', 'L', 4, 6, 1), (918, 1, 1, 1, 'PR918D', 1, 'U', 'D', 'S', 'L', 0, 1, 1)");
+                "INSERT INTO produto_identificacao_estoque (grupo, empresa, filial, unidade, produto, cor, tamanho, departamento, secao, localizacao, " +
+                " valorvenda, quantidadeporembalagem, ativoinativo) VALUES (918, 1, 1, 1, 'PR918A', 1, 'U', 'D', 'S', 'L', 2.5, 12, 1)," +
+                " (918, 1, 1, 1, 'PR918B', 1, 'U', 'D', 'S', 'L', 10, NULL, 1), (918, 1, 1, 1, 'PR918C', 1, 'U', 'D', 'S', 'L', 4, 6, 1)," +
+                " (918, 1, 1, 1, 'PR918D', 1, 'U', 'D', 'S', 'L', 0, 1, 1);" +
+                "INSERT INTO menucadastro VALUES (918001, 'Vendas 918', 'pr918.rpt', 1, 'Relatorios' || CHR(9) || 'Vendas 918', 'WEB', 1);" +
+                "INSERT INTO menucadastro_autorizacao VALUES (918001, 918001);" +
+                "INSERT INTO controle (tipo, sequencial, nomeprocedure, nomeparametro, valorparametro, tipocontrole, comprimento, largura, associacao, " +
+                " visivelweb, utilizarcnpjcadastrousuario, somenteleitura, consultaweb) VALUES " +
+                " (918, 1, 'RELATORIOS\\PRIVADOS\\pr918.rpt', 'Cliente:', '', 'Texto', 150, 20, '{?Cliente}', 1, 0, 0, NULL)," +
+                " (918, 2, 'RELATORIOS\\PRIVADOS\\pr918.rpt', 'Data inicial', '20260101', 'Data', 1500, 20, '{?DataInicial}', 1, 0, 0, NULL)," +
+                " (918, 3, 'RELATORIOS\\PRIVADOS\\pr918.rpt', 'Quantidade', '5', 'Numerico', 80, 20, '{?Quantidade}', 1, 0, 0, NULL)," +
+                " (918, 4, 'RELATORIOS\\PRIVADOS\\pr918.rpt', 'Filial', '', 'LookUp', 200, 20, '{?Filial}', 1, 0, 0, 918);" +
+                "INSERT INTO consultaweb VALUES (918, 1, 'Filiais 918', " +
+                " 'SELECT codigo, apelido FROM filial WHERE grupo = 918 AND apelido <> ''{?Cliente}'' ORDER BY codigo', 'codigo', 'apelido');" +
+                "INSERT INTO filial VALUES (918, 1, 1, 'MATRIZ 918'), (918, 1, 2, 'FILIAL 918')");
+            // The report, for the CrystalDecisions stand-in: its parameters and their kinds, under the site's DrateVio.DefaultPath.
+            var webConfig = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../007_DrateVioWebUI/src/Web.Config"));
+            var root = webConfig.Descendants("add").First(a => (string)a.Attribute("key") == "DrateVio.DefaultPath").Attribute("value").Value;
+            Directory.CreateDirectory(Path.Combine(root, "Relatorios", "Privados"));
+            File.WriteAllText(Path.Combine(root, "Relatorios", "Privados", "pr918.rpt"), "Cliente=String\nDataInicial=Date\nQuantidade=Number\nFilial=Number\n");
         }
 
-        static object Sql(string sql, params (string, object)[] args)
+        static object Sql(string sql)
         {
             using (var conn = new NpgsqlConnection(Cs))
             using (var cmd = new NpgsqlCommand(sql, conn))
             {
                 conn.Open();
-                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
                 return cmd.ExecuteScalar();
             }
         }
 
-        static List<object[]> Rows(string sql, params (string, object)[] args)
+        static List<object[]> Rows(string sql)
         {
             var rows = new List<object[]>();
             using (var conn = new NpgsqlConnection(Cs))
             using (var cmd = new NpgsqlCommand(sql, conn))
             {
                 conn.Open();
-                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
                 using (var r = cmd.ExecuteReader())
                     while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
             }
             return rows;
         }
 
-        [Fact]
-        public void Order_with_two_items_is_stored_with_its_totals_and_lines_renumbered()
+        /// <summary>A browser of the site: keeps the sign-in cookie and posts a page's form back as it was shown.</summary>
+        class Browser
         {
-            int serie, tipoDentro, condicao, fatura, numero;
-            string transportadora;
-            using (var p = PedidoDAC.GetUnidadeParametro(G, E, F, U))
+            readonly CookieContainer cookies = new CookieContainer();
+            public string Url, Html;
+
+            public Browser() { Get("Acesso/Entrar.aspx?pUsuario=pr918_vend&pSenha=Senha918"); }
+
+            public byte[] Send(string url, string form = null)
             {
-                p.Read();
-                serie = p.GetInt32(0); tipoDentro = p.GetInt32(1); condicao = p.GetInt32(3); transportadora = p.GetString(4);
+                var req = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(Site), url));
+                req.CookieContainer = cookies;
+                req.Timeout = 300000;
+                if (form != null)
+                {
+                    req.Method = "POST";
+                    req.ContentType = "application/x-www-form-urlencoded";
+                    using (var s = req.GetRequestStream()) { var b = Encoding.UTF8.GetBytes(form); s.Write(b, 0, b.Length); }
+                }
+                WebResponse resp;
+                try { resp = req.GetResponse(); } catch (WebException e) when (e.Response != null) { resp = e.Response; }
+                using (resp)
+                using (var ms = new MemoryStream())
+                {
+                    resp.GetResponseStream().CopyTo(ms);
+                    Url = resp.ResponseUri.ToString();
+                    Html = Encoding.UTF8.GetString(ms.ToArray());
+                    Assert.False(Html.Contains("Error 500"), Regex.Match(Html, "<h2[^>]*>(.*?)</h2>").Groups[1].Value + " " + Regex.Match(Html, "details\">(.*?)</div>", RegexOptions.Singleline).Value);
+                    return ms.ToArray();
+                }
             }
-            using (var c = PedidoDAC.GetCondicaoPagamento(G, E, condicao)) { c.Read(); fatura = c.GetInt32(0); }
-            using (var n = PedidoDAC.GetProximoNumeroPedido(G, E, F, U, serie)) { n.Read(); numero = n.GetInt32(0); }
 
-            Assert.True(PedidoDAC.IncluirPedido(G, E, F, U, serie, numero, Cliente, "", Usuario, Vendedor, tipoDentro, condicao, "obs", fatura, transportadora));
-            Assert.True(PedidoDAC.IniciarItensPedido(G, E, F, U, serie, numero, Usuario, Cliente));
+            public string Get(string url) { Send(url); return Html; }
 
-            var itens = new Dictionary<string, int>();
-            using (var r = PedidoDAC.GetItensPedido(G, E, F, U, serie, numero))
-                while (r.Read()) itens[(string)r["produto"]] = Convert.ToInt32(r["sequencia"]);
-            Assert.Equal(new[] { "PR918A", "PR918B", "PR918C" }, itens.Keys.OrderBy(k => k));
+            /// <summary>Posts the form with its fields as shown, the given ones changed (a button: its name and value).</summary>
+            public string Post(params string[] fields)
+            {
+                var form = new Dictionary<string, string>();
+                foreach (Match m in Regex.Matches(Html, "<input\\b[^>]*>"))
+                {
+                    string type = Attr(m.Value, "type"), name = Attr(m.Value, "name");
+                    if (name != null && type != "submit") form[name] = Attr(m.Value, "value") ?? "";
+                }
+                foreach (Match m in Regex.Matches(Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+                    form[m.Groups[1].Value] = Attr(Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*>").Value, "value")
+                                              ?? Attr(m.Groups[2].Value, "value");
+                form["__EVENTTARGET"] = form["__EVENTARGUMENT"] = "";
+                for (int i = 0; i < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+                Send(Url, string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))));
+                return Html;
+            }
 
-            // 2 boxes of 12 at 2.50 and 3 units at 10.00; commission 10%.
-            Assert.True(PedidoDAC.UpdatePedidoItem(G, E, F, U, serie, numero, itens["PR918A"], 24, 60f, 6f));
-            Assert.True(PedidoDAC.UpdatePedidoItem(G, E, F, U, serie, numero, itens["PR918B"], 3, 30f, 3f));
-            Assert.True(PedidoDAC.UpdatePedido(G, E, F, U, serie, numero, "obs final"));
-            Assert.True(PedidoDAC.DeleteItensVazios(G, E, F, U, serie, numero));
-            Assert.True(PedidoDAC.AtualizarItens(G, E, F, U, serie, numero));
+            static string Attr(string tag, string name)
+            {
+                var m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+                return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+            }
+        }
 
-            var pedido = Rows("SELECT valortotal, valortotalcomissao, observacao, contato, faturaremissaodocumento, cnpjcpfcliente " +
-                              "FROM pedidovenda WHERE grupo = 918 AND diferenciadornumero = :s AND numero = :n", ("s", serie), ("n", numero)).Single();
-            Assert.Equal(90m, pedido[0]);
-            Assert.Equal(9m, pedido[1]);
-            Assert.Equal("obs final", pedido[2]);
-            Assert.Equal(DBNull.Value, pedido[3]);
-            Assert.Equal(2, pedido[4]);
-            Assert.Equal(Cliente, pedido[5]);
-            var linhas = Rows("SELECT produto, sequencia, quantidade FROM pedidovenda_item WHERE grupo = 918 AND diferenciadornumero = :s " +
-                              "AND numero = :n ORDER BY produto", ("s", serie), ("n", numero));
-            Assert.Equal(new[] { "PR918A", "PR918B" }, linhas.Select(l => (string)l[0]));
-            Assert.Equal(new[] { 1, 2 }, linhas.Select(l => Convert.ToInt32(l[1])).OrderBy(s => s));
-            Assert.Equal(new[] { 24m, 3m }, linhas.Select(l => (decimal)l[2]));
+        [Fact]
+        public void Order_is_entered_with_two_items_and_stored()
+        {
+            var web = new Browser();
+            web.Get("Modulos/Pedido/Pedidos_ins.aspx");
+            Assert.Contains("value=\"918\"", web.Post(M + "RadMaskedTextBox1", Cliente, M + "BuscarCliente", "Buscar"));
+            Assert.Contains("Cliente 918 Ltda", web.Html);
+            web.Post(M + "contato_nome", "joao", M + "contato_email", "joao@cliente", M + "contato_fone", "2199",
+                     M + "observacao", "entregar cedo", M + "BuscarItens", "Iniciar pedido");
+            // Lines in sequencia order: PR918A..C, each priced and with no quantity yet; PR918D has no price.
+            var produtos = Regex.Matches(web.Html, "<td>(PR918\\w)</td>").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(new[] { "PR918A", "PR918B", "PR918C" }, produtos.OrderBy(p => p));
+            foreach (var (produto, quantidade) in new[] { ("PR918A", "2"), ("PR918B", "3") })
+            {
+                string row = "ctl" + (produtos.IndexOf(produto) + 2).ToString("00");
+                web.Post("__EVENTTARGET", M + "ProdutosGrid", "__EVENTARGUMENT", "Edit$" + produtos.IndexOf(produto));
+                web.Post("__EVENTTARGET", M + "ProdutosGrid$" + row + "$ctl00", M + "ProdutosGrid$" + row + "$editquantidadeTextBox", quantidade);
+            }
+            web.Post(M + "rtCima", "0");
+            Assert.EndsWith("/Modulos/Pedido/Pedidos.aspx", web.Url);
+
+            var pedido = Rows("SELECT numero, contato, observacao, valortotal, valortotalcomissao, tipooperacao, faturaremissaodocumento, " +
+                              "cnpjcpfcliente, usuarioemissor FROM pedidovenda WHERE grupo = 918 AND diferenciadornumero = 7").Single();
+            Assert.Equal(new object[] { 1, "JOAO", "entregar cedo", 90m, 9m, 602, 2, Cliente, 918001 }, pedido);
+            var linhas = Rows("SELECT produto, quantidade, valortotal, valorcomissao, sequencia FROM pedidovenda_item WHERE grupo = 918 ORDER BY produto");
+            Assert.Equal(new[] { "PR918A 24 60 6", "PR918B 3 30 3" }, linhas.Select(l => string.Join(" ", l.Take(4))));
+            Assert.Equal(new[] { 1, 2 }, linhas.Select(l => (int)l[4]).OrderBy(s => s));
+            Assert.Equal("JOAO", Sql("SELECT nome FROM cadastro_vinculo_contato WHERE grupo = 918"));
+        }
+
+        [Fact]
+        public void Order_cancelled_after_its_lines_were_started_is_deleted()
+        {
+            var web = new Browser();
+            web.Get("Modulos/Pedido/Pedidos_ins.aspx");
+            web.Post(M + "RadMaskedTextBox1", Cliente, M + "BuscarCliente", "Buscar");
+            web.Post(M + "contato_nome", "maria", M + "BuscarItens", "Iniciar pedido");
+            var numero = Regex.Match(web.Html, "value=\"(\\d+)\"[^>]*name=\"" + Regex.Escape(M) + "NUMERO\"").Groups[1].Value;
+            Assert.Equal(1L, Sql("SELECT count(*) FROM pedidovenda WHERE grupo = 918 AND numero = " + numero));
+            web.Post(M + "rtCima", "1");
+            Assert.EndsWith("/Modulos/Pedido/Pedidos.aspx", web.Url);
+            Assert.Equal(0L, Sql("SELECT count(*) FROM pedidovenda WHERE grupo = 918 AND numero = " + numero));
+        }
+
+        [Fact]
+        public void Report_runs_from_the_menu_to_a_pdf_and_keeps_its_values()
+        {
+            var web = new Browser();
+            web.Get("Modulos/Relatorio/Default.aspx?idMenu=918001");
+            Assert.Contains("href=\"/Modulos/Relatorio/Default.aspx?idMenu=918001\">Vendas 918</a>", web.Html);
+            Assert.Contains("<h3>Vendas 918</h3>", web.Html);
+            Assert.Contains(">MATRIZ 918</option>", web.Html);
+            var confirmar = Regex.Match(web.Html, "name=\"([^\"]*)\" value=\"Confirmar\"").Groups[1].Value;
+            // Filial, a number, is left empty: the page sends 0 for it.
+            web.Post(M + "txtCliente_", "MATRIZ 918", M + "txtDataInicial_", "2026-02-03", M + "txtQuantidade_", "7", M + "txtFilial_", "-1",
+                     confirmar, "Confirmar");
+            var pdfUrl = HttpUtility.HtmlDecode(Regex.Match(web.Html, "<iframe src=\"([^\"]*ShowPdfFile.aspx\\?contentId=[^\"]*)\"").Groups[1].Value);
+            var pdf = web.Send(pdfUrl);
+            var texto = Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(pdf).GetPageContent(1));
+            Assert.Contains("(Report: pr918.rpt)", texto);
+            Assert.Contains("(Cliente: MATRIZ 918)", texto);
+            Assert.Contains("(Quantidade: 7)", texto);
+            Assert.Contains("(Filial: 0)", texto);
+            Assert.Matches("\\(DataInicial: [^)]*2026", texto);
+
+            // Next time the form shows the values given, and the lookup's SQL runs with them.
+            web.Get("Modulos/Relatorio/Default.aspx?idMenu=918001");
+            Assert.Contains("value=\"MATRIZ 918\"", web.Html);
+            Assert.Contains("value=\"2026-02-03\"", web.Html);
+            Assert.Contains("value=\"7\"", web.Html);
+            Assert.DoesNotContain(">MATRIZ 918</option>", web.Html);
+            Assert.Contains(">FILIAL 918</option>", web.Html);
         }
     }
 }

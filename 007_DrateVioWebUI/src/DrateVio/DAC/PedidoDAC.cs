@@ -621,8 +621,7 @@ namespace DrateVio.DAC
                 CommandSQL.Parameters.Add("@prmTIPOOPERACAO", PgSqlType.Int).Value = tipooperacao;
                 CommandSQL.Parameters.Add("@prmCONDICAOPAGAMENTO", PgSqlType.Int).Value = condicaopagamento;
                 CommandSQL.Parameters.Add("@prmOBSERVACAO", PgSqlType.VarChar).Value = observacao;
-                // The int value is bound with a VarChar parameter type.
-                CommandSQL.Parameters.Add("@prmFATURAREMISSAODOCUMENTO", PgSqlType.VarChar).Value = faturaremissaodocumento;
+                CommandSQL.Parameters.Add("@prmFATURAREMISSAODOCUMENTO", PgSqlType.Int).Value = faturaremissaodocumento;
                 CommandSQL.Parameters.Add("@prmCNPJCPFCODIGOTRANSPORTADORA", PgSqlType.VarChar, 20).Value = cnpjcpfcodigotransportadora;
 
                 var result = CommandSQL.ExecuteNonQuery();

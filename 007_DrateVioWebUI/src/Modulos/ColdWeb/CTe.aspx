@@ -20,28 +20,27 @@
         </telerik:RadToolBar>
         <telerik:RadGrid ID="rgDefault" runat="server" AllowPaging="true" PageSize="20" AllowFilteringByColumn="true" AllowMultiRowSelection="true"
             AutoGenerateColumns="false" OnNeedDataSource="rgDefault_NeedDataSource" OnItemCreated="rgDefault_ItemCreated"
-            OnItemCommand="rgDefault_ItemCommand" OnPreRender="rgDefault_PreRender">
-            <MasterTableView DataKeyNames="ChaveAcesso,Grupo,Empresa,UfEmissor,NumeroLote,NumeroCtrc,Filial">
-                <Columns>
-                    <telerik:GridTemplateColumn UniqueName="CheckBoxTemplateColumn" AllowFiltering="false">
-                        <HeaderTemplate><asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedState" /></HeaderTemplate>
-                        <ItemTemplate><asp:CheckBox ID="CheckBoxItem" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelection" /></ItemTemplate>
-                    </telerik:GridTemplateColumn>
-                    <telerik:GridBoundColumn DataField="Filial" HeaderText="Filial" />
-                    <telerik:GridBoundColumn DataField="NumeroCtrc" HeaderText="CT-e" />
-                    <telerik:GridBoundColumn DataField="Numero" HeaderText="Fatura" />
-                    <telerik:GridBoundColumn DataField="DataEmissao" HeaderText="Emissão" DataFormatString="{0:dd/MM/yyyy}" />
-                    <telerik:GridBoundColumn DataField="TomadorCodigo" HeaderText="Tomador" />
-                    <telerik:GridBoundColumn DataField="TomadorNome" HeaderText="Nome do tomador" />
-                    <telerik:GridBoundColumn DataField="RemetenteCodigo" HeaderText="Remetente" />
-                    <telerik:GridBoundColumn DataField="RemetenteNome" HeaderText="Nome do remetente" />
-                    <telerik:GridBoundColumn DataField="DestinatarioCodigo" HeaderText="Destinatário" />
-                    <telerik:GridBoundColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" />
-                    <telerik:GridNumericColumn DataField="ValorTotalPrestacao" HeaderText="Valor" DataFormatString="{0:N2}" />
-                    <telerik:GridBoundColumn DataField="Veiculo" HeaderText="Veículo" />
-                    <telerik:GridBoundColumn DataField="ChaveAcesso" HeaderText="Chave de acesso" />
-                </Columns>
-            </MasterTableView>
+            OnItemCommand="rgDefault_ItemCommand" OnPreRender="rgDefault_PreRender"
+            MasterTableView-DataKeyNames="ChaveAcesso,Grupo,Empresa,UfEmissor,NumeroLote,NumeroCtrc,Filial">
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="CheckBoxTemplateColumn" AllowFiltering="false">
+                    <HeaderTemplate><asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleSelectedState" /></HeaderTemplate>
+                    <ItemTemplate><asp:CheckBox ID="CheckBoxItem" runat="server" AutoPostBack="true" OnCheckedChanged="ToggleRowSelection" /></ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn DataField="Filial" HeaderText="Filial" />
+                <telerik:GridBoundColumn DataField="NumeroCtrc" HeaderText="CT-e" />
+                <telerik:GridBoundColumn DataField="Numero" HeaderText="Fatura" />
+                <telerik:GridBoundColumn DataField="DataEmissao" HeaderText="Emissão" DataFormatString="{0:dd/MM/yyyy}" />
+                <telerik:GridBoundColumn DataField="TomadorCodigo" HeaderText="Tomador" />
+                <telerik:GridBoundColumn DataField="TomadorNome" HeaderText="Nome do tomador" />
+                <telerik:GridBoundColumn DataField="RemetenteCodigo" HeaderText="Remetente" />
+                <telerik:GridBoundColumn DataField="RemetenteNome" HeaderText="Nome do remetente" />
+                <telerik:GridBoundColumn DataField="DestinatarioCodigo" HeaderText="Destinatário" />
+                <telerik:GridBoundColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" />
+                <telerik:GridNumericColumn DataField="ValorTotalPrestacao" HeaderText="Valor" DataFormatString="{0:N2}" />
+                <telerik:GridBoundColumn DataField="Veiculo" HeaderText="Veículo" />
+                <telerik:GridBoundColumn DataField="ChaveAcesso" HeaderText="Chave de acesso" />
+            </Columns>
         </telerik:RadGrid>
         <telerik:RadToolBar ID="rtBaixo" runat="server" OnButtonClick="rtbBaixo_ButtonClick">
             <Items>

@@ -896,6 +896,9 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                             sCondition += string.Format(" OR SUBSTR(cte.remetente, 1, 8) = '{0}' OR SUBSTR(cte.destinatario, 1, 8) = '{0}' OR SUBSTR(cte.consignatario, 1, 8) = '{0}' OR SUBSTR(fc.cliente, 1, 8) = '{0}'", parceiroDeNegocios.CnpjCpfCodigoHolding);
                         }
                         
+                        if (TipoFiltro != TipoFiltroColdWeb.SomenteCTeAutorizados) // fatura_composicao (fc) is joined only for the authorized CT-es
+                            sCondition = sCondition.Replace("fc.cliente", "cte.remetente");
+
                         filter.AppendFormat(" AND ({0}) ", sCondition);
                     }
                     else // se não, é orgão público, trafego ou transportadora e filtra de acordo com os campos do usuário

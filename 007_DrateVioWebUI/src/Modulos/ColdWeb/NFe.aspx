@@ -18,22 +18,21 @@
         </telerik:RadToolBar>
         <telerik:RadGrid ID="rgDefault" runat="server" AllowPaging="true" PageSize="20" AllowFilteringByColumn="true" AllowMultiRowSelection="true"
             AutoGenerateColumns="false" OnNeedDataSource="rgDefault_NeedDataSource" OnItemCreated="rgDefault_ItemCreated"
-            OnItemCommand="rgDefault_ItemCommand" OnPreRender="rgDefault_PreRender">
-            <MasterTableView DataKeyNames="ChaveAcessoNf,GrupoNf,EmpresaNf,UfEmissorNf,NumeroLoteNf,VersaoNFe,NumeroNf,FilialNf">
-                <Columns>
-                    <telerik:GridTemplateColumn UniqueName="CheckBoxTemplateColumn" AllowFiltering="false">
-                        <HeaderTemplate><asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="cbHeader_CheckedChanged" /></HeaderTemplate>
-                        <ItemTemplate><asp:CheckBox ID="CheckBoxItem" runat="server" AutoPostBack="true" OnCheckedChanged="cbRow_CheckedChanged" /></ItemTemplate>
-                    </telerik:GridTemplateColumn>
-                    <telerik:GridBoundColumn DataField="FilialNf" HeaderText="Filial" />
-                    <telerik:GridBoundColumn DataField="NumeroNf" HeaderText="NF-e" />
-                    <telerik:GridBoundColumn DataField="DataEmissao" HeaderText="Emissão" DataFormatString="{0:dd/MM/yyyy}" />
-                    <telerik:GridBoundColumn DataField="DestinatarioCodigo" HeaderText="Destinatário" />
-                    <telerik:GridBoundColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" />
-                    <telerik:GridNumericColumn DataField="ValorTotalNf" HeaderText="Valor" DataFormatString="{0:N2}" />
-                    <telerik:GridBoundColumn DataField="ChaveAcessoNf" HeaderText="Chave de acesso" />
-                </Columns>
-            </MasterTableView>
+            OnItemCommand="rgDefault_ItemCommand" OnPreRender="rgDefault_PreRender"
+            MasterTableView-DataKeyNames="ChaveAcessoNf,GrupoNf,EmpresaNf,UfEmissorNf,NumeroLoteNf,VersaoNFe,NumeroNf,FilialNf">
+            <Columns>
+                <telerik:GridTemplateColumn UniqueName="CheckBoxTemplateColumn" AllowFiltering="false">
+                    <HeaderTemplate><asp:CheckBox ID="headerChkbox" runat="server" AutoPostBack="true" OnCheckedChanged="cbHeader_CheckedChanged" /></HeaderTemplate>
+                    <ItemTemplate><asp:CheckBox ID="CheckBoxItem" runat="server" AutoPostBack="true" OnCheckedChanged="cbRow_CheckedChanged" /></ItemTemplate>
+                </telerik:GridTemplateColumn>
+                <telerik:GridBoundColumn DataField="FilialNf" HeaderText="Filial" />
+                <telerik:GridBoundColumn DataField="NumeroNf" HeaderText="NF-e" />
+                <telerik:GridBoundColumn DataField="DataEmissao" HeaderText="Emissão" DataFormatString="{0:dd/MM/yyyy}" />
+                <telerik:GridBoundColumn DataField="DestinatarioCodigo" HeaderText="Destinatário" />
+                <telerik:GridBoundColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" />
+                <telerik:GridNumericColumn DataField="ValorTotalNf" HeaderText="Valor" DataFormatString="{0:N2}" />
+                <telerik:GridBoundColumn DataField="ChaveAcessoNf" HeaderText="Chave de acesso" />
+            </Columns>
         </telerik:RadGrid>
         <telerik:RadToolBar ID="rtBaixo" runat="server" OnButtonClick="rtbBaixo_ButtonClick">
             <Items>

@@ -41,7 +41,7 @@
     <p>Observação: <telerik:RadTextBox ID="observacao" runat="server" /></p>
     <asp:Button ID="BuscarItens" runat="server" Text="Iniciar pedido" Visible="false" OnClick="BuscarItens_Click" />
     <asp:Label ID="StatusGrid" runat="server" />
-    <asp:GridView ID="ProdutosGrid" runat="server" AutoGenerateColumns="false" DataKeyNames="sequencia,perccomissao"
+    <asp:GridView ID="ProdutosGrid" runat="server" AutoGenerateColumns="false" EnableViewState="false" DataKeyNames="sequencia,perccomissao"
         OnRowEditing="ProdutoGrid_Editar" OnRowCancelingEdit="ProdutoGrid_CancelarEditar" OnRowUpdating="ProdutoGrid_Atualizar">
         <Columns>
             <asp:TemplateField HeaderText="Quantidade">

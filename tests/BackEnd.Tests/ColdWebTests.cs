@@ -1,0 +1,365 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using DrateVio.Helpers;
+using DrateVio.Virtual.OpenAccess;
+using Npgsql;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// ColdWeb (007, jobs 7 to 15): CT-e and NF-e lists, XML export, print, e-mail, invoice copy and downloads, by HTTP
+    /// requests to the running site (run.sh; SITE_URL, default http://127.0.0.1:8080/), with documents of grupo 907 and
+    /// users 907101/907102 that the tests insert. The site's settings: XML by the web service (ExportarXmlViaBanco false),
+    /// DACTE/DANFE from the stored PDF or the WebRPT service, merged, at most 100 documents selected.
+    /// </summary>
+    public class ColdWebTests
+    {
+        static readonly string Site = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/").TrimEnd('/');
+        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
+        static readonly string Forms = Path.Combine(Path.GetTempPath(), "coldweb907");
+        static readonly object Lock = new object();
+        static bool ready;
+        const string CTe = "/Modulos/ColdWeb/CTe.aspx?dtini=20010701&dtfin=20010710", NFe = "/Modulos/ColdWeb/NFe.aspx?dtini=20010701&dtfin=20010710";
+        const string Pdf = "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n" +
+                           "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n";
+
+        static string Cte(int n) { return "9076" + n.ToString().PadLeft(40, '0'); }
+        static string Nfe(int n) { return "9075" + n.ToString().PadLeft(40, '0'); }
+
+        public ColdWebTests()
+        {
+            lock (Lock)
+            {
+                if (ready) return;
+                Directory.CreateDirectory(Forms);
+                File.WriteAllText(Path.Combine(Forms, "Dacte.rpt"), "Grupo=Number");
+                Sql("DELETE FROM usuario WHERE codigo IN (907101, 907102); DELETE FROM cadastro WHERE codigo LIKE '907000000%';" +
+                    "DELETE FROM empresa WHERE grupo = 907; DELETE FROM conhecimento WHERE grupo = 907; DELETE FROM notafiscalsaida WHERE grupo = 907;" +
+                    "DELETE FROM fatura WHERE grupo = 907; DELETE FROM fatura_composicao WHERE grupo = 907; DELETE FROM banco_parametro WHERE grupo = 907;" +
+                    "DELETE FROM documentoeletronicolote WHERE grupo = 907; DELETE FROM documentoeletronicolote_documento WHERE grupo = 907;" +
+                    "DELETE FROM arquivo.arquivobinario WHERE grupo = 907; DELETE FROM unidade_parametro WHERE grupo = 907;" +
+                    "DELETE FROM logemailenviado_anexo WHERE sequencia IN (SELECT sequencia FROM logemailenviado WHERE grupo = 907);" +
+                    "DELETE FROM logemailenviado WHERE grupo = 907;" +
+                    "INSERT INTO usuario (codigo, loginusuario, senha, tipo, nivelacesso, grupousuarios, ativoinativo, nomecompleto, " +
+                    " cnpjcpfcodigoausuarioexterno, grupousuario, empresausuario, filialusuario, unidadeusuario) VALUES " +
+                    " (907101, 'cw907_cli', :s, 2, 1, 2, 1, 'Cliente ColdWeb', '90700000000101', 907, 1, 1, 1)," +
+                    " (907102, 'cw907_int', :s, 1, 2, 2, 1, 'Interno ColdWeb', NULL, 907, 1, 1, 1);" +
+                    "INSERT INTO cadastro (codigo, razaosocial, nomefantasia) VALUES ('90700000000101', 'Cliente CW Ltda', 'CLIENTE CW'), " +
+                    " ('90700000000202', 'Destino CW SA', 'DESTINO CW'), ('90700000000303', 'Outro CW SA', 'OUTRO CW');" +
+                    "INSERT INTO empresa VALUES (907, 1, 'EMPRESA 907');" +
+                    // CT-es of the client: 1 and 2 invoiced, 3 cancelled, 4 of another client, 1001..1101 for the selection limit.
+                    "INSERT INTO conhecimento (grupo, empresa, filial, unidade, diferenciadornumero, serie, numero, codigousuario, chaveacessocte, " +
+                    " emissaoeletronica, cnpjcpfcodigopagadorfrete, remetente, destinatario, valortotalprestacao, ufemissorcte, dtemissao, " +
+                    " numerolotecte, veiculo, dtcancelamento, ambienteemissaocte, situacaocte) " +
+                    "SELECT 907, 1, 1, 1, 1, 1, n, 1, '9076' || lpad(n::text, 40, '0'), 1, c, c, '90700000000202', n * 100, 'SP', " +
+                    " CASE WHEN n > 1000 THEN DATE '2001-08-01' ELSE DATE '2001-07-01' + n END, 907000 + n, " +
+                    " CASE WHEN n = 2 THEN 'XYZ9999' ELSE 'ABC1234' END, CASE WHEN n = 3 THEN DATE '2001-07-05' END, 1, 3 " +
+                    "FROM (SELECT n, CASE WHEN n = 4 THEN '90700000000303' ELSE '90700000000101' END AS c " +
+                    " FROM (SELECT unnest(ARRAY[1, 2, 3, 4]) AS n UNION ALL SELECT generate_series(1001, 1101)) s) t;" +
+                    "INSERT INTO fatura_composicao (grupo, empresa, filial, unidade, sequencia, cliente, tipodocumentoorigem, grupodocumentoorigem, " +
+                    " empresadocumentoorigem, filialdocumentoorigem, unidadedocumentoorigem, diferenciadornumerodocumentoorigem, " +
+                    " seriedocumentoorigem, numerosequenciadocumentoorigem) " +
+                    "SELECT 907, 1, 1, 1, numero, remetente, 6, 907, 1, 1, 1, 1, 1, numero FROM conhecimento WHERE grupo = 907;" +
+                    "INSERT INTO fatura (grupo, empresa, filial, unidade, sequencia, numero, banco, tipopagamento, dtcancelamento) " +
+                    "SELECT 907, 1, 1, 1, numero, 5000 + numero, 1, CASE WHEN numero = 2 THEN 1 ELSE 2 END, " +
+                    " CASE WHEN numero = 3 THEN DATE '2001-07-09' END FROM conhecimento WHERE grupo = 907;" +
+                    // NF-es of the client: 11 and 12 authorized, 13 cancelled.
+                    "INSERT INTO notafiscalsaida (grupo, empresa, filial, unidade, cnpjcpfcodigoemissor, diferenciadornumero, serie, numero, " +
+                    " codigousuario, chaveacessonfe, chaveacesso, emissaoeletronica, cnpjcpfcodigo, dtemissao, valortotalnotafiscal, dtcancelamento) " +
+                    "SELECT 907, 1, 1, 1, '90700000000202', 1, 1, n, 1, '9075' || lpad(n::text, 40, '0'), '9075' || lpad(n::text, 40, '0'), 1, " +
+                    " '90700000000101', DATE '2001-07-01' + (n - 10), n * 10, CASE WHEN n = 13 THEN DATE '2001-07-05' END FROM generate_series(11, 13) n;" +
+                    "INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote, filial, unidade, ambienteemissao, versaolayout) " +
+                    "SELECT 907, 1, 'SP', 6, numerolotecte, 1, 1, 1, '3.00' FROM conhecimento WHERE grupo = 907 " +
+                    "UNION ALL SELECT 907, 1, 'SP', 12, 907000 + numero, 1, 1, 1, '4.00' FROM notafiscalsaida WHERE grupo = 907;" +
+                    "INSERT INTO documentoeletronicolote_documento (grupo, empresa, uf, tipodocumento, numerolote, sequencia, filialdocumento, " +
+                    " unidadedocumento, cnpjcpfcodigoemissordocumento, diferenciadornumerodocumento, seriedocumento, numerosequenciadocumento, " +
+                    " dtemissaodocumento, situacao, chaveacesso, xmldocumento, xmlcancelamento) " +
+                    "SELECT 907, 1, 'SP', 6, numerolotecte, 1, 1, 1, NULL, 1, 1, numero, dtemissao, 3, chaveacessocte, " +
+                    " '<cteProc><chCTe>' || chaveacessocte || '</chCTe></cteProc>', " +
+                    " CASE WHEN dtcancelamento IS NOT NULL THEN '<procEventoCTe><chCTe>' || chaveacessocte || '</chCTe></procEventoCTe>' END " +
+                    "FROM conhecimento WHERE grupo = 907 UNION ALL " +
+                    "SELECT 907, 1, 'SP', 12, 907000 + numero, 1, 1, 1, cnpjcpfcodigoemissor, 1, 1, numero, dtemissao, 3, chaveacesso, " +
+                    " '<nfeProc><chNFe>' || chaveacesso || '</chNFe></nfeProc>', NULL FROM notafiscalsaida WHERE grupo = 907;" +
+                    // CT-e 1 has its DACTE stored; the other documents are printed by the WebRPT service with the unit's form.
+                    "INSERT INTO arquivo.arquivobinario (tipodocumento, grupo, empresa, filial, unidade, diferenciadornumero, serie, numerosequencia, " +
+                    " cnpjcpfcodigoemissor, nomearquivo, conteudoarquivo, tipoarquivo) VALUES (6, 907, 1, 1, 1, 1, 1, 1, '', 'dacte1.pdf', :pdf, 1);" +
+                    "INSERT INTO unidade_parametro (grupo, empresa, filial, unidade, tipodocumento, nomeformulariodocumentoeletronico, " +
+                    " nomeformulariofaturaduplicata) VALUES (907, 1, 1, 1, 6, :rpt, NULL), (907, 1, 1, 1, 12, :rpt, NULL), " +
+                    " (907, 1, 1, 1, 7, NULL, 'Formularios/FaturaDuplicata.rpt');" +
+                    "INSERT INTO banco_parametro VALUES (907, 1, 1, 1, 1, 'Formularios/Bloqueto.rpt');",
+                    ("s", hString.ToMD5("Senha907")), ("pdf", Encoding.ASCII.GetBytes(Pdf)), ("rpt", Path.Combine(Forms, "Dacte.rpt")));
+                ready = true;
+            }
+        }
+
+        static object Sql(string sql, params (string, object)[] args)
+        {
+            using (var conn = new NpgsqlConnection(Cs))
+            using (var cmd = new NpgsqlCommand(sql, conn))
+            {
+                conn.Open();
+                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A browser: keeps cookies and the page, follows redirects, posts the page's form back.</summary>
+        class Browser
+        {
+            readonly CookieContainer cookies = new CookieContainer();
+            public string Url, Html, ContentType, Disposition;
+            public byte[] Body;
+
+            public Browser(string login = null)
+            {
+                if (login != null) Get("/Acesso/Entrar.aspx?pUsuario=" + login + "&pSenha=Senha907");
+            }
+
+            public Browser Get(string url) { return Send(url, null); }
+
+            Browser Send(string url, string form)
+            {
+                var req = (HttpWebRequest)WebRequest.Create(url.StartsWith("http") ? url : Site + url);
+                req.CookieContainer = cookies;
+                req.Timeout = 300000;
+                req.Referer = Url ?? Site + "/";
+                if (form != null)
+                {
+                    req.Method = "POST";
+                    req.ContentType = "application/x-www-form-urlencoded";
+                    byte[] b = Encoding.UTF8.GetBytes(form);
+                    using (var s = req.GetRequestStream()) s.Write(b, 0, b.Length);
+                }
+                HttpWebResponse resp;
+                try { resp = (HttpWebResponse)req.GetResponse(); }
+                catch (WebException e) when (e.Response != null) { resp = (HttpWebResponse)e.Response; }
+                using (resp)
+                using (var m = new MemoryStream())
+                {
+                    resp.GetResponseStream().CopyTo(m);
+                    Body = m.ToArray();
+                    Url = resp.ResponseUri.ToString();
+                    ContentType = resp.ContentType;
+                    Disposition = resp.Headers["Content-Disposition"];
+                    Html = Encoding.UTF8.GetString(Body);
+                }
+                Assert.DoesNotContain("[System.", Html);
+                return this;
+            }
+
+            /// <summary>Posts the form back as a browser does: hidden fields, ticked boxes, then the given fields.</summary>
+            public Browser Post(params string[] fields)
+            {
+                var form = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"").Cast<Match>()
+                    .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+                foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"checkbox\"[^>]*name=\"([^\"]+)\"[^>]*checked=\"checked\"[^>]*>"))
+                    form[m.Groups[1].Value] = "on";
+                foreach (string f in fields)
+                {
+                    int i = f.IndexOf('=');
+                    form[f.Substring(0, i)] = f.Substring(i + 1);
+                }
+                return Send(Url, string.Join("&", form.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value))));
+            }
+
+            /// <summary>Ticks the box of the document's row (its postback selects the row).</summary>
+            public Browser Tick(string key)
+            {
+                string row = Html.Split(new[] { "<tr" }, StringSplitOptions.None).Single(r => r.Contains(">" + key + "<"));
+                string box = Regex.Match(row, "name=\"([^\"]*CheckBoxItem)\"").Groups[1].Value;
+                return Post("__EVENTTARGET=" + box, box + "=on");
+            }
+
+            public Browser Click(string text)
+            {
+                var m = Regex.Match(Html, "<button type=\"submit\" class=\"rtbButton[^\"]*\" name=\"([^\"]+)\" value=\"(\\d+)\"[^>]*>(\\[.\\] )?" + Regex.Escape(text) + "</button>");
+                Assert.True(m.Success, text);
+                return Post(m.Groups[1].Value + "=" + m.Groups[2].Value);
+            }
+
+            public string[] Alerts
+            {
+                get
+                {
+                    return Regex.Matches(Html, "<div class=\"radalert\" role=\"alert\">(.*?)</div></div>", RegexOptions.Singleline).Cast<Match>()
+                        .Select(m => WebUtility.HtmlDecode(Regex.Replace(m.Groups[1].Value, "<[^>]+>", " ")).Trim()).ToArray();
+                }
+            }
+
+            /// <summary>The link of the "download" alert or of the PDF window.</summary>
+            public string Link
+            {
+                get
+                {
+                    var m = Regex.Match(Html, "href=\"(http[^\"]+)\"|radopen\\('(http[^']+)','_pdfWindow'\\)");
+                    Assert.True(m.Success, string.Join(" | ", Alerts));
+                    return m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
+                }
+            }
+
+            public string[] Keys(string prefix) { return Regex.Matches(Html, prefix + "\\d{40}").Cast<Match>().Select(m => m.Value).Distinct().OrderBy(k => k).ToArray(); }
+
+            public Dictionary<string, string> Zip
+            {
+                get
+                {
+                    using (var zip = new ZipArchive(new MemoryStream(Body)))
+                        return zip.Entries.ToDictionary(e => e.Name, e => new StreamReader(e.Open()).ReadToEnd());
+                }
+            }
+        }
+
+        /// <summary>The text of a PDF: its streams, inflated where they are compressed.</summary>
+        static string PdfText(byte[] pdf)
+        {
+            var text = new StringBuilder(Encoding.ASCII.GetString(pdf));
+            string raw = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
+            foreach (Match m in Regex.Matches(raw, "stream\r?\n(.*?)endstream", RegexOptions.Singleline))
+                try
+                {
+                    byte[] data = Encoding.GetEncoding("ISO-8859-1").GetBytes(m.Groups[1].Value);
+                    using (var z = new DeflateStream(new MemoryStream(data, 2, data.Length - 2), CompressionMode.Decompress))
+                        text.Append(new StreamReader(z, Encoding.ASCII).ReadToEnd());
+                }
+                catch (InvalidDataException) { }
+            return text.ToString();
+        }
+
+        [Fact]
+        public void CTe_ListsTheUsersInvoicedCTesOfThePeriod_FiltersThemAndShowsTheCancelled()
+        {
+            var b = new Browser("cw907_cli").Get(CTe);
+            Assert.Equal(new[] { Cte(1), Cte(2) }, b.Keys("9076"));
+            Assert.Contains("5002", b.Html);
+
+            string veiculo = Regex.Match(b.Html, "name=\"([^\"]*Filter_Veiculo)\"").Groups[1].Value;
+            b.Post(veiculo + "=XYZ9999", veiculo.Replace("Filter_Veiculo", "Filter_btn_Veiculo") + "=Filtrar");
+            Assert.Equal(new[] { Cte(2) }, b.Keys("9076"));
+
+            var c = new Browser("cw907_cli").Get(CTe).Click("Somente cancelados");
+            Assert.Equal(new[] { Cte(3) }, c.Keys("9076"));
+            Assert.Contains("Exportar XML de cancelamento", c.Html);
+        }
+
+        [Fact]
+        public void CTe_PagesAndSelectsAllUpToTheMaximum()
+        {
+            var b = new Browser("cw907_cli").Get("/Modulos/ColdWeb/CTe.aspx?dtini=20010801&dtfin=20010801");
+            Assert.Equal(20, b.Keys("9076").Length);
+            string page2 = Regex.Match(b.Html, "name=\"([^\"]*\\$pg1)\"").Groups[1].Value;
+            var p = new Browser("cw907_cli").Get("/Modulos/ColdWeb/CTe.aspx?dtini=20010801&dtfin=20010801").Post(page2 + "=2");
+            Assert.Equal(20, p.Keys("9076").Except(b.Keys("9076")).Count());
+
+            b.Click("Marcar todos");
+            Assert.Contains("Alguns documentos não foram selecionados pois a quantidade máxima (100) foi excedida.", string.Join(" ", b.Alerts));
+        }
+
+        [Fact]
+        public void CTe_ExportsTheSelectedXmlByTheWebService_EmissionAndCancellation()
+        {
+            var b = new Browser("cw907_cli").Get(CTe).Tick(Cte(1)).Tick(Cte(2)).Click("Exportar XML");
+            var zip = b.Get(b.Link).Zip;
+            Assert.Equal(new[] { "CTe_1_" + Cte(1) + ".xml", "CTe_2_" + Cte(2) + ".xml" }, zip.Keys.OrderBy(k => k));
+            Assert.Equal("<cteProc><chCTe>" + Cte(2) + "</chCTe></cteProc>", zip["CTe_2_" + Cte(2) + ".xml"]);
+
+            var i = new Browser("cw907_int").Get(CTe).Click("Somente cancelados").Tick(Cte(3)).Click("Exportar XML de cancelamento");
+            Assert.Equal("<procEventoCTe><chCTe>" + Cte(3) + "</chCTe></procEventoCTe>", i.Get(i.Link).Zip["CTe_Canc_3_" + Cte(3) + ".xml"]);
+        }
+
+        [Fact]
+        public void ColdWeb_WithNothingSelected_AsksForASelection()
+        {
+            var b = new Browser("cw907_cli").Get(CTe);
+            Assert.Contains("Selecione os documentos que você deseja exportar.", string.Join(" ", b.Click("Exportar XML").Alerts));
+            Assert.Contains("Selecione os documentos que você deseja imprimir.", string.Join(" ", b.Click("Imprimir DACTE").Alerts));
+            Assert.Contains("Selecione os documentos que você deseja enviar por email.", string.Join(" ", b.Click("Enviar por e-mail").Alerts));
+            var n = new Browser("cw907_cli").Get(NFe).Click("Imprimir DANFE");
+            Assert.Contains("Selecione os documentos que você deseja imprimir.", string.Join(" ", n.Alerts));
+        }
+
+        [Fact]
+        public void CTe_PrintsTheStoredDacteAndTheRenderedOneIntoOnePdf()
+        {
+            var b = new Browser("cw907_cli").Get(CTe).Tick(Cte(1)).Tick(Cte(2)).Click("Imprimir DACTE");
+            string name = b.Link.Substring(b.Link.LastIndexOf('/') + 1);
+            b.Get("/Modulos/ColdWeb/DownloadArquivo.aspx?NomeArquivo=" + name);
+            Assert.Equal("application/pdf", b.ContentType);
+            Assert.Equal("attachment; filename=\"" + name + "\"", b.Disposition);
+            string text = PdfText(b.Body);
+            Assert.Contains("/Count 2", text);
+            Assert.Contains("(NumeroInicial = 2)", text);
+            Assert.DoesNotContain("(NumeroInicial = 1)", text);
+        }
+
+        [Fact]
+        public void CTe_QueuesAnEmailWithTheXmlZipAttached()
+        {
+            var b = new Browser("cw907_cli").Get(CTe).Tick(Cte(2)).Click("Enviar por e-mail");
+            Assert.Contains("radopen('Email.aspx'", b.Html);
+            b.Get("/Modulos/ColdWeb/Email.aspx");
+            string anexo = Regex.Match(b.Html, "id=\"txtAnexos\">([^<]+)<").Groups[1].Value;
+            Assert.EndsWith(".zip", anexo);
+            b.Post("txtPara=cliente@example.com", "txtAssunto=CT-e 2", "txtMensagem=Segue o XML", "btnEnviar=Enviar");
+            Assert.Contains("Email enviado com sucesso !", b.Html);
+
+            var zip = (byte[])Sql("SELECT a.conteudoarquivo FROM logemailenviado l JOIN logemailenviado_anexo a USING (sequencia) " +
+                                  "WHERE l.grupo = 907 AND l.titulo = 'CT-e 2' AND l.emailsdestinatarios = 'cliente@example.com' " +
+                                  "AND l.tipodocumento = 6 AND l.emailretorno IS NOT NULL AND a.nomearquivo = :n", ("n", anexo));
+            b.Body = zip;
+            Assert.Equal(new[] { "CTe_2_" + Cte(2) + ".xml" }, b.Zip.Keys);
+        }
+
+        [Fact]
+        public void NFe_ListsExportsAndPrintsTheUsersNFes()
+        {
+            var b = new Browser("cw907_cli").Get(NFe);
+            Assert.Equal(new[] { Nfe(11), Nfe(12) }, b.Keys("9075"));
+            b.Tick(Nfe(12)).Click("Exportar XML");
+            Assert.Equal(new[] { "NFe_12_" + Nfe(12) + ".xml" }, new Browser("cw907_cli").Get(b.Link).Zip.Keys);
+            b.Click("Imprimir DANFE");
+            string text = PdfText(b.Get(b.Link).Body);
+            Assert.Contains("(NumeroInicial = 12)", text);
+            Assert.Equal(new[] { Nfe(13) }, new Browser("cw907_cli").Get(NFe).Click("Somente cancelados").Keys("9075"));
+        }
+
+        [Fact]
+        public void CopiaFatura_PrintsTheInvoiceWithTheFormOfItsPaymentType()
+        {
+            var b = new Browser("cw907_cli");
+            Func<string, Browser> copia = k => b.Get("/Modulos/ColdWeb/CopiaFatura.aspx?q=" + Uri.EscapeDataString(new Krypto().TextEncrypt(k)));
+            Assert.Contains("Report: FaturaDuplicata.rpt", PdfText(copia("907-1-1-1-1").Body));
+            Assert.Contains("(Sequencia: 1)", PdfText(b.Body));
+            Assert.Contains("Report: Bloqueto.rpt", PdfText(copia("907-1-1-1-2").Body));
+            Assert.Contains("Fatura 5003 está cancelada!", copia("907-1-1-1-3").Html);
+            Assert.Contains("Documento não encontrado.", copia("907-1-1-1-77").Html);
+        }
+
+        [Fact]
+        public void CopiaXml_DownloadsTheCTeXmlThroughDownloadArquivo()
+        {
+            var b = new Browser("cw907_cli").Get("/Modulos/ColdWeb/CopiaXml.aspx?q=" +
+                Uri.EscapeDataString(new Krypto().TextEncrypt("907-1-SP-907001-" + Cte(1) + "-1-3.00")));
+            Assert.Contains("/Modulos/ColdWeb/DownloadArquivo.aspx?NomeArquivo=", b.Url);
+            Assert.Equal("application/zip", b.ContentType);
+            Assert.Equal("<cteProc><chCTe>" + Cte(1) + "</chCTe></cteProc>", b.Zip["CTe_1_" + Cte(1) + ".xml"]);
+        }
+
+        [Fact]
+        public void DownloadArquivoExterno_SignsInByUrlAndZipsTheXmlFromTheDatabase()
+        {
+            var b = new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&tipo=xmlemissao&filtro=" + Cte(1) + "-" + Cte(2) +
+                                      "&u=cw907_cli&p=Senha907");
+            Assert.Equal(new[] { "CTe_" + Cte(1) + ".xml", "CTe_" + Cte(2) + ".xml" }, b.Zip.Keys.OrderBy(k => k));
+            b.Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=nfe&tipo=xmlcancelamento&filtro=" + Nfe(11));
+            Assert.Empty(b.Zip);
+        }
+    }
+}

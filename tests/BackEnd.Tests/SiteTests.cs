@@ -1,0 +1,229 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using DrateVio.Helpers;
+using Npgsql;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// The site's start, sign-in (form and URL), menus, password change and sign-out (007), by HTTP requests to the
+    /// running site (run.sh; SITE_URL, default http://127.0.0.1:8080/) with users the tests insert (codigo 907001..907099);
+    /// and the setup job (installutil) on a copy of the site's Web.Config and bin.
+    /// </summary>
+    public class SiteTests
+    {
+        static readonly string Site = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/").TrimEnd('/');
+        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
+        static readonly object Lock = new object();
+        static bool ready;
+
+        public SiteTests()
+        {
+            lock (Lock)
+            {
+                if (ready) return;
+                Sql("DELETE FROM usuario WHERE codigo BETWEEN 907001 AND 907099;" +
+                    "DELETE FROM menucadastro WHERE codigo BETWEEN 907001 AND 907099;" +
+                    "DELETE FROM menucadastro_autorizacao WHERE codigo BETWEEN 907001 AND 907099;" +
+                    "INSERT INTO usuario (codigo, loginusuario, senha, tipo, grupousuarios, ativoinativo, nomecompleto) VALUES " +
+                    $"(907001, 'site007_ana', '{hString.ToMD5("Ana#907")}', 1, 2, 1, 'Ana'), " +
+                    $"(907002, 'site007_bia', '{hString.ToMD5("Bia#907")}', 2, 2, 1, 'Bia'), " +
+                    $"(907003, 'site007_cid', '{hString.ToMD5("Cid#907")}', 1, 2, 1, 'Cid');" +
+                    "INSERT INTO menucadastro (codigo, descricao, nomeprocedure, privadopublico, identificadortree, nomemenu, tipodocumento) VALUES " +
+                    "(907001, 'Financeiro 907', NULL, 1, 'Financeiro 907', 'WEB', 1), " +
+                    "(907002, 'Contas 907', 'contas.rpt', 1, 'Financeiro 907' || chr(9) || 'Contas 907', 'WEB', 1), " +
+                    "(907003, 'Outro 907', 'outro.rpt', 1, 'Outro 907', 'WEB', 1);" +
+                    "INSERT INTO menucadastro_autorizacao (codigo, codigousuario) VALUES (907001, 907001), (907002, 907001), (907003, 907002);");
+                ready = true;
+            }
+        }
+
+        static void Sql(string sql)
+        {
+            using (var conn = new NpgsqlConnection(Cs))
+            using (var cmd = new NpgsqlCommand(sql, conn))
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>A browser: keeps cookies, does not follow redirects.</summary>
+        class Browser
+        {
+            readonly CookieContainer cookies = new CookieContainer();
+            public HttpStatusCode Status;
+            public string Location, Html;
+
+            public Browser Get(string path) { return Send(path, null); }
+
+            public Browser Send(string path, string body)
+            {
+                var req = (HttpWebRequest)WebRequest.Create(Site + path);
+                req.AllowAutoRedirect = false;
+                req.CookieContainer = cookies;
+                if (body != null)
+                {
+                    req.Method = "POST";
+                    req.ContentType = "application/x-www-form-urlencoded";
+                    byte[] b = Encoding.UTF8.GetBytes(body);
+                    using (var s = req.GetRequestStream()) s.Write(b, 0, b.Length);
+                }
+                HttpWebResponse resp;
+                try { resp = (HttpWebResponse)req.GetResponse(); }
+                catch (WebException e) when (e.Response != null) { resp = (HttpWebResponse)e.Response; }
+                using (resp)
+                using (var r = new StreamReader(resp.GetResponseStream()))
+                {
+                    Status = resp.StatusCode;
+                    Location = resp.Headers["Location"];
+                    Html = r.ReadToEnd();
+                }
+                return this;
+            }
+
+            /// <summary>Posts the page's form back: its hidden fields plus the given ones (a name matches a field's last part).</summary>
+            public Browser Post(string path, params string[] fields)
+            {
+                var form = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"").Cast<Match>()
+                    .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+                var names = Regex.Matches(Html, "name=\"([^\"]+)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                foreach (string f in fields)
+                {
+                    int i = f.IndexOf('=');
+                    form[names.First(n => n.EndsWith("$" + f.Substring(0, i)))] = f.Substring(i + 1);
+                }
+                return Send(path, string.Join("&", form.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value))));
+            }
+
+            public Browser SignIn(string login, string senha)
+            {
+                return Get("/Acesso/Entrar.aspx").Post("/Acesso/Entrar.aspx", "UserName=" + login, "Password=" + senha, "LoginButton=Entrar");
+            }
+
+            public bool SignedIn
+            {
+                get { return cookies.GetCookies(new Uri(Site)).Cast<Cookie>().Any(c => c.Name.EndsWith("AUTH") && c.Value != ""); }
+            }
+        }
+
+        [Fact]
+        public void Start_LeadsAnonymousUserToSignIn()
+        {
+            var b = new Browser().Get("/");
+            for (int i = 0; i < 5 && b.Status == HttpStatusCode.Found; i++) b.Get(b.Location);
+            Assert.Equal(HttpStatusCode.OK, b.Status);
+            Assert.Contains("Login1$UserName", b.Html);
+            Assert.Equal("/Acesso/Entrar.aspx?ReturnUrl=%2fAcesso%2fTrocarSenha.aspx", new Browser().Get("/Acesso/TrocarSenha.aspx").Location);
+        }
+
+        [Fact]
+        public void SignIn_ShowsMenusAndTheReportTreeOfTheUser()
+        {
+            var b = new Browser().SignIn("site007_ana", "Ana#907");
+            Assert.Equal("/Modulos/Default.aspx", b.Location);
+            b.Get(b.Location);
+            Assert.Equal(HttpStatusCode.OK, b.Status);
+            Assert.Contains("<a href=\"/Modulos/ColdWeb/CTe.aspx\">CT-e</a>", b.Html);
+            Assert.Contains("<li><span>Financeiro 907</span><ul class=\"rtUL\"><li><a href=\"/Modulos/Relatorio/Default.aspx?idMenu=907002\">Contas 907</a>", b.Html);
+            Assert.DoesNotContain("Outro 907", b.Html);
+        }
+
+        [Fact]
+        public void SignIn_WithWrongPassword_StaysOut()
+        {
+            var b = new Browser().SignIn("site007_ana", "errada");
+            Assert.Equal(HttpStatusCode.OK, b.Status);
+            Assert.False(b.SignedIn);
+            Assert.Contains("Usuário ou senha inválidos.", b.Html);
+        }
+
+        [Fact]
+        public void SignIn_ByUrl_GoesOnToLocalReturnUrlOnly()
+        {
+            var b = new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=Cid%23907&ReturnUrl=%2fModulos%2fColeta%2fDefault.aspx");
+            Assert.Equal("/Modulos/Coleta/Default.aspx", b.Location);
+            Assert.True(b.SignedIn);
+            Assert.Equal("/Modulos/Default.aspx", new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=Cid%23907&ReturnUrl=%2f%2fexample.com").Location);
+            b = new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=errada");
+            Assert.Equal(HttpStatusCode.OK, b.Status);
+            Assert.False(b.SignedIn);
+        }
+
+        [Fact]
+        public void SignIn_ByUrlOnABasePage_SignsInAndDropsTheCredentials()
+        {
+            var b = new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=site007_cid&p=Cid%23907");
+            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", b.Location);
+            Assert.True(b.SignedIn);
+            // Signed in as another user, the URL's user replaces it.
+            b = new Browser().SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?u=site007_cid&p=Cid%23907");
+            Assert.Contains("Bem-vindo, <span>site007_cid</span>", b.Get("/Modulos/Default.aspx").Html);
+        }
+
+        [Fact]
+        public void ChangePassword_ThenSignInWithTheNewOne_AndSignOut()
+        {
+            Sql($"UPDATE usuario SET senha = '{hString.ToMD5("Bia#907")}' WHERE codigo = 907002");
+            var b = new Browser().SignIn("site007_bia", "Bia#907").Get("/Acesso/TrocarSenha.aspx");
+            b.Post("/Acesso/TrocarSenha.aspx", "CurrentPassword=errada", "NewPassword=Nova#907", "ConfirmNewPassword=Nova#907", "ChangePasswordPushButton=Trocar");
+            Assert.DoesNotContain("Senha trocada.", b.Html);
+            b.Post("/Acesso/TrocarSenha.aspx", "CurrentPassword=Bia#907", "NewPassword=Nova#907", "ConfirmNewPassword=Nova#907", "ChangePasswordPushButton=Trocar");
+            Assert.Contains("Senha trocada.", b.Html);
+
+            Assert.Equal("/Modulos/Default.aspx", b.Get("/Acesso/Sair.aspx").Location);
+            Assert.False(b.SignedIn);
+            Assert.StartsWith("/Acesso/Entrar.aspx", b.Get("/Modulos/Default.aspx").Location);
+
+            Assert.False(new Browser().SignIn("site007_bia", "Bia#907").SignedIn);
+            Assert.True(new Browser().SignIn("site007_bia", "Nova#907").SignedIn);
+        }
+
+        static string InstallOnCopy(params string[] parameters)
+        {
+            string src = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(src, "007_DrateVioWebUI"))) src = Path.GetDirectoryName(src);
+            src = Path.Combine(src, "007_DrateVioWebUI", "src");
+            string site = Path.Combine(Path.GetTempPath(), "site007_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(site, "bin"));
+            foreach (string f in Directory.GetFiles(Path.Combine(src, "bin"), "*.dll")) File.Copy(f, Path.Combine(site, "bin", Path.GetFileName(f)));
+            File.Copy(Path.Combine(src, "Web.Config"), Path.Combine(site, "Web.Config"));
+            // installutil takes a leading '/' for an option: the assembly is named relative to the site.
+            var p = Process.Start(new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe bin/DrateVio.Web.UI.dll " + string.Join(" ", parameters))
+                { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = site });
+            p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            string config = File.ReadAllText(Path.Combine(site, "Web.Config"));
+            Directory.Delete(site, true);
+            return config;
+        }
+
+        [Fact]
+        public void Installer_RewritesConnectionStringsAndServiceUrl()
+        {
+            var config = XDocument.Parse(InstallOnCopy("DbHost=localhost", "DbPort=5433/tcp", "DbName=evrevan_inst", "Url=http://127.0.0.1:8080/ws/Outro.asmx"));
+            Func<string, XElement> cs = n => config.Descendants("connectionStrings").Elements("add").Single(e => (string)e.Attribute("name") == n);
+            Assert.Equal("Devart.Data.PostgreSql", (string)cs("PortalConnection").Attribute("providerName"));
+            Assert.Contains("host=localhost;Database=evrevan_inst;Port=5433;Pooling=false", (string)cs("PortalConnection").Attribute("connectionString"));
+            Assert.Contains("Server=localhost;Database=evrevan_inst;Port=5433;Pooling=true", (string)cs("DrateVio").Attribute("connectionString"));
+            Assert.Contains("Server=localhost;Database=evrevan_inst;Port=5433;Pooling=true", (string)cs("DrateVioDbContext").Attribute("connectionString"));
+            var settings = config.Descendants("appSettings").Elements("add").ToDictionary(e => (string)e.Attribute("key"), e => (string)e.Attribute("value"));
+            Assert.Equal("http://127.0.0.1:8080/ws/Outro.asmx", settings["DrateVioWebService"]);
+            Assert.Equal("true", settings["GravarApenasErrosLog"]);
+        }
+
+        [Fact]
+        public void Installer_WithoutDatabaseName_LeavesTheConfigAsItWas()
+        {
+            Assert.Contains("Database=evrevan;User Id=portal;Password=portal", InstallOnCopy("DbHost=localhost", "DbPort=5433", "Url=http://x/"));
+        }
+    }
+}
