@@ -1,4 +1,5 @@
 // Stand-in for Devart.Data.PostgreSql.PgSqlCommand (dotConnect for PostgreSQL): wraps an NpgsqlCommand.
+using System;
 using System.Data;
 using System.Data.Common;
 using Npgsql;
@@ -46,10 +47,18 @@ namespace Devart.Data.PostgreSql
         public override void Cancel() => Inner.Cancel();
         public override void Prepare() => Inner.Prepare();
         protected override DbParameter CreateDbParameter() => Inner.CreateParameter();
-        public override int ExecuteNonQuery() => PgSqlException.Run(() => Inner.ExecuteNonQuery());
-        public override object ExecuteScalar() => PgSqlException.Run(() => Inner.ExecuteScalar());
+        public override int ExecuteNonQuery() => PgSqlException.Run(() => NullsAsDbNull().ExecuteNonQuery());
+        public override object ExecuteScalar() => PgSqlException.Run(() => NullsAsDbNull().ExecuteScalar());
         public new PgSqlDataReader ExecuteReader() => ExecuteReader(CommandBehavior.Default);
-        public new PgSqlDataReader ExecuteReader(CommandBehavior behavior) => new PgSqlDataReader(PgSqlException.Run(() => Inner.ExecuteReader(behavior)));
+        public new PgSqlDataReader ExecuteReader(CommandBehavior behavior) => new PgSqlDataReader(PgSqlException.Run(() => NullsAsDbNull().ExecuteReader(behavior)));
+
+        /// <summary>A parameter whose value is null goes as NULL, where Npgsql would refuse it as unset.</summary>
+        private NpgsqlCommand NullsAsDbNull()
+        {
+            foreach (NpgsqlParameter parameter in Inner.Parameters)
+                if (parameter.Value == null) parameter.Value = DBNull.Value;
+            return Inner;
+        }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ExecuteReader(behavior);
 
         protected override void Dispose(bool disposing)
