@@ -106,7 +106,7 @@ CREATE TABLE usuario (
     nomecompleto varchar, grupousuario integer, empresausuario integer, filialusuario integer, unidadeusuario integer,
     cnpjcpfcodigoausuarioexterno varchar(20), consultaexternamesmoradical integer DEFAULT 0,
     consultaexternaholding integer DEFAULT 0, exibirlocalizacaocarga integer DEFAULT 0,
-    grupousuarios integer, ativoinativo integer, email varchar, dtinc timestamp, dtalt date, chavemembership varchar,
+    grupousuarios integer, ativoinativo integer DEFAULT 1, email varchar, dtinc timestamp, dtalt date, chavemembership varchar,
     perguntamembership varchar, respostamembership varchar, dtultimologin timestamp, dtultimaatividade timestamp,
     dtultimatrocasenha timestamp
 );

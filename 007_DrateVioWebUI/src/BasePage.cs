@@ -103,7 +103,7 @@ namespace DrateVio.Web.UI
 
             Func<string, string> removeLogin = (nome) =>
             {
-                Regex regex = new Regex("&?" + nome + "=[^&]+", RegexOptions.IgnoreCase);
+                Regex regex = new Regex("&?" + nome + "=[^&]*", RegexOptions.IgnoreCase);
                 novaUrl = regex.Replace(novaUrl, "");
                 return novaUrl;
             };

@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.DAL
             if (!string.IsNullOrEmpty(whereClause) && whereClause.Contains("cte.dtemissao"))
             {
                 sqlCommand.Append(" WHERE ");
-                sqlCommand.Append(whereClause);
+                sqlCommand.Append(whereClause.StartsWith("AND") ? whereClause.Substring(3) : whereClause);
             }
             else
             {

@@ -243,6 +243,9 @@ namespace BackEnd.Tests
             string veiculo = Regex.Match(b.Html, "name=\"([^\"]*Filter_Veiculo)\"").Groups[1].Value;
             b.Post(veiculo + "=XYZ9999", veiculo.Replace("Filter_Veiculo", "Filter_btn_Veiculo") + "=Filtrar");
             Assert.Equal(new[] { Cte(2) }, b.Keys("9076"));
+            string data = Regex.Match(b.Html, "name=\"([^\"]*Filter_DataEmissao)\"").Groups[1].Value;
+            b.Post(veiculo + "=", data + "=2001-07-02", data.Replace("Filter_DataEmissao", "Filter_btn_DataEmissao") + "=Filtrar");
+            Assert.Equal(new[] { Cte(1) }, b.Keys("9076"));
 
             var c = new Browser("cw907_cli").Get(CTe).Click("Somente cancelados");
             Assert.Equal(new[] { Cte(3) }, c.Keys("9076"));

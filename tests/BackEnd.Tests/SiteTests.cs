@@ -156,6 +156,10 @@ namespace BackEnd.Tests
             b = new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=errada");
             Assert.Equal(HttpStatusCode.OK, b.Status);
             Assert.False(b.SignedIn);
+            // A protected page asked for with the credentials: the sign-in page takes them from ReturnUrl.
+            b = new Browser().Get("/Modulos/Coleta/Default.aspx?pUsuario=site007_cid&pSenha=Cid%23907");
+            Assert.Equal("/Modulos/Coleta/Default.aspx?pUsuario=site007_cid&pSenha=Cid%23907", b.Get(b.Location).Location);
+            Assert.True(b.SignedIn);
         }
 
         [Fact]
@@ -164,6 +168,8 @@ namespace BackEnd.Tests
             var b = new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=site007_cid&p=Cid%23907");
             Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", b.Location);
             Assert.True(b.SignedIn);
+            // Empty credentials are dropped as well, so the page does not send the browser back to the same URL.
+            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=&p=").Location);
             // Signed in as another user, the URL's user replaces it.
             b = new Browser().SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?u=site007_cid&p=Cid%23907");
             Assert.Contains("Bem-vindo, <span>site007_cid</span>", b.Get("/Modulos/Default.aspx").Html);

@@ -13,11 +13,17 @@ namespace DrateVio.Web.UI.Acesso
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Request.QueryString.AllKeys.Contains("pUsuario") &&
-                Request.QueryString.AllKeys.Contains("pSenha") &&
-                Membership.ValidateUser(Request.QueryString["pUsuario"], Request.QueryString["pSenha"]))
+            // ASP.NET's forms authentication adds the query string of the page asked for to the login URL; Mono's
+            // leaves it only inside ReturnUrl, so pUsuario/pSenha are read from there when they are not on the URL.
+            var query = Request.QueryString;
+            if (!query.AllKeys.Contains("pUsuario") && (query["ReturnUrl"] ?? "").Contains("?"))
+                query = HttpUtility.ParseQueryString(query["ReturnUrl"].Substring(query["ReturnUrl"].IndexOf('?') + 1));
+
+            if (query.AllKeys.Contains("pUsuario") &&
+                query.AllKeys.Contains("pSenha") &&
+                Membership.ValidateUser(query["pUsuario"], query["pSenha"]))
             {
-                FormsAuthentication.SetAuthCookie(Request.QueryString["pUsuario"], false);
+                FormsAuthentication.SetAuthCookie(query["pUsuario"], false);
                 if (Request.QueryString.AllKeys.Contains("ReturnUrl") && IsLocalUrl(Request.QueryString["ReturnUrl"]))
                 {
                     Response.Redirect(Request.QueryString["ReturnUrl"]);

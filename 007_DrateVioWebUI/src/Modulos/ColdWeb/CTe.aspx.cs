@@ -566,7 +566,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             Guid g = Guid.NewGuid();
             string strGuid = g.ToString();
             string sPdfAuxGerado = string.Format("{0}_{1}.pdf", ConfigurationManager.AppSettings["NomenclaturaAntesChaveCTeXML"].ToString(), strGuid);
-            string sPath = Server.MapPath(string.Format("~/TempData/Temp_PDF/{0}", strGuid));
+            string sPath = Server.MapPath(string.Format("~/TempData/Temp_pdf/{0}", strGuid));
             var documentos = (List<ChaveDocumentoEletronico>)Session["selectedItems"];
             var pChavesCte = documentos.Select(cte => cte.ChaveAcesso).ToArray();
             if (naoAgruparPDF && documentos.Count > 1)
@@ -762,6 +762,15 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 crystalReport.SetParameterValue("chaveacessocte", chavesCte);
                 DrateVio.Web.Helpers.hCrystalReports.SetOdbcConnection(crystalReport);
                 crystalReport.ExportToDisk(ExportFormatType.PortableDocFormat, Path.Combine(strPath, sPdfAuxGerado));
+                if (naoAgruparPDF && documentos.Count > 1)
+                {
+                    using (var zipFile = new ZipFile())
+                    {
+                        zipFile.AddDirectory(sPath);
+                        zipFile.Save(sPath + ".zip");
+                        sPath += ".zip";
+                    }
+                }
                 #endregion
             }
             #endregion
@@ -778,7 +787,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 {
                     var strLink = hDirectory.Combine("/",
                         string.Format("{0}://{1}{2}", uri.Scheme, uri.Authority, System.Web.HttpContext.Current.Request.ApplicationPath),
-                        string.Format("TempData/Temp_PDF/{0}", Path.GetFileName(sPath)));
+                        string.Format("TempData/Temp_pdf/{0}", Path.GetFileName(sPath)));
 
                     Master.ShowClientAlert("Link para download", string.Format(@"<a href=""{0}"">Clique aqui para fazer o download do arquivo</a>", strLink));
                 }
