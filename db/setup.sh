@@ -11,7 +11,7 @@ fi
 for i in $(seq 1 30); do su postgres -c "psql -qtAc 'select 1'" >/dev/null 2>&1 && break; sleep 1; done
 su postgres -c "psql -qtAc \"select 1 from pg_roles where rolname='$DB_USER'\"" | grep -q 1 \
   || su postgres -c "psql -qc \"create role $DB_USER login superuser password '$DB_PASS'\""
-su postgres -c "psql -qc 'drop database if exists $DB_NAME'" >/dev/null
+su postgres -c "psql -qc 'drop database if exists $DB_NAME with (force)'" >/dev/null
 su postgres -c "psql -qc 'create database $DB_NAME owner $DB_USER'"
 PGPASSWORD="$DB_PASS" psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U "$DB_USER" -d "$DB_NAME" -f "$here/schema.sql"
 echo "database $DB_NAME ready on 127.0.0.1:5432 (user $DB_USER)"
