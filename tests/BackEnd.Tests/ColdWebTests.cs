@@ -1,44 +1,37 @@
 using System;
-using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using DrateVio.Helpers;
 using DrateVio.Virtual.OpenAccess;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
     /// <summary>
     /// ColdWeb (007, jobs 7 to 15): CT-e and NF-e lists, XML export, print, e-mail, invoice copy and downloads, by HTTP
-    /// requests to the running site (run.sh; SITE_URL, default http://127.0.0.1:8080/), with documents of grupo 907 and
+    /// requests to the running site (run.sh; App.config SiteUrl or SITE_URL), with documents of grupo 907 and
     /// users 907101/907102 that the tests insert. The site's settings: XML by the web service (ExportarXmlViaBanco false),
     /// DACTE/DANFE from the stored PDF or the WebRPT service, merged, at most 100 documents selected.
     /// </summary>
     public class ColdWebTests
     {
-        static readonly string Site = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/").TrimEnd('/');
-        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
         static readonly string Forms = Path.Combine(Path.GetTempPath(), "coldweb907");
-        static readonly object Lock = new object();
-        static bool ready;
         const string CTe = "/Modulos/ColdWeb/CTe.aspx?dtini=20010701&dtfin=20010710", NFe = "/Modulos/ColdWeb/NFe.aspx?dtini=20010701&dtfin=20010710";
         const string Pdf = "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n" +
                            "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n";
 
         static string Cte(int n) { return "9076" + n.ToString().PadLeft(40, '0'); }
         static string Nfe(int n) { return "9075" + n.ToString().PadLeft(40, '0'); }
+        static Browser As(string login) { return new Browser(login, "Senha907"); }
 
         public ColdWebTests()
         {
-            lock (Lock)
+            Once(typeof(ColdWebTests), () =>
             {
-                if (ready) return;
                 Directory.CreateDirectory(Forms);
                 File.WriteAllText(Path.Combine(Forms, "Dacte.rpt"), "Grupo=Number");
                 Sql("DELETE FROM usuario WHERE codigo IN (907101, 907102); DELETE FROM cadastro WHERE codigo LIKE '907000000%';" +
@@ -96,125 +89,7 @@ namespace BackEnd.Tests
                     " (907, 1, 1, 1, 7, NULL, 'Formularios/FaturaDuplicata.rpt');" +
                     "INSERT INTO banco_parametro VALUES (907, 1, 1, 1, 1, 'Formularios/Bloqueto.rpt');",
                     ("s", hString.ToMD5("Senha907")), ("pdf", Encoding.ASCII.GetBytes(Pdf)), ("rpt", Path.Combine(Forms, "Dacte.rpt")));
-                ready = true;
-            }
-        }
-
-        static object Sql(string sql, params (string, object)[] args)
-        {
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        /// <summary>A browser: keeps cookies and the page, follows redirects, posts the page's form back.</summary>
-        class Browser
-        {
-            readonly CookieContainer cookies = new CookieContainer();
-            public string Url, Html, ContentType, Disposition;
-            public byte[] Body;
-
-            public Browser(string login = null)
-            {
-                if (login != null) Get("/Acesso/Entrar.aspx?pUsuario=" + login + "&pSenha=Senha907");
-            }
-
-            public Browser Get(string url) { return Send(url, null); }
-
-            Browser Send(string url, string form)
-            {
-                var req = (HttpWebRequest)WebRequest.Create(url.StartsWith("http") ? url : Site + url);
-                req.CookieContainer = cookies;
-                req.Timeout = 300000;
-                req.Referer = Url ?? Site + "/";
-                if (form != null)
-                {
-                    req.Method = "POST";
-                    req.ContentType = "application/x-www-form-urlencoded";
-                    byte[] b = Encoding.UTF8.GetBytes(form);
-                    using (var s = req.GetRequestStream()) s.Write(b, 0, b.Length);
-                }
-                HttpWebResponse resp;
-                try { resp = (HttpWebResponse)req.GetResponse(); }
-                catch (WebException e) when (e.Response != null) { resp = (HttpWebResponse)e.Response; }
-                using (resp)
-                using (var m = new MemoryStream())
-                {
-                    resp.GetResponseStream().CopyTo(m);
-                    Body = m.ToArray();
-                    Url = resp.ResponseUri.ToString();
-                    ContentType = resp.ContentType;
-                    Disposition = resp.Headers["Content-Disposition"];
-                    Html = Encoding.UTF8.GetString(Body);
-                }
-                Assert.DoesNotContain("[System.", Html);
-                return this;
-            }
-
-            /// <summary>Posts the form back as a browser does: hidden fields, ticked boxes, then the given fields.</summary>
-            public Browser Post(params string[] fields)
-            {
-                var form = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"").Cast<Match>()
-                    .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
-                foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"checkbox\"[^>]*name=\"([^\"]+)\"[^>]*checked=\"checked\"[^>]*>"))
-                    form[m.Groups[1].Value] = "on";
-                foreach (string f in fields)
-                {
-                    int i = f.IndexOf('=');
-                    form[f.Substring(0, i)] = f.Substring(i + 1);
-                }
-                return Send(Url, string.Join("&", form.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value))));
-            }
-
-            /// <summary>Ticks the box of the document's row (its postback selects the row).</summary>
-            public Browser Tick(string key)
-            {
-                string row = Html.Split(new[] { "<tr" }, StringSplitOptions.None).Single(r => r.Contains(">" + key + "<"));
-                string box = Regex.Match(row, "name=\"([^\"]*CheckBoxItem)\"").Groups[1].Value;
-                return Post("__EVENTTARGET=" + box, box + "=on");
-            }
-
-            public Browser Click(string text)
-            {
-                var m = Regex.Match(Html, "<button type=\"submit\" class=\"rtbButton[^\"]*\" name=\"([^\"]+)\" value=\"(\\d+)\"[^>]*>(\\[.\\] )?" + Regex.Escape(text) + "</button>");
-                Assert.True(m.Success, text);
-                return Post(m.Groups[1].Value + "=" + m.Groups[2].Value);
-            }
-
-            public string[] Alerts
-            {
-                get
-                {
-                    return Regex.Matches(Html, "<div class=\"radalert\" role=\"alert\">(.*?)</div></div>", RegexOptions.Singleline).Cast<Match>()
-                        .Select(m => WebUtility.HtmlDecode(Regex.Replace(m.Groups[1].Value, "<[^>]+>", " ")).Trim()).ToArray();
-                }
-            }
-
-            /// <summary>The link of the "download" alert or of the PDF window.</summary>
-            public string Link
-            {
-                get
-                {
-                    var m = Regex.Match(Html, "href=\"(http[^\"]+)\"|radopen\\('(http[^']+)','_pdfWindow'\\)");
-                    Assert.True(m.Success, string.Join(" | ", Alerts));
-                    return m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
-                }
-            }
-
-            public string[] Keys(string prefix) { return Regex.Matches(Html, prefix + "\\d{40}").Cast<Match>().Select(m => m.Value).Distinct().OrderBy(k => k).ToArray(); }
-
-            public Dictionary<string, string> Zip
-            {
-                get
-                {
-                    using (var zip = new ZipArchive(new MemoryStream(Body)))
-                        return zip.Entries.ToDictionary(e => e.Name, e => new StreamReader(e.Open()).ReadToEnd());
-                }
-            }
+            });
         }
 
         /// <summary>The text of a PDF: its streams, inflated where they are compressed.</summary>
@@ -236,7 +111,7 @@ namespace BackEnd.Tests
         [Fact]
         public void CTe_ListsTheUsersInvoicedCTesOfThePeriod_FiltersThemAndShowsTheCancelled()
         {
-            var b = new Browser("cw907_cli").Get(CTe);
+            var b = As("cw907_cli").Get(CTe);
             Assert.Equal(new[] { Cte(1), Cte(2) }, b.Keys("9076"));
             Assert.Contains("5002", b.Html);
 
@@ -247,7 +122,7 @@ namespace BackEnd.Tests
             b.Post(veiculo + "=", data + "=2001-07-02", data.Replace("Filter_DataEmissao", "Filter_btn_DataEmissao") + "=Filtrar");
             Assert.Equal(new[] { Cte(1) }, b.Keys("9076"));
 
-            var c = new Browser("cw907_cli").Get(CTe).Click("Somente cancelados");
+            var c = As("cw907_cli").Get(CTe).Click("Somente cancelados");
             Assert.Equal(new[] { Cte(3) }, c.Keys("9076"));
             Assert.Contains("Exportar XML de cancelamento", c.Html);
         }
@@ -255,10 +130,10 @@ namespace BackEnd.Tests
         [Fact]
         public void CTe_PagesAndSelectsAllUpToTheMaximum()
         {
-            var b = new Browser("cw907_cli").Get("/Modulos/ColdWeb/CTe.aspx?dtini=20010801&dtfin=20010801");
+            var b = As("cw907_cli").Get("/Modulos/ColdWeb/CTe.aspx?dtini=20010801&dtfin=20010801");
             Assert.Equal(20, b.Keys("9076").Length);
             string page2 = Regex.Match(b.Html, "name=\"([^\"]*\\$pg1)\"").Groups[1].Value;
-            var p = new Browser("cw907_cli").Get("/Modulos/ColdWeb/CTe.aspx?dtini=20010801&dtfin=20010801").Post(page2 + "=2");
+            var p = As("cw907_cli").Get("/Modulos/ColdWeb/CTe.aspx?dtini=20010801&dtfin=20010801").Post(page2 + "=2");
             Assert.Equal(20, p.Keys("9076").Except(b.Keys("9076")).Count());
 
             b.Click("Marcar todos");
@@ -268,30 +143,30 @@ namespace BackEnd.Tests
         [Fact]
         public void CTe_ExportsTheSelectedXmlByTheWebService_EmissionAndCancellation()
         {
-            var b = new Browser("cw907_cli").Get(CTe).Tick(Cte(1)).Tick(Cte(2)).Click("Exportar XML");
+            var b = As("cw907_cli").Get(CTe).Tick(Cte(1)).Tick(Cte(2)).Click("Exportar XML");
             var zip = b.Get(b.Link).Zip;
             Assert.Equal(new[] { "CTe_1_" + Cte(1) + ".xml", "CTe_2_" + Cte(2) + ".xml" }, zip.Keys.OrderBy(k => k));
             Assert.Equal("<cteProc><chCTe>" + Cte(2) + "</chCTe></cteProc>", zip["CTe_2_" + Cte(2) + ".xml"]);
 
-            var i = new Browser("cw907_int").Get(CTe).Click("Somente cancelados").Tick(Cte(3)).Click("Exportar XML de cancelamento");
+            var i = As("cw907_int").Get(CTe).Click("Somente cancelados").Tick(Cte(3)).Click("Exportar XML de cancelamento");
             Assert.Equal("<procEventoCTe><chCTe>" + Cte(3) + "</chCTe></procEventoCTe>", i.Get(i.Link).Zip["CTe_Canc_3_" + Cte(3) + ".xml"]);
         }
 
         [Fact]
         public void ColdWeb_WithNothingSelected_AsksForASelection()
         {
-            var b = new Browser("cw907_cli").Get(CTe);
+            var b = As("cw907_cli").Get(CTe);
             Assert.Contains("Selecione os documentos que você deseja exportar.", string.Join(" ", b.Click("Exportar XML").Alerts));
             Assert.Contains("Selecione os documentos que você deseja imprimir.", string.Join(" ", b.Click("Imprimir DACTE").Alerts));
             Assert.Contains("Selecione os documentos que você deseja enviar por email.", string.Join(" ", b.Click("Enviar por e-mail").Alerts));
-            var n = new Browser("cw907_cli").Get(NFe).Click("Imprimir DANFE");
+            var n = As("cw907_cli").Get(NFe).Click("Imprimir DANFE");
             Assert.Contains("Selecione os documentos que você deseja imprimir.", string.Join(" ", n.Alerts));
         }
 
         [Fact]
         public void CTe_PrintsTheStoredDacteAndTheRenderedOneIntoOnePdf()
         {
-            var b = new Browser("cw907_cli").Get(CTe).Tick(Cte(1)).Tick(Cte(2)).Click("Imprimir DACTE");
+            var b = As("cw907_cli").Get(CTe).Tick(Cte(1)).Tick(Cte(2)).Click("Imprimir DACTE");
             string name = b.Link.Substring(b.Link.LastIndexOf('/') + 1);
             b.Get("/Modulos/ColdWeb/DownloadArquivo.aspx?NomeArquivo=" + name);
             Assert.Equal("application/pdf", b.ContentType);
@@ -305,7 +180,7 @@ namespace BackEnd.Tests
         [Fact]
         public void CTe_QueuesAnEmailWithTheXmlZipAttached()
         {
-            var b = new Browser("cw907_cli").Get(CTe).Tick(Cte(2)).Click("Enviar por e-mail");
+            var b = As("cw907_cli").Get(CTe).Tick(Cte(2)).Click("Enviar por e-mail");
             Assert.Contains("radopen('Email.aspx'", b.Html);
             b.Get("/Modulos/ColdWeb/Email.aspx");
             string anexo = Regex.Match(b.Html, "id=\"txtAnexos\">([^<]+)<").Groups[1].Value;
@@ -323,20 +198,20 @@ namespace BackEnd.Tests
         [Fact]
         public void NFe_ListsExportsAndPrintsTheUsersNFes()
         {
-            var b = new Browser("cw907_cli").Get(NFe);
+            var b = As("cw907_cli").Get(NFe);
             Assert.Equal(new[] { Nfe(11), Nfe(12) }, b.Keys("9075"));
             b.Tick(Nfe(12)).Click("Exportar XML");
-            Assert.Equal(new[] { "NFe_12_" + Nfe(12) + ".xml" }, new Browser("cw907_cli").Get(b.Link).Zip.Keys);
+            Assert.Equal(new[] { "NFe_12_" + Nfe(12) + ".xml" }, As("cw907_cli").Get(b.Link).Zip.Keys);
             b.Click("Imprimir DANFE");
             string text = PdfText(b.Get(b.Link).Body);
             Assert.Contains("(NumeroInicial = 12)", text);
-            Assert.Equal(new[] { Nfe(13) }, new Browser("cw907_cli").Get(NFe).Click("Somente cancelados").Keys("9075"));
+            Assert.Equal(new[] { Nfe(13) }, As("cw907_cli").Get(NFe).Click("Somente cancelados").Keys("9075"));
         }
 
         [Fact]
         public void CopiaFatura_PrintsTheInvoiceWithTheFormOfItsPaymentType()
         {
-            var b = new Browser("cw907_cli");
+            var b = As("cw907_cli");
             Func<string, Browser> copia = k => b.Get("/Modulos/ColdWeb/CopiaFatura.aspx?q=" + Uri.EscapeDataString(new Krypto().TextEncrypt(k)));
             Assert.Contains("Report: FaturaDuplicata.rpt", PdfText(copia("907-1-1-1-1").Body));
             Assert.Contains("(Sequencia: 1)", PdfText(b.Body));
@@ -348,7 +223,7 @@ namespace BackEnd.Tests
         [Fact]
         public void CopiaXml_DownloadsTheCTeXmlThroughDownloadArquivo()
         {
-            var b = new Browser("cw907_cli").Get("/Modulos/ColdWeb/CopiaXml.aspx?q=" +
+            var b = As("cw907_cli").Get("/Modulos/ColdWeb/CopiaXml.aspx?q=" +
                 Uri.EscapeDataString(new Krypto().TextEncrypt("907-1-SP-907001-" + Cte(1) + "-1-3.00")));
             Assert.Contains("/Modulos/ColdWeb/DownloadArquivo.aspx?NomeArquivo=", b.Url);
             Assert.Equal("application/zip", b.ContentType);

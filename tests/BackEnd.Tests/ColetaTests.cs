@@ -1,17 +1,11 @@
 extern alias web;
 using System;
-using System.Collections.Generic;
-using System.Configuration;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Text.RegularExpressions;
-using System.Web;
 using DrateVio.Helpers;
 using web::DrateVio.Web.UI.ColetaServices;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
@@ -19,9 +13,6 @@ namespace BackEnd.Tests
     /// tests insert (grupo 916, usuario 916001).</summary>
     public class ColetaTests
     {
-        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
-        static readonly object Lock = new object();
-        static bool ready;
         const string Login = "col016_ana", Rem = "91600000000101", Des = "91600000000202";
         // What Membership.GetUser().GetPassword() hands the pages: the stored MD5.
         static readonly string Senha = hString.ToMD5("Senha#916");
@@ -29,9 +20,8 @@ namespace BackEnd.Tests
 
         public ColetaTests()
         {
-            lock (Lock)
+            Once(typeof(ColetaTests), () =>
             {
-                if (ready) return;
                 var dias = new[] { "domingo", "segundafeira", "tercafeira", "quartafeira", "quintafeira", "sextafeira", "sabado" };
                 Sql("DELETE FROM coleta WHERE grupo = 916; DELETE FROM usuario WHERE codigo = 916001;" +
                     "DELETE FROM cadastro WHERE codigo LIKE '916%'; DELETE FROM filial WHERE grupo = 916;" +
@@ -58,89 +48,26 @@ namespace BackEnd.Tests
                     ") VALUES (916, 1, :r, 1, '2000-01-01 12:00', '2000-01-01 13:00', 2, " +
                     string.Join(", ", dias.Select(d => d == "sextafeira" ? "'2000-01-01 09:00', '2000-01-01 15:00'" : "'2000-01-01 08:00', '2000-01-01 17:00'")) + ")",
                     ("l", Login), ("s", Senha), ("r", Rem), ("d", Des));
-                ready = true;
-            }
-        }
-
-        static object Sql(string sql, params (string, object)[] args)
-        {
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        /// <summary>A browser of the site: keeps the sign-in cookie and posts a page's form back with some fields changed.</summary>
-        class Browser
-        {
-            readonly CookieContainer cookies = new CookieContainer();
-            public Browser() { Send("Acesso/Entrar.aspx?pUsuario=" + Login + "&pSenha=Senha%23916", null); }
-
-            public string Send(string path, string body)
-            {
-                var req = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(ConfigurationManager.AppSettings["SiteUrl"]), path));
-                req.CookieContainer = cookies;
-                if (body != null)
-                {
-                    req.Method = "POST";
-                    req.ContentType = "application/x-www-form-urlencoded";
-                    var bytes = Encoding.UTF8.GetBytes(body);
-                    using (var s = req.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
-                }
-                try
-                {
-                    using (var resp = req.GetResponse())
-                    using (var r = new StreamReader(resp.GetResponseStream())) return r.ReadToEnd();
-                }
-                catch (WebException e) when (e.Response != null)
-                {
-                    var error = new StreamReader(e.Response.GetResponseStream()).ReadToEnd();
-                    throw new Exception(HttpUtility.HtmlDecode(Regex.Match(error, @"exceptionMessage"">([^<]*)").Groups[1].Value), e);
-                }
-            }
-
-            public string Post(string path, string page, params (string, string)[] changes)
-            {
-                var form = new Dictionary<string, string>();
-                foreach (Match m in Regex.Matches(page, @"<input\b[^>]*>"))
-                    if (Attr(m.Value, "name") != null && Attr(m.Value, "type") != "submit" && Attr(m.Value, "disabled") == null)
-                        form[Attr(m.Value, "name")] = Attr(m.Value, "value") ?? "";
-                foreach (Match m in Regex.Matches(page, @"<select\b([^>]*)>(.*?)</select>", RegexOptions.Singleline))
-                    if (Attr(m.Groups[1].Value, "disabled") == null)
-                        form[Attr(m.Groups[1].Value, "name")] = Regex.Match(m.Groups[2].Value, @"<option value=""([^""]*)""( selected)?").Groups[1].Value;
-                foreach (Match m in Regex.Matches(page, @"<textarea\b([^>]*)>(.*?)</textarea>", RegexOptions.Singleline))
-                    form[Attr(m.Groups[1].Value, "name")] = HttpUtility.HtmlDecode(m.Groups[2].Value).Trim();
-                foreach (var (name, value) in changes) form["ctl00$MainContent$" + name] = value;
-                return Send(path, string.Join("&", form.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value))));
-            }
-
-            static string Attr(string tag, string name)
-            {
-                var m = Regex.Match(tag, @"\s" + name + @"=""([^""]*)""");
-                return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
-            }
+            });
         }
 
         [Fact]
         public void The_list_shows_the_users_pickups_of_the_last_month_not_cancelled_and_filters_by_situation()
         {
-            var b = new Browser();
-            var page = b.Send("Modulos/Coleta/Default.aspx", null);
+            var b = new Browser(Login, "Senha#916");
+            var page = b.Get("Modulos/Coleta/Default.aspx").Html;
             var numeros = Regex.Matches(page, @"Detalhe\.aspx\?idColeta=(\d+)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
             Assert.Equal(new[] { "1", "2" }, numeros.Where(n => int.Parse(n) <= 5));
             Assert.Contains("MATRIZ", page);
 
-            page = b.Post("Modulos/Coleta/Default.aspx", page, ("txtStatusColeta", "5"), ("RadToolBar1", "0"));
+            page = b.Post("txtStatusColeta=5", "RadToolBar1=0").Html;
             Assert.Equal(new[] { "2" }, Regex.Matches(page, @"idColeta=(\d+)").Cast<Match>().Select(m => m.Groups[1].Value));
         }
 
         [Fact]
         public void The_detail_page_shows_one_pickup()
         {
-            var page = new Browser().Send("Modulos/Coleta/Detalhe.aspx?idColeta=2", null);
+            var page = new Browser(Login, "Senha#916").Get("Modulos/Coleta/Detalhe.aspx?idColeta=2").Html;
             Assert.Contains(">Realizada</option>", page);
             Assert.Contains("value=\"DESTINATARIO\"", page);
             Assert.Contains("value=\"" + DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd") + "\"", page);
@@ -149,12 +76,11 @@ namespace BackEnd.Tests
         [Fact]
         public void A_new_pickup_is_saved_with_the_partners_and_time_window_looked_up_and_then_listed()
         {
-            var b = new Browser();
-            var page = b.Send("Modulos/Coleta/Incluir.aspx", null);
+            var b = new Browser(Login, "Senha#916");
+            var page = b.Get("Modulos/Coleta/Incluir.aspx").Html;
             Assert.Contains("value=\"Remetente Ltda\"", page);
-            page = b.Post("Modulos/Coleta/Incluir.aspx", page, ("rcbSolicitante", "1"), ("rtbCnpjDestinatario", Des),
-                ("rtbNomeSolicitante", "Joao"), ("rdpDataColeta", DateTime.Today.ToString("yyyy-MM-dd")), ("rtpHoraColeta", "10:30"),
-                ("rtbQuantidadeProduto", "3"), ("rtbPesoProduto", "12,5"), ("rcbLookupTipoVeiculo", "0"), ("rbGravar", "Gravar"));
+            page = b.Post("rcbSolicitante=1", "rtbCnpjDestinatario=" + Des, "rtbNomeSolicitante=Joao", "rdpDataColeta=" + DateTime.Today.ToString("yyyy-MM-dd"),
+                "rtpHoraColeta=10:30", "rtbQuantidadeProduto=3", "rtbPesoProduto=12,5", "rcbLookupTipoVeiculo=0", "rbGravar=Gravar").Html;
 
             var numero = Sql("SELECT max(numero) FROM coleta WHERE grupo = 916 AND origeminclusao = 2 AND remetente = :r AND destinatario = :d " +
                              "AND peso = 12.5 AND situacao = 1 AND dtcoletar = CURRENT_DATE + time '10:30'", ("r", Rem), ("d", Des));
@@ -165,8 +91,7 @@ namespace BackEnd.Tests
         [Fact]
         public void A_CNPJ_CPF_that_is_not_registered_gets_the_pages_alert()
         {
-            var b = new Browser();
-            var page = b.Post("Modulos/Coleta/Incluir.aspx", b.Send("Modulos/Coleta/Incluir.aspx", null), ("rtbCnpjDestinatario", "91699999999999"));
+            var page = new Browser(Login, "Senha#916").Get("Modulos/Coleta/Incluir.aspx").Post("rtbCnpjDestinatario=91699999999999").Html;
             Assert.Contains("radalert('CNPJ/CPF digitado não foi encontrado! Verifique.'", page);
         }
 

@@ -1,15 +1,14 @@
+extern alias web;
+
 using System;
-using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Xml.Linq;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
@@ -19,8 +18,6 @@ namespace BackEnd.Tests
     /// </summary>
     public class PedidoRelatorioTests
     {
-        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
-        static readonly string Site = ConfigurationManager.AppSettings["SiteUrl"];
         const string M = "ctl00$MainContent$", Cliente = "91800000000191";
 
         static PedidoRelatorioTests()
@@ -66,107 +63,27 @@ namespace BackEnd.Tests
             File.WriteAllText(Path.Combine(root, "Relatorios", "Privados", "pr918.rpt"), "Cliente=String\nDataInicial=Date\nQuantidade=Number\nFilial=Number\n");
         }
 
-        static object Sql(string sql)
-        {
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static List<object[]> Rows(string sql)
-        {
-            var rows = new List<object[]>();
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                using (var r = cmd.ExecuteReader())
-                    while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
-            }
-            return rows;
-        }
-
-        /// <summary>A browser of the site: keeps the sign-in cookie and posts a page's form back as it was shown.</summary>
-        class Browser
-        {
-            readonly CookieContainer cookies = new CookieContainer();
-            public string Url, Html;
-
-            public Browser() { Get("Acesso/Entrar.aspx?pUsuario=pr918_vend&pSenha=Senha918"); }
-
-            public byte[] Send(string url, string form = null)
-            {
-                var req = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(Site), url));
-                req.CookieContainer = cookies;
-                req.Timeout = 300000;
-                if (form != null)
-                {
-                    req.Method = "POST";
-                    req.ContentType = "application/x-www-form-urlencoded";
-                    using (var s = req.GetRequestStream()) { var b = Encoding.UTF8.GetBytes(form); s.Write(b, 0, b.Length); }
-                }
-                WebResponse resp;
-                try { resp = req.GetResponse(); } catch (WebException e) when (e.Response != null) { resp = e.Response; }
-                using (resp)
-                using (var ms = new MemoryStream())
-                {
-                    resp.GetResponseStream().CopyTo(ms);
-                    Url = resp.ResponseUri.ToString();
-                    Html = Encoding.UTF8.GetString(ms.ToArray());
-                    Assert.False(Html.Contains("Error 500"), Regex.Match(Html, "<h2[^>]*>(.*?)</h2>").Groups[1].Value + " " + Regex.Match(Html, "details\">(.*?)</div>", RegexOptions.Singleline).Value);
-                    return ms.ToArray();
-                }
-            }
-
-            public string Get(string url) { Send(url); return Html; }
-
-            /// <summary>Posts the form with its fields as shown, the given ones changed (a button: its name and value).</summary>
-            public string Post(params string[] fields)
-            {
-                var form = new Dictionary<string, string>();
-                foreach (Match m in Regex.Matches(Html, "<input\\b[^>]*>"))
-                {
-                    string type = Attr(m.Value, "type"), name = Attr(m.Value, "name");
-                    if (name != null && type != "submit") form[name] = Attr(m.Value, "value") ?? "";
-                }
-                foreach (Match m in Regex.Matches(Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
-                    form[m.Groups[1].Value] = Attr(Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*>").Value, "value")
-                                              ?? Attr(m.Groups[2].Value, "value");
-                form["__EVENTTARGET"] = form["__EVENTARGUMENT"] = "";
-                for (int i = 0; i < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
-                Send(Url, string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))));
-                return Html;
-            }
-
-            static string Attr(string tag, string name)
-            {
-                var m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
-                return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
-            }
-        }
+        static Browser SignIn() { return new Browser("pr918_vend", "Senha918"); }
 
         [Fact]
         public void Order_is_entered_with_two_items_and_stored()
         {
-            var web = new Browser();
+            var web = SignIn();
             web.Get("Modulos/Pedido/Pedidos_ins.aspx");
-            Assert.Contains("value=\"918\"", web.Post(M + "RadMaskedTextBox1", Cliente, M + "BuscarCliente", "Buscar"));
+            Assert.Contains("value=\"918\"", web.Post(M + "RadMaskedTextBox1=" + Cliente, M + "BuscarCliente=Buscar").Html);
             Assert.Contains("Cliente 918 Ltda", web.Html);
-            web.Post(M + "contato_nome", "joao", M + "contato_email", "joao@cliente", M + "contato_fone", "2199",
-                     M + "observacao", "entregar cedo", M + "BuscarItens", "Iniciar pedido");
+            web.Post(M + "contato_nome=joao", M + "contato_email=joao@cliente", M + "contato_fone=2199",
+                     M + "observacao=entregar cedo", M + "BuscarItens=Iniciar pedido");
             // Lines in sequencia order: PR918A..C, each priced and with no quantity yet; PR918D has no price.
             var produtos = Regex.Matches(web.Html, "<td>(PR918\\w)</td>").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
             Assert.Equal(new[] { "PR918A", "PR918B", "PR918C" }, produtos.OrderBy(p => p));
             foreach (var (produto, quantidade) in new[] { ("PR918A", "2"), ("PR918B", "3") })
             {
                 string row = "ctl" + (produtos.IndexOf(produto) + 2).ToString("00");
-                web.Post("__EVENTTARGET", M + "ProdutosGrid", "__EVENTARGUMENT", "Edit$" + produtos.IndexOf(produto));
-                web.Post("__EVENTTARGET", M + "ProdutosGrid$" + row + "$ctl00", M + "ProdutosGrid$" + row + "$editquantidadeTextBox", quantidade);
+                web.Post("__EVENTTARGET=" + M + "ProdutosGrid", "__EVENTARGUMENT=Edit$" + produtos.IndexOf(produto));
+                web.Post("__EVENTTARGET=" + M + "ProdutosGrid$" + row + "$ctl00", M + "ProdutosGrid$" + row + "$editquantidadeTextBox=" + quantidade);
             }
-            web.Post(M + "rtCima", "0");
+            web.Post(M + "rtCima=0");
             Assert.EndsWith("/Modulos/Pedido/Pedidos.aspx", web.Url);
 
             var pedido = Rows("SELECT numero, contato, observacao, valortotal, valortotalcomissao, tipooperacao, faturaremissaodocumento, " +
@@ -181,13 +98,13 @@ namespace BackEnd.Tests
         [Fact]
         public void Order_cancelled_after_its_lines_were_started_is_deleted()
         {
-            var web = new Browser();
+            var web = SignIn();
             web.Get("Modulos/Pedido/Pedidos_ins.aspx");
-            web.Post(M + "RadMaskedTextBox1", Cliente, M + "BuscarCliente", "Buscar");
-            web.Post(M + "contato_nome", "maria", M + "BuscarItens", "Iniciar pedido");
+            web.Post(M + "RadMaskedTextBox1=" + Cliente, M + "BuscarCliente=Buscar");
+            web.Post(M + "contato_nome=maria", M + "BuscarItens=Iniciar pedido");
             var numero = Regex.Match(web.Html, "value=\"(\\d+)\"[^>]*name=\"" + Regex.Escape(M) + "NUMERO\"").Groups[1].Value;
             Assert.Equal(1L, Sql("SELECT count(*) FROM pedidovenda WHERE grupo = 918 AND numero = " + numero));
-            web.Post(M + "rtCima", "1");
+            web.Post(M + "rtCima=1");
             Assert.EndsWith("/Modulos/Pedido/Pedidos.aspx", web.Url);
             Assert.Equal(0L, Sql("SELECT count(*) FROM pedidovenda WHERE grupo = 918 AND numero = " + numero));
         }
@@ -195,17 +112,16 @@ namespace BackEnd.Tests
         [Fact]
         public void Report_runs_from_the_menu_to_a_pdf_and_keeps_its_values()
         {
-            var web = new Browser();
+            var web = SignIn();
             web.Get("Modulos/Relatorio/Default.aspx?idMenu=918001");
             Assert.Contains("href=\"/Modulos/Relatorio/Default.aspx?idMenu=918001\">Vendas 918</a>", web.Html);
             Assert.Contains("<h3>Vendas 918</h3>", web.Html);
             Assert.Contains(">MATRIZ 918</option>", web.Html);
             var confirmar = Regex.Match(web.Html, "name=\"([^\"]*)\" value=\"Confirmar\"").Groups[1].Value;
             // Filial, a number, is left empty: the page sends 0 for it.
-            web.Post(M + "txtCliente_", "MATRIZ 918", M + "txtDataInicial_", "2026-02-03", M + "txtQuantidade_", "7", M + "txtFilial_", "-1",
-                     confirmar, "Confirmar");
+            web.Post(M + "txtCliente_=MATRIZ 918", M + "txtDataInicial_=2026-02-03", M + "txtQuantidade_=7", M + "txtFilial_=-1", confirmar + "=Confirmar");
             var pdfUrl = HttpUtility.HtmlDecode(Regex.Match(web.Html, "<iframe src=\"([^\"]*ShowPdfFile.aspx\\?contentId=[^\"]*)\"").Groups[1].Value);
-            var pdf = web.Send(pdfUrl);
+            var pdf = web.Get(pdfUrl).Body;
             var texto = Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(pdf).GetPageContent(1));
             Assert.Contains("(Report: pr918.rpt)", texto);
             Assert.Contains("(Cliente: MATRIZ 918)", texto);
@@ -220,6 +136,14 @@ namespace BackEnd.Tests
             Assert.Contains("value=\"7\"", web.Html);
             Assert.DoesNotContain(">MATRIZ 918</option>", web.Html);
             Assert.Contains(">FILIAL 918</option>", web.Html);
+        }
+
+        [Fact]
+        public void Order_statements_give_their_connection_back_to_the_pool()
+        {
+            // More statements than the pool holds connections (100): each one must give its connection back.
+            for (int i = 0; i < 101; i++)
+                Assert.True(web::DrateVio.DAC.PedidoDAC.AtualizarItens(918, 1, 1, 1, 7, 999999));
         }
     }
 }

@@ -6,23 +6,18 @@ using System.Linq;
 using System.Web.Security;
 using DrateVio.Helpers;
 using DrateVio.Web.Security;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
     /// <summary>Membership, role and profile providers (006) over users and groups that the tests insert (codigo 906001..906099).</summary>
     public class SecurityTests
     {
-        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
-        static readonly object Lock = new object();
-        static bool ready;
-
         public SecurityTests()
         {
-            lock (Lock)
+            Once(typeof(SecurityTests), () =>
             {
-                if (ready) return;
                 Sql("DELETE FROM usuario_grupousuario WHERE usuario BETWEEN 906001 AND 906099;" +
                     "DELETE FROM usuario WHERE codigo BETWEEN 906001 AND 906099;");
                 User(906001, "sec006_ana", "Senha#123", 1, 2, 1, "Ana Souza", 7);
@@ -32,8 +27,7 @@ namespace BackEnd.Tests
                 User(906012, null, null, 0, 1, 1, "SEC006 FINANCEIRO", null);
                 Sql("INSERT INTO usuario_grupousuario (usuario, grupousuario, ativoinativo, dtinc) VALUES " +
                     "(906001, 906011, 1, now()), (906001, 906012, 0, now())");
-                ready = true;
-            }
+            });
         }
 
         static void User(int codigo, string login, string senha, int tipo, int grupousuarios, int ativo, string nome, int? nivel)
@@ -43,17 +37,6 @@ namespace BackEnd.Tests
                 "VALUES (:c, :l, :s, :t, :g, :a, :n, :e, '12345678000195', 3, 4, 5, 6, :v, now())",
                 ("c", codigo), ("l", login), ("e", login + "@teste"), ("s", senha == null ? null : hString.ToMD5(senha)), ("t", tipo),
                 ("g", grupousuarios), ("a", ativo), ("n", nome), ("v", nivel));
-        }
-
-        static object Sql(string sql, params (string, object)[] args)
-        {
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static NameValueCollection Config() => new NameValueCollection { { "connectionStringName", "DrateVio" } };

@@ -1,35 +1,33 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
-using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using DrateVio.Helpers;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
     /// <summary>
     /// The site's start, sign-in (form and URL), menus, password change and sign-out (007), by HTTP requests to the
-    /// running site (run.sh; SITE_URL, default http://127.0.0.1:8080/) with users the tests insert (codigo 907001..907099);
+    /// running site (run.sh; App.config SiteUrl or SITE_URL) with users the tests insert (codigo 907001..907099);
     /// and the setup job (installutil) on a copy of the site's Web.Config and bin.
     /// </summary>
     public class SiteTests
     {
-        static readonly string Site = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/").TrimEnd('/');
-        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString;
-        static readonly object Lock = new object();
-        static bool ready;
+        static Browser New() { return new Browser(redirect: false); }
+
+        static Browser SignIn(string login, string senha)
+        {
+            return New().Get("/Acesso/Entrar.aspx").Post("UserName=" + login, "Password=" + senha, "LoginButton=Entrar");
+        }
 
         public SiteTests()
         {
-            lock (Lock)
+            Once(typeof(SiteTests), () =>
             {
-                if (ready) return;
                 Sql("DELETE FROM usuario WHERE codigo BETWEEN 907001 AND 907099;" +
                     "DELETE FROM menucadastro WHERE codigo BETWEEN 907001 AND 907099;" +
                     "DELETE FROM menucadastro_autorizacao WHERE codigo BETWEEN 907001 AND 907099;" +
@@ -42,93 +40,23 @@ namespace BackEnd.Tests
                     "(907002, 'Contas 907', 'contas.rpt', 1, 'Financeiro 907' || chr(9) || 'Contas 907', 'WEB', 1), " +
                     "(907003, 'Outro 907', 'outro.rpt', 1, 'Outro 907', 'WEB', 1);" +
                     "INSERT INTO menucadastro_autorizacao (codigo, codigousuario) VALUES (907001, 907001), (907002, 907001), (907003, 907002);");
-                ready = true;
-            }
-        }
-
-        static void Sql(string sql)
-        {
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>A browser: keeps cookies, does not follow redirects.</summary>
-        class Browser
-        {
-            readonly CookieContainer cookies = new CookieContainer();
-            public HttpStatusCode Status;
-            public string Location, Html;
-
-            public Browser Get(string path) { return Send(path, null); }
-
-            public Browser Send(string path, string body)
-            {
-                var req = (HttpWebRequest)WebRequest.Create(Site + path);
-                req.AllowAutoRedirect = false;
-                req.CookieContainer = cookies;
-                if (body != null)
-                {
-                    req.Method = "POST";
-                    req.ContentType = "application/x-www-form-urlencoded";
-                    byte[] b = Encoding.UTF8.GetBytes(body);
-                    using (var s = req.GetRequestStream()) s.Write(b, 0, b.Length);
-                }
-                HttpWebResponse resp;
-                try { resp = (HttpWebResponse)req.GetResponse(); }
-                catch (WebException e) when (e.Response != null) { resp = (HttpWebResponse)e.Response; }
-                using (resp)
-                using (var r = new StreamReader(resp.GetResponseStream()))
-                {
-                    Status = resp.StatusCode;
-                    Location = resp.Headers["Location"];
-                    Html = r.ReadToEnd();
-                }
-                return this;
-            }
-
-            /// <summary>Posts the page's form back: its hidden fields plus the given ones (a name matches a field's last part).</summary>
-            public Browser Post(string path, params string[] fields)
-            {
-                var form = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"").Cast<Match>()
-                    .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
-                var names = Regex.Matches(Html, "name=\"([^\"]+)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-                foreach (string f in fields)
-                {
-                    int i = f.IndexOf('=');
-                    form[names.First(n => n.EndsWith("$" + f.Substring(0, i)))] = f.Substring(i + 1);
-                }
-                return Send(path, string.Join("&", form.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value))));
-            }
-
-            public Browser SignIn(string login, string senha)
-            {
-                return Get("/Acesso/Entrar.aspx").Post("/Acesso/Entrar.aspx", "UserName=" + login, "Password=" + senha, "LoginButton=Entrar");
-            }
-
-            public bool SignedIn
-            {
-                get { return cookies.GetCookies(new Uri(Site)).Cast<Cookie>().Any(c => c.Name.EndsWith("AUTH") && c.Value != ""); }
-            }
+            });
         }
 
         [Fact]
         public void Start_LeadsAnonymousUserToSignIn()
         {
-            var b = new Browser().Get("/");
+            var b = New().Get("/");
             for (int i = 0; i < 5 && b.Status == HttpStatusCode.Found; i++) b.Get(b.Location);
             Assert.Equal(HttpStatusCode.OK, b.Status);
             Assert.Contains("Login1$UserName", b.Html);
-            Assert.Equal("/Acesso/Entrar.aspx?ReturnUrl=%2fAcesso%2fTrocarSenha.aspx", new Browser().Get("/Acesso/TrocarSenha.aspx").Location);
+            Assert.Equal("/Acesso/Entrar.aspx?ReturnUrl=%2fAcesso%2fTrocarSenha.aspx", New().Get("/Acesso/TrocarSenha.aspx").Location);
         }
 
         [Fact]
         public void SignIn_ShowsMenusAndTheReportTreeOfTheUser()
         {
-            var b = new Browser().SignIn("site007_ana", "Ana#907");
+            var b = SignIn("site007_ana", "Ana#907");
             Assert.Equal("/Modulos/Default.aspx", b.Location);
             b.Get(b.Location);
             Assert.Equal(HttpStatusCode.OK, b.Status);
@@ -140,7 +68,7 @@ namespace BackEnd.Tests
         [Fact]
         public void SignIn_WithWrongPassword_StaysOut()
         {
-            var b = new Browser().SignIn("site007_ana", "errada");
+            var b = SignIn("site007_ana", "errada");
             Assert.Equal(HttpStatusCode.OK, b.Status);
             Assert.False(b.SignedIn);
             Assert.Contains("Usuário ou senha inválidos.", b.Html);
@@ -149,15 +77,15 @@ namespace BackEnd.Tests
         [Fact]
         public void SignIn_ByUrl_GoesOnToLocalReturnUrlOnly()
         {
-            var b = new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=Cid%23907&ReturnUrl=%2fModulos%2fColeta%2fDefault.aspx");
+            var b = New().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=Cid%23907&ReturnUrl=%2fModulos%2fColeta%2fDefault.aspx");
             Assert.Equal("/Modulos/Coleta/Default.aspx", b.Location);
             Assert.True(b.SignedIn);
-            Assert.Equal("/Modulos/Default.aspx", new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=Cid%23907&ReturnUrl=%2f%2fexample.com").Location);
-            b = new Browser().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=errada");
+            Assert.Equal("/Modulos/Default.aspx", New().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=Cid%23907&ReturnUrl=%2f%2fexample.com").Location);
+            b = New().Get("/Acesso/Entrar.aspx?pUsuario=site007_cid&pSenha=errada");
             Assert.Equal(HttpStatusCode.OK, b.Status);
             Assert.False(b.SignedIn);
             // A protected page asked for with the credentials: the sign-in page takes them from ReturnUrl.
-            b = new Browser().Get("/Modulos/Coleta/Default.aspx?pUsuario=site007_cid&pSenha=Cid%23907");
+            b = New().Get("/Modulos/Coleta/Default.aspx?pUsuario=site007_cid&pSenha=Cid%23907");
             Assert.Equal("/Modulos/Coleta/Default.aspx?pUsuario=site007_cid&pSenha=Cid%23907", b.Get(b.Location).Location);
             Assert.True(b.SignedIn);
         }
@@ -165,13 +93,13 @@ namespace BackEnd.Tests
         [Fact]
         public void SignIn_ByUrlOnABasePage_SignsInAndDropsTheCredentials()
         {
-            var b = new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=site007_cid&p=Cid%23907");
+            var b = New().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=site007_cid&p=Cid%23907");
             Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", b.Location);
             Assert.True(b.SignedIn);
             // Empty credentials are dropped as well, so the page does not send the browser back to the same URL.
-            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=&p=").Location);
+            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", New().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=&p=").Location);
             // Signed in as another user, the URL's user replaces it.
-            b = new Browser().SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?u=site007_cid&p=Cid%23907");
+            b = SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?u=site007_cid&p=Cid%23907");
             Assert.Contains("Bem-vindo, <span>site007_cid</span>", b.Get("/Modulos/Default.aspx").Html);
         }
 
@@ -179,18 +107,18 @@ namespace BackEnd.Tests
         public void ChangePassword_ThenSignInWithTheNewOne_AndSignOut()
         {
             Sql($"UPDATE usuario SET senha = '{hString.ToMD5("Bia#907")}' WHERE codigo = 907002");
-            var b = new Browser().SignIn("site007_bia", "Bia#907").Get("/Acesso/TrocarSenha.aspx");
-            b.Post("/Acesso/TrocarSenha.aspx", "CurrentPassword=errada", "NewPassword=Nova#907", "ConfirmNewPassword=Nova#907", "ChangePasswordPushButton=Trocar");
+            var b = SignIn("site007_bia", "Bia#907").Get("/Acesso/TrocarSenha.aspx");
+            b.Post("CurrentPassword=errada", "NewPassword=Nova#907", "ConfirmNewPassword=Nova#907", "ChangePasswordPushButton=Trocar");
             Assert.DoesNotContain("Senha trocada.", b.Html);
-            b.Post("/Acesso/TrocarSenha.aspx", "CurrentPassword=Bia#907", "NewPassword=Nova#907", "ConfirmNewPassword=Nova#907", "ChangePasswordPushButton=Trocar");
+            b.Post("CurrentPassword=Bia#907", "NewPassword=Nova#907", "ConfirmNewPassword=Nova#907", "ChangePasswordPushButton=Trocar");
             Assert.Contains("Senha trocada.", b.Html);
 
             Assert.Equal("/Modulos/Default.aspx", b.Get("/Acesso/Sair.aspx").Location);
             Assert.False(b.SignedIn);
             Assert.StartsWith("/Acesso/Entrar.aspx", b.Get("/Modulos/Default.aspx").Location);
 
-            Assert.False(new Browser().SignIn("site007_bia", "Bia#907").SignedIn);
-            Assert.True(new Browser().SignIn("site007_bia", "Nova#907").SignedIn);
+            Assert.False(SignIn("site007_bia", "Bia#907").SignedIn);
+            Assert.True(SignIn("site007_bia", "Nova#907").SignedIn);
         }
 
         static string InstallOnCopy(params string[] parameters)

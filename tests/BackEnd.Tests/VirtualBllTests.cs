@@ -4,8 +4,8 @@ using System.Configuration;
 using System.Linq;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.Enums;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 using Bll = DrateVio.Virtual.BLL;
 using Types = DrateVio.Virtual.Types;
 
@@ -52,16 +52,6 @@ namespace BackEnd.Tests
                 "cnpjcpfcodigo, dtemissao, valortotalnotafiscal, dtcancelamento) VALUES " +
                 "(908, 1, 1, 1, '', 0, 1, 11, '" + Destinatario + "', '2026-01-10', 99.9, NULL)," +
                 "(908, 1, 1, 1, '', 0, 1, 12, '" + Destinatario + "', '2026-01-10', 10, '2026-01-12')");
-        }
-
-        static void Sql(string sql)
-        {
-            using (var conn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>The connection as the site's BasePage makes it: PortalConnection, provider Devart.Data.PostgreSql.</summary>

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using Bll = DrateVio.Web.Data.Bll;
 using DrateVio.Web.Data.Model;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
@@ -14,14 +13,11 @@ namespace BackEnd.Tests
     {
         const int User = 904001, Grupo = 904;
         const string Cnpj = "90400000000191", Outro = "90499999000100";
-        static readonly object Lock = new object();
-        static bool ready;
 
         public WebDataBllTests()
         {
-            lock (Lock)
+            Once(typeof(WebDataBllTests), () =>
             {
-                if (ready) return;
                 Sql("DELETE FROM usuario WHERE codigo BETWEEN 904001 AND 904099; DELETE FROM cadastro WHERE codigo LIKE '904%';" +
                     "DELETE FROM filial WHERE grupo = 904; DELETE FROM unidade WHERE grupo = 904; DELETE FROM coleta WHERE grupo = 904;" +
                     "DELETE FROM naturezamercadoria WHERE grupo = 904; DELETE FROM cadastro_vinculo_clienteapoiologistico WHERE grupo = 904;" +
@@ -58,19 +54,7 @@ namespace BackEnd.Tests
                     "INSERT INTO arquivo.pdf (tipodocumento, grupo, empresa, filial, unidade, diferenciadornumero, serie, numerosequencia," +
                     " cnpjcpfcodigoemissor, nomearquivo, conteudoarquivo) VALUES (12, 904, 1, 1, 1, 0, 1, 20, '90400000000191', 'nfe20.pdf', :b);",
                     ("b", new byte[] { 37, 80, 68, 70 }));
-                ready = true;
-            }
-        }
-
-        static object Sql(string sql, params (string, object)[] args)
-        {
-            using (var conn = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["DrateVio"].ConnectionString))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                foreach (var (name, value) in args) cmd.Parameters.AddWithValue(name, value ?? (object)DBNull.Value);
-                return cmd.ExecuteScalar();
-            }
+            });
         }
 
         [Fact]

@@ -1,28 +1,15 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using DrateVio.Web.Data;
-using Npgsql;
 using Xunit;
+using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
     /// <summary>DrateVioDbContext (002) read the way the providers (006) and CopiaFatura (007) read it, over rows the tests insert (grupo/codigo 902xxx).</summary>
     public class WebDataContextTests
     {
-        static readonly string Cs = ConfigurationManager.ConnectionStrings["DrateVioDbContext"].ConnectionString;
-
-        static void Sql(string sql)
-        {
-            using (var conn = new NpgsqlConnection(Cs))
-            using (var cmd = new NpgsqlCommand(sql, conn))
-            {
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void User_is_found_by_login_with_its_profile_columns()
         {

@@ -49,7 +49,8 @@ namespace DrateVio.DAC
             query.Append("AND pedidovenda_item.sequencia = novo.sequencia ");
             
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -83,7 +84,8 @@ namespace DrateVio.DAC
             query.Append("VALUES (@prmGRUPO, @prmEMPRESA, @prmCLIENTE, 1, @prmNOME, 1, current_date, 1 ) ");
 
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -112,7 +114,8 @@ namespace DrateVio.DAC
             query.Append("VALUES (@prmGRUPO, @prmEMPRESA, @prmCLIENTE, 1, @prmNOME, @prmEMAIL, 1, current_date, 1, @prmFONE ) ");
 
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -331,7 +334,8 @@ namespace DrateVio.DAC
             query.Append("AND pedidovenda.diferenciadornumero = @prmDIFERENCIADORNUMERO ");
             query.Append("AND pedidovenda.numero = @prmNUMERO ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -371,7 +375,8 @@ namespace DrateVio.DAC
             query.Append("AND pedidovenda_item.numero = @prmNUMERO ");
             query.Append("AND pedidovenda_item.sequencia = @prmSEQUENCIA ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -409,7 +414,8 @@ namespace DrateVio.DAC
             query.Append("AND pedidovenda_item.numero = @prmNUMERO ");
             query.Append("AND pedidovenda_item.sequencia = @prmSEQUENCIA ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -445,7 +451,8 @@ namespace DrateVio.DAC
             query.Append("AND pedidovenda_item.numero = @prmNUMERO ");
             query.Append("AND pedidovenda_item.quantidade = 0 ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -480,7 +487,8 @@ namespace DrateVio.DAC
             query.Append("AND pedidovenda.diferenciadornumero = @prmDIFERENCIADORNUMERO ");
             query.Append("AND pedidovenda.numero = @prmNUMERO ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -533,7 +541,8 @@ namespace DrateVio.DAC
            
 
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -606,7 +615,8 @@ namespace DrateVio.DAC
             query.Append("@prmFATURAREMISSAODOCUMENTO, @prmCNPJCPFCODIGOTRANSPORTADORA ");
             query.Append(") ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -684,7 +694,8 @@ namespace DrateVio.DAC
             query.Append("        AND produto_identificacao_estoque.unidade = @prmUNIDADE ");
             query.Append("        AND produto_identificacao_estoque.ativoinativo = 1 ");
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;
@@ -743,7 +754,8 @@ namespace DrateVio.DAC
             query.Append("AND produto_identificacao_estoque.unidade = @prmUNIDADE ");
 
 
-            using (var CommandSQL = new PgSqlCommand(query.ToString(), ConnectionManager.GetConnection()))
+            using (var connection = ConnectionManager.GetConnection())
+            using (var CommandSQL = new PgSqlCommand(query.ToString(), connection))
             {
                 CommandSQL.Parameters.Add("@prmGRUPO", PgSqlType.Int).Value = grupo;
                 CommandSQL.Parameters.Add("@prmEMPRESA", PgSqlType.Int).Value = empresa;

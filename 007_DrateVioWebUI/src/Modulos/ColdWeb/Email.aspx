@@ -2,7 +2,7 @@
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Enviar e-mail</title></head>
+<head runat="server"><meta charset="utf-8" /><title>Enviar e-mail</title></head>
 <body>
     <form id="form1" runat="server">
         <telerik:RadScriptManager ID="RadScriptManager1" runat="server" />
