@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -195,6 +196,54 @@ namespace BackEnd.Tests
                 using (var zip = new ZipArchive(new MemoryStream(Body)))
                     return zip.Entries.ToDictionary(e => e.Name, e => new StreamReader(e.Open()).ReadToEnd());
             }
+        }
+    }
+
+    /// <summary>
+    /// A second site: a copy of the site's folder (bin included) that the caller changes first (settings, installutil),
+    /// served on its own port as run.sh serves the site (fastcgi-mono-server4 behind nginx), with the stand-in services of
+    /// the running site.
+    /// </summary>
+    internal static class SiteCopy
+    {
+        public static string Root
+        {
+            get
+            {
+                string d = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(d, "007_DrateVioWebUI"))) d = Path.GetDirectoryName(d);
+                return d;
+            }
+        }
+
+        /// <summary>Copies the site to a folder of the port, runs prepare on it, serves it and returns its URL once it answers.</summary>
+        public static string Start(int port, Action<string> prepare)
+        {
+            string site = Path.Combine(Path.GetTempPath(), "site" + port), fcgi = (port + 1000).ToString(), pid = "/tmp/fastcgi-mono-" + fcgi + ".pid";
+            if (File.Exists(pid)) Run("kill", File.ReadAllText(pid).Trim());
+            if (Directory.Exists(site)) Directory.Delete(site, true);
+            Run("cp", "-r " + Path.Combine(Root, "007_DrateVioWebUI", "src") + " " + site);
+            prepare(site);
+            var start = new ProcessStartInfo("fastcgi-mono-server4", "/applications=/:" + site + " /socket=tcp:127.0.0.1:" + fcgi) { UseShellExecute = false };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            start.EnvironmentVariables["TMPDIR"] = Directory.CreateDirectory("/tmp/aspnet-" + fcgi).FullName;
+            File.WriteAllText(pid, Process.Start(start).Id.ToString());
+            File.WriteAllText("/etc/nginx/sites-enabled/backend-" + port, "server {\n  listen 127.0.0.1:" + port + ";\n  root " + site + ";\n" +
+                "  location / {\n    fastcgi_pass 127.0.0.1:" + fcgi + ";\n    include /etc/nginx/fastcgi_params;\n    fastcgi_param PATH_INFO \"\";\n" +
+                "    fastcgi_param SCRIPT_FILENAME $document_root$fastcgi_script_name;\n  }\n}\n");
+            Run("nginx", "-s reload");
+            string url = "http://127.0.0.1:" + port + "/";
+            for (int i = 0; i < 180; i++)
+            {
+                try { using (var r = (HttpWebResponse)WebRequest.Create(url + "Acesso/Entrar.aspx").GetResponse()) if (r.StatusCode == HttpStatusCode.OK) break; }
+                catch (WebException) { System.Threading.Thread.Sleep(1000); }
+            }
+            return url;
+        }
+
+        static void Run(string file, string args)
+        {
+            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false })) p.WaitForExit();
         }
     }
 }
