@@ -376,8 +376,12 @@ CREATE TABLE pedidovenda (
     valoracrescimo numeric, valortotal numeric, observacao varchar, tipodocumentoobservacaopadrao integer,
     tipoobservacaopadrao integer, observacaopadrao integer, tipooperacao integer, tabelapreco integer, lote integer,
     faturaremissaodocumento integer, usuarioemissor integer, cnpjcpfcodigovendedor varchar(24),
-    vinculovendedor integer, valortotalcomissao numeric, usuariomark integer, nomefantasia varchar, numeronfs integer
+    vinculovendedor integer, valortotalcomissao numeric, usuariomark integer, nomefantasia varchar, numeronfs integer,
+    UNIQUE (grupo, empresa, filial, unidade, diferenciadornumero, numero)
 );
+-- An order's lines go with it: PedidoDAC.DeletePedido deletes the order only.
+ALTER TABLE pedidovenda_item ADD FOREIGN KEY (grupo, empresa, filial, unidade, diferenciadornumero, numero)
+    REFERENCES pedidovenda (grupo, empresa, filial, unidade, diferenciadornumero, numero) ON DELETE CASCADE;
 CREATE TABLE produto_identificacao_estoque (
     grupo integer, empresa integer, produto varchar(24), cor integer, tamanho varchar(24), filial integer,
     unidade integer, departamento varchar(24), secao varchar(24), localizacao varchar(24), dtinc date, dtalt date,

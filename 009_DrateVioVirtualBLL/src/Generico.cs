@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.BLL
         public static void SetDefaultConnection(string pConnectionStringName)
         {
             var config = DrateVio.Virtual.OpenAccess.ConfigurationHelper.GetAppConfigFile();
-            var connStrElement = config.ConnectionStrings.ConnectionStrings["default"]; 
+            var connStrElement = config.ConnectionStrings.ConnectionStrings[pConnectionStringName];
             Generico.SetDefaultConnection(connStrElement.ProviderName, connStrElement.ConnectionString);
         }
         

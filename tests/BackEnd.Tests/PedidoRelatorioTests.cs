@@ -96,17 +96,27 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void Order_cancelled_after_its_lines_were_started_is_deleted()
+        public void Order_cancelled_after_its_lines_were_started_is_deleted_with_its_lines()
         {
             var web = SignIn();
-            web.Get("Modulos/Pedido/Pedidos_ins.aspx");
-            web.Post(M + "RadMaskedTextBox1=" + Cliente, M + "BuscarCliente=Buscar");
-            web.Post(M + "contato_nome=maria", M + "BuscarItens=Iniciar pedido");
-            var numero = Regex.Match(web.Html, "value=\"(\\d+)\"[^>]*name=\"" + Regex.Escape(M) + "NUMERO\"").Groups[1].Value;
+            Func<string> iniciar = () =>
+            {
+                web.Get("Modulos/Pedido/Pedidos_ins.aspx");
+                web.Post(M + "RadMaskedTextBox1=" + Cliente, M + "BuscarCliente=Buscar");
+                web.Post(M + "contato_nome=maria", M + "BuscarItens=Iniciar pedido");
+                return Regex.Match(web.Html, "value=\"(\\d+)\"[^>]*name=\"" + Regex.Escape(M) + "NUMERO\"").Groups[1].Value;
+            };
+            var numero = iniciar();
             Assert.Equal(1L, Sql("SELECT count(*) FROM pedidovenda WHERE grupo = 918 AND numero = " + numero));
             web.Post(M + "rtCima=1");
             Assert.EndsWith("/Modulos/Pedido/Pedidos.aspx", web.Url);
             Assert.Equal(0L, Sql("SELECT count(*) FROM pedidovenda WHERE grupo = 918 AND numero = " + numero));
+            Assert.Equal(0L, Sql("SELECT count(*) FROM pedidovenda_item WHERE grupo = 918 AND numero = " + numero));
+
+            // The next order takes the same number and starts with only its own lines (PR918A..C).
+            Assert.Equal(numero, iniciar());
+            Assert.Equal(3, Regex.Matches(web.Html, "<td>PR918\\w</td>").Count);
+            web.Post(M + "rtCima=1");
         }
 
         [Fact]

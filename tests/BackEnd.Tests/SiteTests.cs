@@ -130,14 +130,20 @@ namespace BackEnd.Tests
             Directory.CreateDirectory(Path.Combine(site, "bin"));
             foreach (string f in Directory.GetFiles(Path.Combine(src, "bin"), "*.dll")) File.Copy(f, Path.Combine(site, "bin", Path.GetFileName(f)));
             File.Copy(Path.Combine(src, "Web.Config"), Path.Combine(site, "Web.Config"));
+            Install(site, parameters);
+            string config = File.ReadAllText(Path.Combine(site, "Web.Config"));
+            Directory.Delete(site, true);
+            return config;
+        }
+
+        /// <summary>The README's installutil command, run in the site's folder.</summary>
+        static void Install(string site, params string[] parameters)
+        {
             // installutil takes a leading '/' for an option: the assembly is named relative to the site.
             var p = Process.Start(new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe bin/DrateVio.Web.UI.dll " + string.Join(" ", parameters))
                 { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = site });
             p.StandardOutput.ReadToEnd();
             p.WaitForExit();
-            string config = File.ReadAllText(Path.Combine(site, "Web.Config"));
-            Directory.Delete(site, true);
-            return config;
         }
 
         [Fact]
@@ -158,6 +164,31 @@ namespace BackEnd.Tests
         public void Installer_WithoutDatabaseName_LeavesTheConfigAsItWas()
         {
             Assert.Contains("Database=evrevan;User Id=portal;Password=portal", InstallOnCopy("DbHost=localhost", "DbPort=5433", "Url=http://x/"));
+        }
+
+        [Fact]
+        public void Installer_SetsUpASiteThatSignsInAndListsTheUsersCTes()
+        {
+            string chave = "9146" + "1".PadLeft(40, '0');
+            Sql("DELETE FROM usuario WHERE codigo = 914001; DELETE FROM cadastro WHERE codigo LIKE '914000000%'; DELETE FROM empresa WHERE grupo = 914;" +
+                "DELETE FROM conhecimento WHERE grupo = 914; DELETE FROM fatura_composicao WHERE grupo = 914; DELETE FROM fatura WHERE grupo = 914;" +
+                "INSERT INTO usuario (codigo, loginusuario, senha, tipo, nivelacesso, grupousuarios, ativoinativo, nomecompleto, " +
+                " cnpjcpfcodigoausuarioexterno, grupousuario, empresausuario, filialusuario, unidadeusuario) " +
+                $" VALUES (914001, 'inst914_cli', '{hString.ToMD5("Senha914")}', 2, 1, 2, 1, 'Cliente 914', '91400000000101', 914, 1, 1, 1);" +
+                "INSERT INTO cadastro (codigo, razaosocial, nomefantasia) VALUES ('91400000000101', 'Cliente 914 Ltda', 'CLIENTE 914'), " +
+                " ('91400000000202', 'Destino 914 SA', 'DESTINO 914');" +
+                "INSERT INTO empresa VALUES (914, 1, 'EMPRESA 914');" +
+                "INSERT INTO conhecimento (grupo, empresa, filial, unidade, diferenciadornumero, serie, numero, tipodocumento, chaveacessocte, " +
+                " emissaoeletronica, cnpjcpfcodigopagadorfrete, remetente, destinatario, valortotalprestacao, dtemissao, ambienteemissaocte, situacaocte) " +
+                $" VALUES (914, 1, 1, 1, 1, 1, 1, 6, '{chave}', 1, '91400000000101', '91400000000101', '91400000000202', 100, '2001-07-02', 1, 3);" +
+                "INSERT INTO fatura_composicao (grupo, empresa, filial, unidade, sequencia, cliente, tipodocumentoorigem, grupodocumentoorigem, " +
+                " empresadocumentoorigem, filialdocumentoorigem, unidadedocumentoorigem, diferenciadornumerodocumentoorigem, " +
+                " seriedocumentoorigem, numerosequenciadocumentoorigem) VALUES (914, 1, 1, 1, 1, '91400000000101', 6, 914, 1, 1, 1, 1, 1, 1);" +
+                "INSERT INTO fatura (grupo, empresa, filial, unidade, sequencia, numero) VALUES (914, 1, 1, 1, 1, 9141)");
+            // The copy's three connection strings are the installer's: user postgres, empty password (db/setup.sh lets it in).
+            string url = SiteCopy.Start(8092, site => Install(site, "DbHost=127.0.0.1", "DbPort=5432", "DbName=evrevan", "Url=http://127.0.0.1:8080/ws/DrateVioVirtual.asmx"));
+            var b = new Browser(redirect: false).Get(url + "Acesso/Entrar.aspx?pUsuario=inst914_cli&pSenha=Senha914");
+            Assert.Equal(new[] { chave }, b.Get(url + "Modulos/ColdWeb/CTe.aspx?dtini=20010701&dtfin=20010710").Keys("9146"));
         }
     }
 }

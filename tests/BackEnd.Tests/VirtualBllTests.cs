@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.Enums;
@@ -56,6 +57,21 @@ namespace BackEnd.Tests
 
         /// <summary>The connection as the site's BasePage makes it: PortalConnection, provider Devart.Data.PostgreSql.</summary>
         static PelvivioConnection Conexao() => new PelvivioConnection(Portal.ProviderName, Portal.ConnectionString);
+
+        [Fact]
+        public void Default_connection_is_the_one_named_from_the_callers_config()
+        {
+            // Outside ASP.NET the BLL reads the Web.Config one folder above its bin: here one without a "default".
+            File.WriteAllText(Path.Combine(Ambiente.BinDirectory.FullName, "..", "Web.Config"), "<configuration><connectionStrings><add name=\"Virtual908\" " +
+                "providerName=\"" + Portal.ProviderName + "\" connectionString=\"" + Portal.ConnectionString + "\" /></connectionStrings></configuration>");
+            Bll.Generico.SetDefaultConnection("Virtual908");
+            try
+            {
+                Bll.Generico.ExecuteByQueryString("DELETE FROM empresa WHERE grupo = 908 AND codigo = 2; INSERT INTO empresa VALUES (908, 2, 'PADRAO 908')");
+                Assert.Equal("PADRAO 908", Sql("SELECT nome FROM empresa WHERE grupo = 908 AND codigo = 2"));
+            }
+            finally { Bll.Generico.SetDefaultConnection((PelvivioConnection)null); }
+        }
 
         [Fact]
         public void CTe_list_shows_the_authorized_with_their_invoices_or_only_the_cancelled()

@@ -471,8 +471,8 @@ namespace DrateVio.DAC
         }
 
         /// <summary>
-        /// Deletes only the order header; pedidovenda_item rows are not touched here. Returns true
-        /// whenever the statement runs, including when no order matched.
+        /// Deletes the order header; the database deletes its pedidovenda_item rows with it (foreign
+        /// key ON DELETE CASCADE). Returns true whenever the statement runs, including when no order matched.
         /// </summary>
         public static bool DeletePedido(int grupo, int empresa, int filial, int unidade, int diferenciadornumero, int numero )
         {
