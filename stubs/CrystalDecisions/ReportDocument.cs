@@ -1,7 +1,8 @@
 // Stand-in for the CrystalDecisions report renderer, which cannot be had here. It renders nothing of a real report:
-// Load keeps the path, SetParameterValue keeps the values, ExportToDisk writes a one-page PDF (iTextSharp) naming the
-// report and the values given. A report file, for this stand-in, is a text file with one "Name=Kind" line per parameter
-// (Kind: Date, Number or String); a parameter it does not name is a String parameter.
+// Load keeps the path (and refuses a missing report file, as the renderer does), SetParameterValue keeps the values,
+// ExportToDisk writes a one-page PDF (iTextSharp) naming the report and the values given. A report file, for this
+// stand-in, is a text file with one "Name=Kind" line per parameter (Kind: Date, Number or String); a parameter it does
+// not name is a String parameter.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -52,7 +53,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             FileName = filename;
             var path = filename.Replace('\\', Path.DirectorySeparatorChar);
-            if (!File.Exists(path)) return;
+            if (!File.Exists(path)) throw new FileNotFoundException("Invalid report file path.", filename);
             foreach (var line in File.ReadAllLines(path))
             {
                 var parts = line.Split('=');

@@ -15,7 +15,8 @@ namespace BackEnd.Tests
     /// ColdWeb (007, jobs 7 to 15): CT-e and NF-e lists, XML export, print, e-mail, invoice copy and downloads, by HTTP
     /// requests to the running site (run.sh; App.config SiteUrl or SITE_URL), with documents of grupo 907 and
     /// users 907101/907102 that the tests insert. The site's settings: XML by the web service (ExportarXmlViaBanco false),
-    /// DACTE/DANFE from the stored PDF or the WebRPT service, merged, at most 100 documents selected.
+    /// DACTE/DANFE from the stored PDF or the WebRPT service (by the site's Crystal forms on a copy of the site), merged, at
+    /// most 100 documents selected.
     /// </summary>
     public class ColdWebTests
     {
@@ -34,6 +35,7 @@ namespace BackEnd.Tests
             {
                 Directory.CreateDirectory(Forms);
                 File.WriteAllText(Path.Combine(Forms, "Dacte.rpt"), "Grupo=Number");
+                foreach (string form in new[] { "FaturaDuplicata.rpt", "Bloqueto.rpt" }) File.WriteAllText(Path.Combine(Forms, form), "Sequencia=Number");
                 Sql("DELETE FROM usuario WHERE codigo IN (907101, 907102); DELETE FROM cadastro WHERE codigo LIKE '907000000%';" +
                     "DELETE FROM empresa WHERE grupo = 907; DELETE FROM conhecimento WHERE grupo = 907; DELETE FROM notafiscalsaida WHERE grupo = 907;" +
                     "DELETE FROM fatura WHERE grupo = 907; DELETE FROM fatura_composicao WHERE grupo = 907; DELETE FROM banco_parametro WHERE grupo = 907;" +
@@ -64,14 +66,14 @@ namespace BackEnd.Tests
                     "INSERT INTO fatura (grupo, empresa, filial, unidade, sequencia, numero, banco, tipopagamento, dtcancelamento) " +
                     "SELECT 907, 1, 1, 1, numero, 5000 + numero, 1, CASE WHEN numero = 2 THEN 1 ELSE 2 END, " +
                     " CASE WHEN numero = 3 THEN DATE '2001-07-09' END FROM conhecimento WHERE grupo = 907;" +
-                    // NF-es of the client: 11 and 12 authorized, 13 cancelled.
+                    // NF-es of the client: 11, 12 and 14 (branch 2) authorized, 13 cancelled.
                     "INSERT INTO notafiscalsaida (grupo, empresa, filial, unidade, cnpjcpfcodigoemissor, diferenciadornumero, serie, numero, " +
                     " codigousuario, chaveacessonfe, chaveacesso, emissaoeletronica, cnpjcpfcodigo, dtemissao, valortotalnotafiscal, dtcancelamento) " +
-                    "SELECT 907, 1, 1, 1, '90700000000202', 1, 1, n, 1, '9075' || lpad(n::text, 40, '0'), '9075' || lpad(n::text, 40, '0'), 1, " +
-                    " '90700000000101', DATE '2001-07-01' + (n - 10), n * 10, CASE WHEN n = 13 THEN DATE '2001-07-05' END FROM generate_series(11, 13) n;" +
+                    "SELECT 907, 1, CASE WHEN n = 14 THEN 2 ELSE 1 END, 1, '90700000000202', 1, 1, n, 1, '9075' || lpad(n::text, 40, '0'), '9075' || lpad(n::text, 40, '0'), 1, " +
+                    " '90700000000101', DATE '2001-07-01' + (n - 10), n * 10, CASE WHEN n = 13 THEN DATE '2001-07-05' END FROM generate_series(11, 14) n;" +
                     "INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote, filial, unidade, ambienteemissao, versaolayout) " +
                     "SELECT 907, 1, 'SP', 6, numerolotecte, 1, 1, 1, '3.00' FROM conhecimento WHERE grupo = 907 " +
-                    "UNION ALL SELECT 907, 1, 'SP', 12, 907000 + numero, 1, 1, 1, '4.00' FROM notafiscalsaida WHERE grupo = 907;" +
+                    "UNION ALL SELECT 907, 1, 'SP', 12, 907000 + numero, filial, 1, 1, '4.00' FROM notafiscalsaida WHERE grupo = 907;" +
                     "INSERT INTO documentoeletronicolote_documento (grupo, empresa, uf, tipodocumento, numerolote, sequencia, filialdocumento, " +
                     " unidadedocumento, cnpjcpfcodigoemissordocumento, diferenciadornumerodocumento, seriedocumento, numerosequenciadocumento, " +
                     " dtemissaodocumento, situacao, chaveacesso, xmldocumento, xmlcancelamento) " +
@@ -79,16 +81,17 @@ namespace BackEnd.Tests
                     " '<cteProc><chCTe>' || chaveacessocte || '</chCTe></cteProc>', " +
                     " CASE WHEN dtcancelamento IS NOT NULL THEN '<procEventoCTe><chCTe>' || chaveacessocte || '</chCTe></procEventoCTe>' END " +
                     "FROM conhecimento WHERE grupo = 907 UNION ALL " +
-                    "SELECT 907, 1, 'SP', 12, 907000 + numero, 1, 1, 1, cnpjcpfcodigoemissor, 1, 1, numero, dtemissao, 3, chaveacesso, " +
+                    "SELECT 907, 1, 'SP', 12, 907000 + numero, 1, filial, 1, cnpjcpfcodigoemissor, 1, 1, numero, dtemissao, 3, chaveacesso, " +
                     " '<nfeProc><chNFe>' || chaveacesso || '</chNFe></nfeProc>', NULL FROM notafiscalsaida WHERE grupo = 907;" +
                     // CT-e 1 has its DACTE stored; the other documents are printed by the WebRPT service with the unit's form.
                     "INSERT INTO arquivo.arquivobinario (tipodocumento, grupo, empresa, filial, unidade, diferenciadornumero, serie, numerosequencia, " +
                     " cnpjcpfcodigoemissor, nomearquivo, conteudoarquivo, tipoarquivo) VALUES (6, 907, 1, 1, 1, 1, 1, 1, '', 'dacte1.pdf', :pdf, 1);" +
                     "INSERT INTO unidade_parametro (grupo, empresa, filial, unidade, tipodocumento, nomeformulariodocumentoeletronico, " +
                     " nomeformulariofaturaduplicata) VALUES (907, 1, 1, 1, 6, :rpt, NULL), (907, 1, 1, 1, 12, :rpt, NULL), " +
-                    " (907, 1, 1, 1, 7, NULL, 'Formularios/FaturaDuplicata.rpt');" +
-                    "INSERT INTO banco_parametro VALUES (907, 1, 1, 1, 1, 'Formularios/Bloqueto.rpt');",
-                    ("s", hString.ToMD5("Senha907")), ("pdf", Encoding.ASCII.GetBytes(Pdf)), ("rpt", Path.Combine(Forms, "Dacte.rpt")));
+                    " (907, 1, 1, 1, 7, NULL, :fat);" +
+                    "INSERT INTO banco_parametro VALUES (907, 1, 1, 1, 1, :bol);",
+                    ("s", hString.ToMD5("Senha907")), ("pdf", Encoding.ASCII.GetBytes(Pdf)), ("rpt", Path.Combine(Forms, "Dacte.rpt")),
+                    ("fat", Path.Combine(Forms, "FaturaDuplicata.rpt")), ("bol", Path.Combine(Forms, "Bloqueto.rpt")));
             });
         }
 
@@ -108,12 +111,20 @@ namespace BackEnd.Tests
             return text.ToString();
         }
 
+        /// <summary>The fields whose filter boxes the grid shows.</summary>
+        static string[] Filters(Browser b)
+        {
+            return Regex.Matches(b.Html, "name=\"[^\"]*\\$Filter_([A-Za-z]+)\"").Cast<Match>().Select(m => m.Groups[1].Value).OrderBy(f => f).ToArray();
+        }
+
         [Fact]
         public void CTe_ListsTheUsersInvoicedCTesOfThePeriod_FiltersThemAndShowsTheCancelled()
         {
             var b = As("cw907_cli").Get(CTe);
             Assert.Equal(new[] { Cte(1), Cte(2) }, b.Keys("9076"));
             Assert.Contains("5002", b.Html);
+            Assert.Equal(new[] { "DataEmissao", "DestinatarioCodigo", "DestinatarioNome", "Filial", "Numero", "NumeroCtrc", "RemetenteCodigo",
+                                 "RemetenteNome", "TomadorCodigo", "TomadorNome", "ValorTotalPrestacao", "Veiculo" }, Filters(b));
 
             string veiculo = Regex.Match(b.Html, "name=\"([^\"]*Filter_Veiculo)\"").Groups[1].Value;
             b.Post(veiculo + "=XYZ9999", veiculo.Replace("Filter_Veiculo", "Filter_btn_Veiculo") + "=Filtrar");
@@ -199,13 +210,48 @@ namespace BackEnd.Tests
         public void NFe_ListsExportsAndPrintsTheUsersNFes()
         {
             var b = As("cw907_cli").Get(NFe);
-            Assert.Equal(new[] { Nfe(11), Nfe(12) }, b.Keys("9075"));
+            Assert.Equal(new[] { Nfe(11), Nfe(12), Nfe(14) }, b.Keys("9075"));
+            Assert.Equal(new[] { "DataEmissao", "DestinatarioCodigo", "FilialNf" }, Filters(b));
             b.Tick(Nfe(12)).Click("Exportar XML");
             Assert.Equal(new[] { "NFe_12_" + Nfe(12) + ".xml" }, As("cw907_cli").Get(b.Link).Zip.Keys);
             b.Click("Imprimir DANFE");
             string text = PdfText(b.Get(b.Link).Body);
             Assert.Contains("(NumeroInicial = 12)", text);
             Assert.Equal(new[] { Nfe(13) }, As("cw907_cli").Get(NFe).Click("Somente cancelados").Keys("9075"));
+
+            var f = As("cw907_cli").Get(NFe);
+            string filial = Regex.Match(f.Html, "name=\"([^\"]*Filter_FilialNf)\"").Groups[1].Value;
+            Assert.Equal(new[] { Nfe(14) }, f.Post(filial + "=2", filial.Replace("Filter_FilialNf", "Filter_btn_FilialNf") + "=Filtrar").Keys("9075"));
+        }
+
+        [Fact]
+        public void CTeAndNFe_PrintByCrystalWithTheSitesForms_AndNotWithoutThem()
+        {
+            string site = null, url = SiteCopy.Start(8091, s =>
+            {
+                site = s;
+                string config = Path.Combine(s, "Web.Config");
+                File.WriteAllText(config, File.ReadAllText(config).Replace("\"DrateVioUtilizarRPTSistema\" value=\"true\"", "\"DrateVioUtilizarRPTSistema\" value=\"false\""));
+            });
+            var b = new Browser().Get(url + "Acesso/Entrar.aspx?pUsuario=cw907_cli&pSenha=Senha907");
+            b.Get(url + CTe.TrimStart('/')).Tick(Cte(1)).Tick(Cte(2)).Click("Imprimir DACTE");
+            string text = PdfText(b.Get(b.Link).Body);
+            Assert.Contains("Report: Imprime_CTE_Web.RPT", text);
+            Assert.Contains("'" + Cte(1) + "',", text);
+            Assert.Contains("'" + Cte(2) + "'", text);
+            b.Get(url + NFe.TrimStart('/')).Tick(Nfe(12)).Click("Imprimir DANFE");
+            text = PdfText(b.Get(b.Link).Body);
+            Assert.Contains("Report: Imprime_NFE_Web.RPT", text);
+            Assert.Contains("ChaveAcessoNFe: '" + Nfe(12) + "'", text);
+
+            // Without its form, the print ends in the page's error alert, with no PDF.
+            foreach (string form in new[] { "Imprime_CTE_Web.RPT", "Imprime_NFE_Web.RPT" }) File.Delete(Path.Combine(site, "Modulos", "ColdWeb", "Formularios", form));
+            b.Get(url + CTe.TrimStart('/')).Tick(Cte(1)).Click("Imprimir DACTE");
+            Assert.DoesNotContain("_pdfWindow", b.Html);
+            Assert.Contains("Invalid report file path.", string.Join(" ", b.Alerts));
+            b.Get(url + NFe.TrimStart('/')).Tick(Nfe(12)).Click("Imprimir DANFE");
+            Assert.DoesNotContain("_pdfWindow", b.Html);
+            Assert.Contains("Invalid report file path.", string.Join(" ", b.Alerts));
         }
 
         [Fact]
@@ -233,8 +279,15 @@ namespace BackEnd.Tests
         [Fact]
         public void DownloadArquivoExterno_SignsInByUrlAndZipsTheXmlFromTheDatabase()
         {
-            var b = new Browser().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&tipo=xmlemissao&filtro=" + Cte(1) + "-" + Cte(2) +
-                                      "&u=cw907_cli&p=Senha907");
+            string url = "/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&tipo=xmlemissao&filtro=" + Cte(1) + "-" + Cte(2);
+            // A wrong password, or none, ends on the sign-in page: the page is not reached, no zip is made.
+            foreach (string wrong in new[] { "", "&pUsuario=cw907_cli&pSenha=errada" })
+            {
+                var w = new Browser().Get(url + wrong);
+                Assert.StartsWith(Browser.Site + "Acesso/Entrar.aspx?ReturnUrl=", w.Url);
+                Assert.False(w.SignedIn);
+            }
+            var b = new Browser().Get(url + "&pUsuario=cw907_cli&pSenha=Senha907");
             Assert.Equal(new[] { "CTe_" + Cte(1) + ".xml", "CTe_" + Cte(2) + ".xml" }, b.Zip.Keys.OrderBy(k => k));
             b.Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=nfe&tipo=xmlcancelamento&filtro=" + Nfe(11));
             Assert.Empty(b.Zip);

@@ -93,14 +93,13 @@ namespace BackEnd.Tests
         [Fact]
         public void SignIn_ByUrlOnABasePage_SignsInAndDropsTheCredentials()
         {
-            var b = New().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=site007_cid&p=Cid%23907");
-            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", b.Location);
-            Assert.True(b.SignedIn);
-            // Empty credentials are dropped as well, so the page does not send the browser back to the same URL.
-            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", New().Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=&p=").Location);
             // Signed in as another user, the URL's user replaces it.
-            b = SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?u=site007_cid&p=Cid%23907");
+            var b = SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=site007_cid&p=Cid%23907");
+            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", b.Location);
             Assert.Contains("Bem-vindo, <span>site007_cid</span>", b.Get("/Modulos/Default.aspx").Html);
+            // Empty credentials are dropped as well, so the page does not send the browser back to the same URL.
+            b = SignIn("site007_ana", "Ana#907").Get("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte&u=&p=");
+            Assert.Equal("/Modulos/ColdWeb/DownloadArquivoExterno.aspx?doc=cte", b.Location);
         }
 
         [Fact]

@@ -39,7 +39,7 @@
                 <telerik:GridBoundColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" />
                 <telerik:GridNumericColumn DataField="ValorTotalPrestacao" HeaderText="Valor" DataFormatString="{0:N2}" />
                 <telerik:GridBoundColumn DataField="Veiculo" HeaderText="Veículo" />
-                <telerik:GridBoundColumn DataField="ChaveAcesso" HeaderText="Chave de acesso" />
+                <telerik:GridTemplateColumn DataField="ChaveAcesso" HeaderText="Chave de acesso" AllowFiltering="false"><ItemTemplate><%# Eval("ChaveAcesso") %></ItemTemplate></telerik:GridTemplateColumn>
             </Columns>
         </telerik:RadGrid>
         <telerik:RadToolBar ID="rtBaixo" runat="server" OnButtonClick="rtbBaixo_ButtonClick">

@@ -26,12 +26,12 @@
                     <ItemTemplate><asp:CheckBox ID="CheckBoxItem" runat="server" AutoPostBack="true" OnCheckedChanged="cbRow_CheckedChanged" /></ItemTemplate>
                 </telerik:GridTemplateColumn>
                 <telerik:GridBoundColumn DataField="FilialNf" HeaderText="Filial" />
-                <telerik:GridBoundColumn DataField="NumeroNf" HeaderText="NF-e" />
+                <telerik:GridTemplateColumn DataField="NumeroNf" HeaderText="NF-e" AllowFiltering="false"><ItemTemplate><%# Eval("NumeroNf") %></ItemTemplate></telerik:GridTemplateColumn>
                 <telerik:GridBoundColumn DataField="DataEmissao" HeaderText="Emissão" DataFormatString="{0:dd/MM/yyyy}" />
                 <telerik:GridBoundColumn DataField="DestinatarioCodigo" HeaderText="Destinatário" />
-                <telerik:GridBoundColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" />
-                <telerik:GridNumericColumn DataField="ValorTotalNf" HeaderText="Valor" DataFormatString="{0:N2}" />
-                <telerik:GridBoundColumn DataField="ChaveAcessoNf" HeaderText="Chave de acesso" />
+                <telerik:GridTemplateColumn DataField="DestinatarioNome" HeaderText="Nome do destinatário" AllowFiltering="false"><ItemTemplate><%# HttpUtility.HtmlEncode(Eval("DestinatarioNome")) %></ItemTemplate></telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn DataField="ValorTotalNf" HeaderText="Valor" AllowFiltering="false"><ItemTemplate><%# Eval("ValorTotalNf", "{0:N2}") %></ItemTemplate></telerik:GridTemplateColumn>
+                <telerik:GridTemplateColumn DataField="ChaveAcessoNf" HeaderText="Chave de acesso" AllowFiltering="false"><ItemTemplate><%# Eval("ChaveAcessoNf") %></ItemTemplate></telerik:GridTemplateColumn>
             </Columns>
         </telerik:RadGrid>
         <telerik:RadToolBar ID="rtBaixo" runat="server" OnButtonClick="rtbBaixo_ButtonClick">

@@ -333,7 +333,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                             source.Add(string.Format(" destinatario.codigo = '{0}' ", Regex.Replace(column.CurrentFilterValue, "[^0-9]", "")));
                             break;
 
-                        case "filial":
+                        case "filialnf":
                             int filial;
                             // A branch filter that is not an integer is ignored instead of failing
                             // the query.
