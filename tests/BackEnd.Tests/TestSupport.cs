@@ -77,9 +77,15 @@ namespace BackEnd.Tests
 
         public Browser Get(string url) { return Send(url, null); }
 
-        Browser Send(string url, string form)
+        /// <summary>
+        /// Sends the request on a connection of its own (a pooled one that nginx has closed fails the request). Mono's
+        /// FastCGI server now and then fails a request in its own code (BaseApplicationHost: "Unable to reset abort");
+        /// such a request is sent once more.
+        /// </summary>
+        Browser Send(string url, string form, bool again = true)
         {
             var req = (HttpWebRequest)WebRequest.Create(url.StartsWith("http") ? url : Site + url.TrimStart('/'));
+            req.KeepAlive = false;
             req.AllowAutoRedirect = redirect;
             req.CookieContainer = cookies;
             req.Timeout = 300000;
@@ -106,6 +112,7 @@ namespace BackEnd.Tests
                 Disposition = resp.Headers["Content-Disposition"];
                 Html = Encoding.UTF8.GetString(Body);
             }
+            if (again && (int)Status == 500 && Html.Contains("Unable to reset abort because no abort was requested")) return Send(url, form, false);
             Assert.False((int)Status >= 400 || Html.Contains("[System."), (int)Status + " " + url + ": " +
                 WebUtility.HtmlDecode(Regex.Match(Html, "exceptionMessage\">([^<]*)|<h2[^>]*>(.*?)</h2>").Value));
             return this;
