@@ -89,7 +89,8 @@ namespace DrateVio.Virtual.OpenAccess
                 IList listaDestino = (IList)objNew;
                 for (int i = 0; i < listaOrigem.Count; i++)
                 {
-                    listaDestino.Add(Clone(listaOrigem[i]));
+                    object item = listaOrigem[i];
+                    listaDestino.Add(item == null || item is string || item.GetType().IsValueType ? item : Clone(item));
                 }
             }
             else if (TipoDicionario != null)
@@ -133,7 +134,7 @@ namespace DrateVio.Virtual.OpenAccess
         /// <returns>Um código de hash para o objeto atual.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.GetType().GetHashCode();
         }
 
         /// <summary>
