@@ -312,10 +312,10 @@ namespace DrateVio.Virtual.OpenAccess
             // The builder emits its own key spellings, such as "User ID" and "Data Source". The
             // parser matches these only because it ignores case.
             SqlConnectionStringBuilder sConecBuilder = new SqlConnectionStringBuilder();
-            sConecBuilder.UserID = Usuario;
-            sConecBuilder.Password = Senha;
-            sConecBuilder.DataSource = Servidor;
-            sConecBuilder.InitialCatalog = NomeBanco;
+            sConecBuilder.UserID = Usuario ?? "";
+            sConecBuilder.Password = Senha ?? "";
+            sConecBuilder.DataSource = Servidor ?? "";
+            sConecBuilder.InitialCatalog = NomeBanco ?? "";
 
             return sConecBuilder.ToString();
         }
@@ -438,10 +438,10 @@ namespace DrateVio.Virtual.OpenAccess
         /// <returns></returns>
         private string ExtractAndRemove(ref string pConnString, params string[] pNomeParam)
         {
-            // The value stops at the first character outside letters, digits, "_", "." and "/".
-            // For example, "Password=a@b" yields "a" and leaves "@b" in the string. Key names are
+            // The value runs up to the next ";", or is taken from inside single or double quotes.
+            // For example, "Password=a@b" yields "a@b". Key names are
             // joined into the pattern unescaped.
-            string sRegExFormat = @"({0})=(?<valor>[0-9a-zA-Z_./]*);?";
+            string sRegExFormat = @"({0})=(?:""(?<valor>[^""]*)""|'(?<valor>[^']*)'|(?<valor>[^;]*));?";
            
             Regex sRegEx = new Regex(
                             string.Format(sRegExFormat, string.Join("|", pNomeParam)),
