@@ -73,7 +73,11 @@ namespace DrateVio.Virtual.OpenAccess
                 if (!pTipoCampo.ToLower().StartsWith("int") & !pTipoCampo.ToLower().StartsWith("bigint") & !pTipoCampo.ToLower().StartsWith("smallint") & !pTipoCampo.ToLower().Equals("numeric") & !pTipoCampo.ToLower().Equals("array") & !pTipoCampo.EndsWith("[]"))
                 { IsString = true; }
 
-                if (pTipoCampo.ToLower().Equals("date"))
+                if (pTipoCampo.EndsWith("[]"))
+                {
+                    // Arrays já foram montados acima no formato ARRAY[...]
+                }
+                else if (pTipoCampo.ToLower().Equals("date"))
                     if (pValor == null | Convert.ToDateTime(pValor) == DateTime.MinValue)
                     {
                         valorFinal = "Null";
