@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.OpenAccess
 
             if (value != null)
             {
-                Regex r = new Regex(@"""?(?<key>[!#-ÿ]{1}[ !#-ÿ]{0,}[#-ÿ]{1}|[#-ÿ]{1})""?\s*=>\s*""?(?<value>[!#-ÿ]{1}[ !#-ÿ]{0,}[#-ÿ]{1}|[#-ÿ]{1})""?", RegexOptions.Multiline);
+                Regex r = new Regex(@"""?(?<key>[!#-ÿ]{1}[ !#-ÿ]{0,}[#-ÿ]{1}|[#-ÿ]{1})""?\s*=>\s*""?(?<value>(?:[!#-ÿ]{1}[ !#-ÿ]{0,}[#-ÿ]{1}|[#-ÿ]{1})?)""?", RegexOptions.Multiline);
                 foreach (Match m in r.Matches(value)) { this.Add(m.Groups["key"].Value, m.Groups["value"].Value); }
             }
         }
