@@ -46,7 +46,7 @@ namespace DrateVio.Virtual.OpenAccess
         /// <summary>
         /// Proteção para Multi-Threads
         /// </summary>
-        private readonly Object Locker = new Object();
+        private static readonly Object Locker = new Object();
 
         public Log() { }
 
@@ -150,16 +150,15 @@ namespace DrateVio.Virtual.OpenAccess
                 throw new ArgumentNullException("Não foi possível escrever no log pois o arquivo não existe ou a propriedade \"LogFile\" não foi alimentada.");
             }
             
-            // A new Log is created per call, so its Locker serialises writes only within that
-            // instance. Calls on the same file through different instances are not serialised with
-            // each other.
+            // A new Log is created per call. Its Locker is shared by all instances, so calls on
+            // the same file through different instances are serialised with each other.
             Log cLog = new Log(pLogFile);
 
             Log.WriteMessage writeMessageThread = new Log.WriteMessage(cLog.MessageWriter);
             AsyncCallback cb = new AsyncCallback(Log.MessageWriteComplete);
 
             // Returns at once, and the write happens later, in no guaranteed order. The delegate
-            // is passed as state so the callback can call EndInvoke, which rethrows writer
+            // is passed as state so the callback can call EndInvoke, which catches writer
             // exceptions on the pool thread.
             writeMessageThread.BeginInvoke(pComentarios, pMensagem, cb, writeMessageThread);
         }
@@ -185,7 +184,14 @@ namespace DrateVio.Virtual.OpenAccess
         // Finaliza a chamada assíncrona da escrita.
         private static void MessageWriteComplete(IAsyncResult iar)
         {
-            ((Log.WriteMessage)iar.AsyncState).EndInvoke(iar);
+            try
+            {
+                ((Log.WriteMessage)iar.AsyncState).EndInvoke(iar);
+            }
+            catch (Exception)
+            {
+                // Uma falha na escrita do log não deve encerrar o processo.
+            }
         }
 
         //Aqui sim escreve.
