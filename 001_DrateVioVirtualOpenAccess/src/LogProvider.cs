@@ -11,7 +11,14 @@ namespace DrateVio.Virtual.OpenAccess
     public class LogProvider
     {
         [ThreadStatic]
-        public static LogProvider LogAtual = new LogProvider();
+        private static LogProvider logAtual;
+        public static LogProvider LogAtual
+        {
+            get { return logAtual ?? (logAtual = new LogProvider()); }
+            set { logAtual = value; }
+        }
+
+        private static readonly object travaArquivo = new object();
 
         private FileInfo logFile;
         public FileInfo LogFile
@@ -243,6 +250,8 @@ namespace DrateVio.Virtual.OpenAccess
             
 
 
+            lock (travaArquivo)
+            {
             StreamWriter sw = new StreamWriter(logFile.FullName, true);
 
             try
@@ -307,6 +316,7 @@ namespace DrateVio.Virtual.OpenAccess
             {
                 sw.Flush();
                 sw.Close();
+            }
             }
 
         }
