@@ -227,7 +227,6 @@ namespace DrateVio.Virtual.OpenAccess
                 if (this.sysTransaction == null)
                     this.sysTransaction = new CommittableTransaction();
                 transactionConnection.EnlistTransaction(sysTransaction);
-                transactionConnection.BeginTransaction();
             }
             else
             {
@@ -281,6 +280,11 @@ namespace DrateVio.Virtual.OpenAccess
                     this.sysTransaction.Rollback();
                     this.sysTransaction = null;
                 }
+
+                if (this.TransactionConnection != null
+                        &&
+                        !this.TransactionConnection.State.Equals(ConnectionState.Closed))
+                    this.TransactionConnection.Close();
             }
             else
             {
