@@ -18,15 +18,20 @@ namespace DrateVio.Virtual.OpenAccess
             RegexMatchEvaluator RME = m =>
             {
                 string ret = string.Empty;
+                string cur = m.Groups[0].Value;
+                int[] order = (int[])groups.Clone();
+                Array.Sort(order, (a, b) => m.Groups[b].Index.CompareTo(m.Groups[a].Index));
 
-                for(int i = 0; i < groups.Length; i++){
-                    string cVal = m.Groups[groups[i]].Value;
-                    int cInd = m.Groups[groups[i]].Index;
+                for(int i = 0; i < order.Length; i++){
+                    string cVal = m.Groups[order[i]].Value;
+                    int cInd = m.Groups[order[i]].Index;
                     int len = cVal.Length;
-                    String beginning = pInput.Substring(m.Groups[0].Index, cInd - m.Groups[0].Index);
-                    String offsetPartEnd = pInput.Substring(cInd + len, m.Groups[0].Length - beginning.Length - len);
+                    int rel = cInd - m.Groups[0].Index;
+                    String beginning = cur.Substring(0, rel);
+                    String offsetPartEnd = cur.Substring(rel + len);
 
                     ret = beginning + pReplacement + offsetPartEnd;
+                    cur = ret;
                 }
 
                 return ret;
