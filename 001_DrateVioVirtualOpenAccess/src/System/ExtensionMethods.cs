@@ -49,7 +49,7 @@ namespace System
         /// <returns></returns>
         public static string GetRegexValidator(this decimal dec)
         {
-            return @"^-?[[:digit:]]+?[.,]?[[:digit:]]+$";
+            return @"^-?[0-9]+?[.,]?[0-9]+$";
         }
 
         #endregion Tipos Numericos
@@ -541,7 +541,7 @@ namespace System
         public static string SubstringAfterLast(this string text, string delimiter)
         {
             if (text != null)
-                return Regex.Match(text, "[" + delimiter + "]([^" + delimiter + "]+)$").Groups[1].Value;
+                return Regex.Match(text, "[" + EscapeForClass(delimiter) + "]([^" + EscapeForClass(delimiter) + "]+)$").Groups[1].Value;
 
             return null;
         }
@@ -555,9 +555,14 @@ namespace System
         public static string SubstringBeforeFirst(this string text, string delimiter)
         {
             if (text != null)
-                return Regex.Match(text, "^([^" + delimiter + "]+)[" + delimiter + "]").Groups[1].Value;
+                return Regex.Match(text, "^((?:(?!" + Regex.Escape(delimiter) + ").)+)" + Regex.Escape(delimiter), RegexOptions.Singleline).Groups[1].Value;
 
             return null;
+        }
+
+        private static string EscapeForClass(string delimiter)
+        {
+            return Regex.Escape(delimiter).Replace("]", @"\]").Replace("-", @"\-");
         }
 
         /// <summary>
