@@ -503,9 +503,18 @@ namespace DrateVio.Web.Data
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGet_diferenciadornumero(Conhecimento instance)
 		{
-			// Unlike the other getters here, this one never asks the state manager and never loads
-			// on demand. It returns whatever the field holds, even if the record has not loaded
-			// this value yet.
+			// Like the other getters here, a value that is not yet loaded is fetched through the
+			// state manager.
+			if (instance.OpenAccessEnhancedFlags > 0)
+			{
+				StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+				if (stateManager != null)
+				{
+					int fieldNumber = 59 + OpenAccessEnhancedInheritedFieldCount;
+					if (!stateManager.isLoaded(instance, fieldNumber))
+						return stateManager.getIntField(instance, fieldNumber, instance._diferenciadornumero);
+				}
+			}
 			return instance._diferenciadornumero;
 		}
 
@@ -518,8 +527,8 @@ namespace DrateVio.Web.Data
 			if (stateManager != null)
 			{
 				// Field number 59 falls between 58 for devolucao and 60 for
-				// diferenciadornumeroconhecimentoaereo. It must stay in that sequence even though
-				// the getter above never uses it.
+				// diferenciadornumeroconhecimentoaereo. It must stay in that sequence and match
+				// the getter above.
 				stateManager.setIntField(instance, 59 + OpenAccessEnhancedInheritedFieldCount, instance._diferenciadornumero, value);
 				return;
 			}
