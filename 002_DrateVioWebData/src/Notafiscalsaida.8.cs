@@ -638,11 +638,22 @@ namespace DrateVio.Web.Data
         }
 
         /// <summary>
-        /// Reads serie, slot 102, straight from the backing field with no tracking check.
+        /// Reads serie, slot 102, with the int-specific state manager call.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGet_serie(Notafiscalsaida _Instance)
         {
+        
+            if (_Instance.OpenAccessEnhancedFlags > 0)
+            {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = _Instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
+                {
+                    int index = 102+OpenAccessEnhancedInheritedFieldCount;
+                    if (!sm.isLoaded(_Instance, index))
+                        return sm.getIntField(_Instance, index, _Instance._serie);
+                }
+            }
             return _Instance._serie;
         }
     
