@@ -59,8 +59,8 @@ namespace DrateVio.Web.Data.Bll
         }
 
         /// <summary>
-        /// Single-row lookup that limits by grupo and empresa only, without the company or holding
-        /// filter and the cancellation filter used for listings.
+        /// Single-row lookup that limits by grupo, empresa and the company or holding filter,
+        /// without the cancellation filter used for listings.
         /// </summary>
         private static Model.Coleta DoSelectSingleLine(int pUsuario, string pWhere)
         {
@@ -70,6 +70,20 @@ namespace DrateVio.Web.Data.Bll
             StringBuilder sqlWhere = new StringBuilder();
             sqlWhere.AppendFormat("WHERE coleta.grupo = ({0})::INT ", usuarioTemp.Grupo);
             sqlWhere.AppendFormat("  AND coleta.empresa = ({0})::INT ", usuarioTemp.Empresa);
+            if (usuarioTemp.ListarTodosHolding)
+            {
+                if (!usuarioTemp.FiltrarMesmoRadical)
+                    sqlWhere.AppendFormat("  AND ('{0}')::VARCHAR IN (cadastrorem.cnpjcpfcodigoholding, cadastrodes.cnpjcpfcodigoholding) ", EscaparTexto(usuarioTemp.CnpjHolding));
+                else
+                    sqlWhere.AppendFormat("  AND SUBSTR(('{0}')::VARCHAR,1,8) IN (SUBSTR(cadastrorem.cnpjcpfcodigoholding,1,8), SUBSTR(cadastrodes.cnpjcpfcodigoholding,1,8)) ", EscaparTexto(usuarioTemp.CnpjHolding));
+            }
+            else
+            {
+                if (!usuarioTemp.FiltrarMesmoRadical)
+                    sqlWhere.AppendFormat("  AND ('{0}')::VARCHAR IN (coleta.remetente, coleta.destinatario) ", EscaparTexto(usuarioTemp.CnpjEmpresa));
+                else
+                    sqlWhere.AppendFormat("  AND SUBSTR(('{0}')::VARCHAR,1,8) IN (SUBSTR(coleta.remetente,1,8), SUBSTR(coleta.destinatario,1,8)) ", EscaparTexto(usuarioTemp.CnpjEmpresa));
+            }
 
             return dal.GetById(sqlWhere.ToString() + pWhere + "  ORDER BY coleta.dtcoletar desc, filial.apelido, unidade.descricao, coleta.numero ; ");
         }

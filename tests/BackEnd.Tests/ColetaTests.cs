@@ -71,6 +71,8 @@ namespace BackEnd.Tests
             Assert.Contains(">Realizada</option>", page);
             Assert.Contains("value=\"DESTINATARIO\"", page);
             Assert.Contains("value=\"" + DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd") + "\"", page);
+            // Pickup 5 is another company's: not found, as it is left out of the list.
+            Assert.Throws<InvalidOperationException>(() => col.GetById(Login, Senha, 5));
         }
 
         [Fact]
