@@ -155,35 +155,35 @@ namespace DrateVio.Web.Security
                         break;
 
                     case "NomeCompleto":
-                        retorno = usuario.NomeCompleto;
+                        retorno = usuario == null ? null : usuario.NomeCompleto;
                         break;
 
                     case "CnpjCpfVinculado":
-                        retorno = usuario.CnpjCpfVinculado;
+                        retorno = usuario == null ? null : usuario.CnpjCpfVinculado;
                         break;
 
                     case "GrupoVinculado":
-                        retorno = usuario.GrupoVinculado.ToString();
+                        retorno = usuario == null ? null : usuario.GrupoVinculado.ToString();
                         break;
 
                     case "EmpresaVinculado":
-                        retorno = usuario.EmpresaVinculado.ToString();
+                        retorno = usuario == null ? null : usuario.EmpresaVinculado.ToString();
                         break;
 
                     case "FilialVinculado":
-                        retorno = usuario.FilialVinculado.ToString();
+                        retorno = usuario == null ? null : usuario.FilialVinculado.ToString();
                         break;
 
                     case "UnidadeVinculado":
-                        retorno = usuario.UnidadeVinculado.ToString();
+                        retorno = usuario == null ? null : usuario.UnidadeVinculado.ToString();
                         break;
 
                     case "CodigoUsuario":
-                        retorno = usuario.CodigoUsuario.ToString();
+                        retorno = usuario == null ? null : usuario.CodigoUsuario.ToString();
                         break;
 
                     case "NivelAcesso":
-                        retorno = usuario.NivelAcesso.ToString();
+                        retorno = usuario == null ? null : usuario.NivelAcesso.ToString();
                         break;
 
                     default:
@@ -242,35 +242,35 @@ namespace DrateVio.Web.Security
                             break;
 
                         case "NomeCompleto":
-                            settingsPropertyValue.PropertyValue = usuario.NomeCompleto;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.NomeCompleto;
                             break;
 
                         case "CnpjCpfVinculado":
-                            settingsPropertyValue.PropertyValue = usuario.CnpjCpfVinculado;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.CnpjCpfVinculado;
                             break;
 
                         case "GrupoVinculado":
-                            settingsPropertyValue.PropertyValue = usuario.GrupoVinculado;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.GrupoVinculado;
                             break;
 
                         case "EmpresaVinculado":
-                            settingsPropertyValue.PropertyValue = usuario.EmpresaVinculado;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.EmpresaVinculado;
                             break;
 
                         case "FilialVinculado":
-                            settingsPropertyValue.PropertyValue = usuario.FilialVinculado;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.FilialVinculado;
                             break;
 
                         case "UnidadeVinculado":
-                            settingsPropertyValue.PropertyValue = usuario.UnidadeVinculado;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.UnidadeVinculado;
                             break;
 
                         case "CodigoUsuario":
-                            settingsPropertyValue.PropertyValue = usuario.CodigoUsuario;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.CodigoUsuario;
                             break;
 
                         case "NivelAcesso":
-                            settingsPropertyValue.PropertyValue = usuario.NivelAcesso;
+                            if (usuario != null) settingsPropertyValue.PropertyValue = usuario.NivelAcesso;
                             break;
 
                         // One unknown property aborts the whole call, and no partial collection is
