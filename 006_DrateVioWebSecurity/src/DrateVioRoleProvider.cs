@@ -198,9 +198,10 @@ namespace DrateVio.Web.Security
                     catch( Exception )
                     {
                         // Every exception, including the duplicate-member exception above, is
-                        // caught here. It only triggers the rollback and is not passed on, so the
-                        // caller gets no error.
+                        // caught here. It triggers the rollback and is then passed on to the
+                        // caller.
                         exceptionOcurred = true;
+                        throw;
                     }
                     finally
                     {
@@ -393,9 +394,8 @@ namespace DrateVio.Web.Security
 
             StringBuilder v_Query = new StringBuilder();
             v_Query.Append( "  SELECT " );
-            // This returns nomecompleto, not loginusuario, even though the filter below matches on
-            // the login.
-            v_Query.Append( "      u_usuario.nomecompleto " );
+            // This returns loginusuario, the same column the filter below matches on.
+            v_Query.Append( "      u_usuario.loginusuario " );
             v_Query.Append( "  FROM " );
             v_Query.Append( "      usuario " );
             v_Query.Append( "   JOIN usuario_grupousuario AS g_usuario " );
@@ -570,9 +570,9 @@ namespace DrateVio.Web.Security
 
             StringBuilder v_Query = new StringBuilder();
             v_Query.Append( "  SELECT " );
-            // Like FindUsersInRole, this returns nomecompleto rather than login. It does not
+            // Like FindUsersInRole, this returns the login. It does not
             // filter on whether the group is active or whether the row is marked as a group.
-            v_Query.Append( "      u_usuario.nomecompleto " );
+            v_Query.Append( "      u_usuario.loginusuario " );
             v_Query.Append( "  FROM " );
             v_Query.Append( "      usuario " );
             v_Query.Append( "   JOIN usuario_grupousuario AS g_usuario " );
