@@ -663,9 +663,8 @@ namespace DrateVio.DAC
             // it gives consecutive numbers, or 1..n when the order has no lines yet. With over ()
             // the order in which items receive their numbers is not tied to any column.
             query.Append("        (row_number() over ())+(Select COALESCE(MAX(sequencia),0) as sequencia FROM pedidovenda_item WHERE grupo = @prmGRUPO AND empresa = @prmEMPRESA AND filial = @prmFILIAL AND unidade = @prmUNIDADE AND diferenciadornumero = @prmDIFERENCIADORNUMERO and numero = @prmNUMERO) velho, current_date, produto_identificacao_estoque.produto, produto_identificacao_estoque.cor, produto_identificacao_estoque.tamanho, ");
-            // Lines added here carry vinculo 5, while IniciarItensPedido writes vinculo 1 for the
-            // same column.
-            query.Append("        produto_identificacao_estoque.departamento, produto_identificacao_estoque.secao, produto_identificacao_estoque.localizacao, @prmCLIENTE, 5, ");
+            // Lines added here carry vinculo 1, as IniciarItensPedido writes for the same column.
+            query.Append("        produto_identificacao_estoque.departamento, produto_identificacao_estoque.secao, produto_identificacao_estoque.localizacao, @prmCLIENTE, 1, ");
             // Each new line starts empty: quantity 0, totals 0. valorpreco and valorprecooriginal
             // both start as the stock sale price.
             query.Append("        0 as quantidade, valorvenda, valorvenda, ");
