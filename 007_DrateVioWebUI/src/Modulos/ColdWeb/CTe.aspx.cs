@@ -756,12 +756,20 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 parametrosReport.Add(chavesCte);
 
                 ReportDocument crystalReport = new ReportDocument();
-                crystalReport.Load(caminhoRpt);
-                crystalReport.SetParameterValue("Grupo", documentos[0].Grupo);
-                crystalReport.SetParameterValue("Empresa", documentos[0].Empresa);
-                crystalReport.SetParameterValue("chaveacessocte", chavesCte);
-                DrateVio.Web.Helpers.hCrystalReports.SetOdbcConnection(crystalReport);
-                crystalReport.ExportToDisk(ExportFormatType.PortableDocFormat, Path.Combine(strPath, sPdfAuxGerado));
+                try
+                {
+                    crystalReport.Load(caminhoRpt);
+                    crystalReport.SetParameterValue("Grupo", documentos[0].Grupo);
+                    crystalReport.SetParameterValue("Empresa", documentos[0].Empresa);
+                    crystalReport.SetParameterValue("chaveacessocte", chavesCte);
+                    DrateVio.Web.Helpers.hCrystalReports.SetOdbcConnection(crystalReport);
+                    crystalReport.ExportToDisk(ExportFormatType.PortableDocFormat, Path.Combine(strPath, sPdfAuxGerado));
+                }
+                finally
+                {
+                    crystalReport.Close();
+                    crystalReport.Dispose();
+                }
                 if (naoAgruparPDF && documentos.Count > 1)
                 {
                     using (var zipFile = new ZipFile())
