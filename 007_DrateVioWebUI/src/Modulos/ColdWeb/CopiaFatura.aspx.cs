@@ -59,7 +59,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                                                                     && bnc.Empresa == fatura.fEmpresa
                                                                     && bnc.Filial == fatura.fFilial
                                                                     && bnc.Unidade == fatura.fUnidade
-                                                                    && bnc.Banco == dadosFatura.Banco.Value).Select(bnc => bnc.Nomeformulariobloqueto).FirstOrDefault();
+                                                                    && bnc.Banco == dadosFatura.Banco).Select(bnc => bnc.Nomeformulariobloqueto).FirstOrDefault();
 
                 string NomeFormularioFatura = x.UnidadeParametros.Where(und => und.Grupo == fatura.fGrupo
                                                                             && und.Empresa == fatura.fEmpresa
@@ -85,6 +85,8 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             string TargetPath = Server.MapPath("~/TempData/Temp_pdf");
 
             var report = new ReportDocument();
+            try
+            {
             report.Load(sourcePath);
             hCrystalReports.SetOdbcConnection(report);
             report.SetParameterValue("Grupo", pGrupo);
@@ -94,6 +96,12 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             report.SetParameterValue("Sequencia", pSequencia);
             if (!System.IO.Directory.Exists(TargetPath)) { System.IO.Directory.CreateDirectory(TargetPath); }
             report.ExportToDisk(ExportFormatType.PortableDocFormat, System.IO.Path.Combine(TargetPath, nomeArquivo));
+            }
+            finally
+            {
+                report.Close();
+                report.Dispose();
+            }
 
             this.Response.Redirect(string.Format("~/TempData/Temp_pdf/{0}", nomeArquivo));
         }
