@@ -194,6 +194,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 {
                     /* Para de Logar Mensagens Especificas */
                     Log.AddMensagem(log, operacao, ex + "\n" + sbQuery.ToString());
+                    resultado = 0;
                 }
                 finally
                 {
@@ -217,7 +218,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
         public bool ValidaEmail(string emailAddress)
         {
             string patternStrict =
-            "^([A-Za-z0-9](([_.-]?[a-zA-Z0-9]+)*)[._]?@([A-Za-z0-9]+)(([.-]?[a-zA-Z0-9]+)*)[.]([A-Za-z]{2,})*;*)+$";
+            "^([A-Za-z0-9](?:[_.-]?[a-zA-Z0-9])*[._]?@[A-Za-z0-9](?:[.-]?[a-zA-Z0-9])*[.](?:[A-Za-z]{2,})?;*)+$";
             Regex reStrict = new Regex(patternStrict);
 
             bool isStrictMatch = reStrict.IsMatch(emailAddress);
