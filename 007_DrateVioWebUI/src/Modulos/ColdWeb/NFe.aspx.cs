@@ -248,9 +248,10 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 // Keys become a quoted, comma-separated list. For example, keys k1 and k2 give
                 // "'k1', 'k2'".
                 string str14 = string.Format("'{0}'", string.Join("', '", array));
+                ReportDocument reportDocument = null;
                 try
                 {
-                    ReportDocument reportDocument = new ReportDocument();
+                    reportDocument = new ReportDocument();
                     reportDocument.Load(this.caminhoRpt);
                     // Group and company come only from the first selected document and apply to
                     // the whole report.
@@ -263,6 +264,14 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 catch (Exception exception3)
                 {
                     throw new Exception("Ocorreu um erro ao Inicializar ou Utilizar um objeto do Crystal Reports", exception3);
+                }
+                finally
+                {
+                    if (reportDocument != null)
+                    {
+                        reportDocument.Close();
+                        reportDocument.Dispose();
+                    }
                 }
             }
             // The link is built from the referrer's scheme and host plus the application path, so
