@@ -41,8 +41,11 @@ namespace DrateVio.Web.UI.Modulos.Coleta
 
         protected void RadToolBar1_ButtonClick(object sender, RadToolBarEventArgs e)
         {
-            DoFilters(((RadDatePicker)RadToolBar1.Items[2].FindControl("rdpInicial")).SelectedDate.Value, 
-                      ((RadDatePicker)RadToolBar1.Items[4].FindControl("rdpFinal")).SelectedDate.Value, 
+            var _inicial = ((RadDatePicker)RadToolBar1.Items[2].FindControl("rdpInicial")).SelectedDate;
+            var _final = ((RadDatePicker)RadToolBar1.Items[4].FindControl("rdpFinal")).SelectedDate;
+            if (!_inicial.HasValue || !_final.HasValue) return;
+            DoFilters(_inicial.Value, 
+                      _final.Value, 
                       int.Parse(txtStatusColeta.Text));
         }
 
