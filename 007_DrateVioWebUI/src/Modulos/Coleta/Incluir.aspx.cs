@@ -163,6 +163,9 @@ namespace DrateVio.Web.UI.Modulos.Coleta
         }
         protected void rdpDataColeta_SelectedDateChanged(object sender, Telerik.Web.UI.Calendar.SelectedDateChangedEventArgs e)
         {
+            if (!rdpDataColeta.SelectedDate.HasValue)
+                return;
+
             col = new ColetaServices.Coletas();
 
             HorarioColetar hora = col.GetHorarioColeta(Page.User.Identity.Name, Membership.GetUser(Page.User.Identity.Name).GetPassword(), hString.DesFormatarCpfCnpj(rtbCnpjRemetente.Text), (DateTime)rdpDataColeta.SelectedDate);
@@ -385,7 +388,7 @@ namespace DrateVio.Web.UI.Modulos.Coleta
                     reg.Add(new Dicionario() { key = "complemento_destinatario", value = rtbComplementoDestinatario.Text });
                     reg.Add(new Dicionario() { key = "fone_destinatario", value = rtbTelefoneDestinatario.Text });
 
-                    reg.Add(new Dicionario() { key = "consignatario", value = rtbCnpjConsignatario.Text });
+                    reg.Add(new Dicionario() { key = "consignatario", value = hString.DesFormatarCpfCnpj(rtbCnpjConsignatario.Text) });
                     reg.Add(new Dicionario() { key = "razaosocial_consignatario", value = rtbNomeConsignatario.Text });
                     reg.Add(new Dicionario() { key = "inscricaoestadual_consignatario", value = rtbInscricaoEstadualConsignatario.Text });
                     reg.Add(new Dicionario() { key = "cep_consignatario", value = rtbCepConsignatario.Text });
