@@ -141,7 +141,7 @@ namespace DrateVio.Web.UI.Modulos.Relatorio
                                 Panel1.Controls.Add(lcbLookUp);
                                 break;
                             case "Data":
-                                Panel1.Controls.Add(new RadDatePicker() { ID = ctrlId, EnableViewState = true, Width = ctrlWidth, SelectedDate = DateTime.ParseExact(item.ValorParametro, "yyyyMMdd", null), Enabled = !item.SomenteLeitura });
+                                Panel1.Controls.Add(new RadDatePicker() { ID = ctrlId, EnableViewState = true, Width = ctrlWidth, SelectedDate = string.IsNullOrEmpty(item.ValorParametro) ? (DateTime?)null : DateTime.ParseExact(item.ValorParametro, "yyyyMMdd", null), Enabled = !item.SomenteLeitura });
                                 break;
                             default:
                                 Panel1.Controls.Add(new TextBox() { ID = ctrlId, EnableViewState = true, Width = ctrlWidth, Text = item.ValorParametro, Enabled = !item.SomenteLeitura });
@@ -174,6 +174,8 @@ namespace DrateVio.Web.UI.Modulos.Relatorio
                 }
 
                 Panel1.Controls.Add(new Literal() { Text = "</div>" });
+                reportDocument.Close();
+                reportDocument.Dispose();
             }
         }
 
@@ -247,6 +249,8 @@ namespace DrateVio.Web.UI.Modulos.Relatorio
 
                 Guid executeGuid = Guid.NewGuid();
                 reportDocument.ExportToDisk(ExportFormatType.PortableDocFormat, Server.MapPath(string.Format("~/TempData/{0}.pdf", executeGuid.ToString())));
+                reportDocument.Close();
+                reportDocument.Dispose();
 
                 DrateVio.Web.Data.Bll.Controle.Update(dadosRelatorio, idCustomer);
 
