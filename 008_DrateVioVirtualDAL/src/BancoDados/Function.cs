@@ -24,6 +24,7 @@ namespace DrateVio.Virtual.DAL.BancoDados
                 pSchemaName == null ? null : pSchemaName.Replace("'", "''"),
                 pFunctionName == null ? null : pFunctionName.Replace("'", "''"));
             Generico.GravaLog(_Comando, pConnection);
+            DbDataReader _Read = null;
 
             try
             {
@@ -32,7 +33,7 @@ namespace DrateVio.Virtual.DAL.BancoDados
                 _Command.CommandTimeout = 0;
 
                 // Obtem um DataReader com os dados que serão retornados.
-                DbDataReader _Read = _Command.ExecuteReader();
+                _Read = _Command.ExecuteReader();
 
                 Funcion _EntidadeFuncao = new Funcion();
 
@@ -62,6 +63,8 @@ namespace DrateVio.Virtual.DAL.BancoDados
             }
             finally
             {
+                if (_Read != null)
+                    _Read.Close();
                 if (!pConnection.InTransaction)
                     _Connection.Close();
             }
