@@ -21,10 +21,12 @@ namespace DrateVio.Virtual.DAL.BancoDados
             _sqlStr.Append("SELECT definition FROM pg_views");
             _sqlStr.AppendFormat(" WHERE schemaname = '{0}'", pSchemaName == null ? null : pSchemaName.Replace("'", "''"));
             _sqlStr.AppendFormat(" AND viewname = '{0}'", pViewName == null ? null : pViewName.Replace("'", "''"));
-            DbDataReader _Reader = Generico.SelectByQueryString<DbDataReader>(pConnection, _sqlStr.ToString());
-            if (_Reader.Read())
+            using (DbDataReader _Reader = Generico.SelectByQueryString<DbDataReader>(pConnection, _sqlStr.ToString()))
             {
-                return Convert.ToString(_Reader[0]);
+                if (_Reader.Read())
+                {
+                    return Convert.ToString(_Reader[0]);
+                }
             }
             return null;
         }
