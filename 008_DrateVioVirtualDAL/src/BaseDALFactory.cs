@@ -586,8 +586,7 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                DbDataReader _Reader = _Command.ExecuteReader();
-
+                using (DbDataReader _Reader = _Command.ExecuteReader())
                 while (_Reader.Read())
                 {
                     _Retorno.Add(_Reader[0].ToString());
