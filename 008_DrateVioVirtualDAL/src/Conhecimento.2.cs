@@ -156,8 +156,7 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                PgSqlDataReader dataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sqlCommand.ToString());
-
+                using (PgSqlDataReader dataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sqlCommand.ToString()))
                 while (dataReader.Read())
                 {
                     DrateVio.Virtual.Types.ColdCTe item = new DrateVio.Virtual.Types.ColdCTe()
@@ -186,7 +185,6 @@ namespace DrateVio.Virtual.DAL
 
                     retorno.Add(item);
                 }
-                dataReader.Close();
             }
             catch (Exception erro)
             {
@@ -204,8 +202,7 @@ namespace DrateVio.Virtual.DAL
             string chaveAcesso = string.Join(",", pListaChaveAcesso.ToArray()).Replace("'", "''");
             
             string sqlCommand = string.Format("SELECT * FROM fnc_documentoeletronico_exportarxml(6, '{0}', {1})", chaveAcesso, pFinalidade);
-            PgSqlDataReader dataReader = Generico.SelectByQueryString<PgSqlDataReader>(base.PelvivioConection, sqlCommand);
-
+            using (PgSqlDataReader dataReader = Generico.SelectByQueryString<PgSqlDataReader>(base.PelvivioConection, sqlCommand))
             while (dataReader.Read())
             {
                 DrateVio.Virtual.Types.RetornoExportarXml item = new DrateVio.Virtual.Types.RetornoExportarXml();
@@ -217,7 +214,6 @@ namespace DrateVio.Virtual.DAL
 
                 retorno.Add(item);
             }
-            dataReader.Close();
 
             return retorno;
         }
