@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.DAL
 
         public long GeraSequencia(int pGrupo)
         {
-            string query = "SELECT fnc_sequence('documentoeletronicolote', @Grupo, pnEmpresa,NULL,NULL,NULL,NULL)";
+            string query = "SELECT fnc_sequence('documentoeletronicolote', @Grupo, NULL,NULL,NULL,NULL,NULL)";
             query = query.Replace("@Grupo", pGrupo.ToString());
             return (long)ExecuteScalar(query);
         }
