@@ -125,7 +125,7 @@ namespace DrateVio.Virtual.DAL
                     sbSelect.Append("WHERE ").Append(pWhere);
                 }
 
-                PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sbSelect.ToString());
+                using (PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sbSelect.ToString()))
                 while (reader.Read())
                 {
                     var ccNfe = new ColdNFe
@@ -145,7 +145,6 @@ namespace DrateVio.Virtual.DAL
                     };
                     ListaNFe.Add(ccNfe);
                 }
-                reader.Close();
             }
             catch (Exception ex)
             {
@@ -158,7 +157,7 @@ namespace DrateVio.Virtual.DAL
         {
             var lista = new List<RetornoExportarXml>();
             var query = string.Format("SELECT * FROM fnc_documentoeletronico_exportarxml(12, '{0}', {1})", string.Join(",", pListaChaveAcesso.ToArray()).Replace("'", "''"), pFinalidade);
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, query);
+            using (PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, query))
             while (reader.Read())
             {
                 var item = new RetornoExportarXml();
@@ -169,7 +168,6 @@ namespace DrateVio.Virtual.DAL
                 }
                 lista.Add(item);
             }
-            reader.Close();
             return lista;
         }
     }
