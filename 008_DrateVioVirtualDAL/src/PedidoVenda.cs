@@ -38,6 +38,10 @@ namespace DrateVio.Virtual.DAL
                 if (pDataInicial == pDataFinal)
                 {
                     sbSelect.AppendFormat("WHERE dtemissao::DATE = '{0}' ", pDataInicial.ToString("yyyy-MM-dd"));
+                    if (!string.IsNullOrEmpty(whereClause))
+                    {
+                        sbSelect.AppendFormat("AND {0} ", whereClause);
+                    }
                 }
                 else
                 {
@@ -56,8 +60,8 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                PgSqlDataReader reader =
-                    Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sbSelect.ToString());
+                using (PgSqlDataReader reader =
+                    Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sbSelect.ToString()))
                 while (reader.Read())
                 {
                     Types.PedidoVenda pPedVenda;
@@ -79,7 +83,6 @@ namespace DrateVio.Virtual.DAL
 
                     ListaPedVenda.Add(pPedVenda);
                 }
-                reader.Close();
             }
             catch (Exception ex)
             {
