@@ -189,13 +189,13 @@ using System.Text;
         [DataObjectMethod(DataObjectMethodType.Select, true)]
         public static List<DrateVio.Virtual.Types.ColdCTe> Select(DrateVio.Virtual.OpenAccess.PelvivioConnection pConexao, TipoFiltroColdWeb pTipoConsulta, System.String pLoginUsuario, System.DateTime pDataInicial, System.DateTime pDataFinal, string whereClause)
         {
-            return DALFactory(pConexao).Select(pTipoConsulta, pDataInicial, pDataFinal, whereClause.Trim());
+            return DALFactory(pConexao).Select(pTipoConsulta, pDataInicial, pDataFinal, (whereClause ?? String.Empty).Trim());
         }
 
         [DataObjectMethod(DataObjectMethodType.Select, false)]
         public List<DrateVio.Virtual.Types.ColdCTe> Select(TipoFiltroColdWeb pTipoConsulta, System.String pLoginUsuario, System.DateTime pDataInicial, System.DateTime pDataFinal, string whereClause)
         {
-            return Select(conexao, pTipoConsulta, pLoginUsuario, pDataInicial, pDataFinal, whereClause.Trim());
+            return Select(conexao, pTipoConsulta, pLoginUsuario, pDataInicial, pDataFinal, whereClause);
         }
 
         /// <summary>
