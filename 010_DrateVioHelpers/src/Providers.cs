@@ -28,7 +28,7 @@ namespace DrateVio.Helpers {
             foreach (string Txt in Args) {
                 // Look for new parameters (-,/ or --) and a
                 // possible enclosed value (=,:)
-                Parts = Spliter.Split(Txt, 3);
+                Parts = (Txt.StartsWith("-") || Txt.StartsWith("/")) ? Spliter.Split(Txt, 3) : new string[] { Txt };
 
                 switch (Parts.Length) {
                 // Found a value (for the last parameter 
@@ -138,6 +138,22 @@ namespace DrateVio.Helpers {
                 case Provider.System_Data_SqlClient:
                     DesmontaConnSqlServer(pConnectionString);
                     this.Provider = Provider.System_Data_SqlClient;
+                    break;
+                case Provider.Devart_Data_PostgreSql:
+                    DesmontaConnDeviartPgSql(pConnectionString);
+                    this.Provider = Provider.Devart_Data_PostgreSql;
+                    break;
+                case Provider.MySql_Data_MySqlClient:
+                    DesmontaConnMySqlClient(pConnectionString);
+                    this.Provider = Provider.MySql_Data_MySqlClient;
+                    break;
+                case Provider.System_Data_OracleClient:
+                    DesmontaConnOracleClient(pConnectionString);
+                    this.Provider = Provider.System_Data_OracleClient;
+                    break;
+                case Provider.System_Data_Odbc:
+                    DesmontaConnODBC(pConnectionString);
+                    this.Provider = Provider.System_Data_Odbc;
                     break;
             }
         }
@@ -292,26 +308,30 @@ namespace DrateVio.Helpers {
 
         #region Desmontagem das strings de conexão
         private void DesmontaConnDeviartPgSql(string pConnString) {
-            string pattern = @"({0})=(?<valor>[0-9a-zA-Z_./]+)";
+            string pattern = @"({0})=(?<valor>[^;]+)";
             this.Usuario = Regex.Match(pConnString, String.Format(pattern, "user|user id"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Senha = Regex.Match(pConnString, String.Format(pattern, "password|pwd"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Servidor = Regex.Match(pConnString, String.Format(pattern, "host"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.NomeBanco = Regex.Match(pConnString, String.Format(pattern, "database"), RegexOptions.IgnoreCase).Groups["valor"].Value;
-            this.Porta = Convert.ToInt32(Regex.Match(pConnString, String.Format(pattern, "port"), RegexOptions.IgnoreCase).Groups["valor"].Value);
+            int porta;
+            Int32.TryParse(Regex.Match(pConnString, String.Format(pattern, "port"), RegexOptions.IgnoreCase).Groups["valor"].Value, out porta);
+            this.Porta = porta;
             this.Schema = Regex.Match(pConnString, String.Format(pattern, "schema"), RegexOptions.IgnoreCase).Groups["valor"].Value;
         }
 
         private void DesmontaConnNpgsql(string pConnString) {
-            string pattern = @"({0})=(?<valor>[0-9a-zA-Z_./]+)";
+            string pattern = @"({0})=(?<valor>[^;]+)";
             this.Usuario = Regex.Match(pConnString, String.Format(pattern, "user|user id"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Senha = Regex.Match(pConnString, String.Format(pattern, "password|pwd"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Servidor = Regex.Match(pConnString, String.Format(pattern, "server"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.NomeBanco = Regex.Match(pConnString, String.Format(pattern, "database"), RegexOptions.IgnoreCase).Groups["valor"].Value;
-            this.Porta = Convert.ToInt32(Regex.Match(pConnString, String.Format(pattern, "port"), RegexOptions.IgnoreCase).Groups["valor"].Value);
+            int porta;
+            Int32.TryParse(Regex.Match(pConnString, String.Format(pattern, "port"), RegexOptions.IgnoreCase).Groups["valor"].Value, out porta);
+            this.Porta = porta;
         }
 
         private void DesmontaConnSqlServer(string pConnString) {
-            string pattern = @"({0})=(?<valor>[0-9a-zA-Z_./]+)";
+            string pattern = @"({0})=(?<valor>[^;]+)";
             this.Usuario = Regex.Match(pConnString, String.Format(pattern, "User Id"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Senha = Regex.Match(pConnString, String.Format(pattern, "Password|pwd"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Servidor = Regex.Match(pConnString, String.Format(pattern, "Data Source"), RegexOptions.IgnoreCase).Groups["valor"].Value;
@@ -319,14 +339,14 @@ namespace DrateVio.Helpers {
         }
 
         private void DesmontaConnOracleClient(string pConnString) {
-            string pattern = @"({0})=(?<valor>[0-9a-zA-Z_./]+)";
+            string pattern = @"({0})=(?<valor>[^;]+)";
             this.Usuario = Regex.Match(pConnString, String.Format(pattern, "User Id"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Senha = Regex.Match(pConnString, String.Format(pattern, "Password|pwd"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Servidor = Regex.Match(pConnString, String.Format(pattern, "Data Source"), RegexOptions.IgnoreCase).Groups["valor"].Value;
         }
 
         private void DesmontaConnMySqlClient(string pConnString) {
-            string pattern = @"({0})=(?<valor>[0-9a-zA-Z_./]+)";
+            string pattern = @"({0})=(?<valor>[^;]+)";
             this.Usuario = Regex.Match(pConnString, String.Format(pattern, "User Id|Uid"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Senha = Regex.Match(pConnString, String.Format(pattern, "Password|pwd"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Servidor = Regex.Match(pConnString, String.Format(pattern, "Server"), RegexOptions.IgnoreCase).Groups["valor"].Value;
