@@ -19,8 +19,11 @@ namespace DrateVio.Virtual.Types
 		/// </summary>
 		public static new bool Equals(object objA, object objB)
 		{
-			// Returns false when exactly one side is null. When both are null the check passes,
-			// and the GetType call below throws NullReferenceException instead of returning true.
+			// Returns true when both are null, and false when exactly one side is null.
+			if (objA == null && objB == null)
+			{
+				return true;
+			}
 			if (objA == null && objB != null || objA != null && objB == null)
 			{
 				return false;
