@@ -31,8 +31,7 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                PgSqlDataReader dataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sqlCommand.ToString());
-
+                using (PgSqlDataReader dataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sqlCommand.ToString()))
                 while (dataReader.Read())
                 {
                     DrateVio.Virtual.Types.Produto_Identificacao_Estoque item = new DrateVio.Virtual.Types.Produto_Identificacao_Estoque()
@@ -45,7 +44,6 @@ namespace DrateVio.Virtual.DAL
 
                     retorno.Add(item);
                 }
-                dataReader.Close();
             }
             catch (Exception erro)
             {
