@@ -28,12 +28,12 @@ namespace DrateVio.Virtual.BLL
         public static List<ColdNFe> Select(PelvivioConnection pConexao, TipoFiltroColdWeb pTipoFiltro, DateTime pDataInicial, DateTime pDataFinal, string whereClause)
         {
             DAL.NotaFiscalSaida DAL = DALFactory(pConexao);
-            return DAL.Select(pTipoFiltro, pDataInicial, pDataFinal, whereClause.Trim());
+            return DAL.Select(pTipoFiltro, pDataInicial, pDataFinal, (whereClause ?? String.Empty).Trim());
         }
 
         public List<ColdNFe> Select(TipoFiltroColdWeb pTipoFiltro, DateTime pDataInicial, DateTime pDataFinal, string whereClause)
         {
-            return NotaFiscalSaida.Select(this.conexao, pTipoFiltro, pDataInicial, pDataFinal, whereClause.Trim());
+            return NotaFiscalSaida.Select(this.conexao, pTipoFiltro, pDataInicial, pDataFinal, whereClause);
         }
 
         #region - SELECT / INSERT / UPDATE / DELETE –
