@@ -87,7 +87,7 @@ namespace DrateVio.Virtual.OpenAccess
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.OpenAccess
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -198,7 +198,7 @@ namespace DrateVio.Virtual.OpenAccess
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    sConexao = ConnDeviartPgSql();
+                    sConexao = ConnDevartPgSql();
                     break;
                 case Provider.Npgsql:
                     sConexao = ConnNpgsql();
@@ -244,7 +244,7 @@ namespace DrateVio.Virtual.OpenAccess
         /// Monta a string de conexão do driver PostgreSql, da Devart.
         /// </summary>
         /// <returns>String de conexão.</returns>
-        private string ConnDeviartPgSql()
+        private string ConnDevartPgSql()
         {
             DbConnectionStringBuilder sConecBuilder = new DbConnectionStringBuilder();
 
@@ -353,7 +353,7 @@ namespace DrateVio.Virtual.OpenAccess
         /// Each extraction removes its match before the next one runs, and whatever is left becomes
         /// ParametrosAdicionais. The order therefore decides what counts as an extra parameter.
         /// </summary>
-        private void DesmontaConnDeviartPgSql(string pConnString)
+        private void DesmontaConnDevartPgSql(string pConnString)
         {
             Usuario = ExtractAndRemove(ref pConnString, new string[] { "user", "user id" });
             Senha = ExtractAndRemove(ref pConnString, new string[] { "password", "pwd" });

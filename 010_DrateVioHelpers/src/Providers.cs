@@ -128,7 +128,7 @@ namespace DrateVio.Helpers {
                 default:
                     return;
                 case Provider.Devart_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     this.Provider = Provider.Devart_PostgreSql;
                     break;
                 case Provider.Npgsql:
@@ -140,7 +140,7 @@ namespace DrateVio.Helpers {
                     this.Provider = Provider.System_Data_SqlClient;
                     break;
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     this.Provider = Provider.Devart_Data_PostgreSql;
                     break;
                 case Provider.MySql_Data_MySqlClient:
@@ -165,7 +165,7 @@ namespace DrateVio.Helpers {
                     return;
                 case Provider.Devart_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -205,7 +205,7 @@ namespace DrateVio.Helpers {
             switch (this.Provider) {
                 case Provider.Devart_PostgreSql: 
                 case Provider.Devart_Data_PostgreSql:
-                    return ConnDeviartPgSql();
+                    return ConnDevartPgSql();
                 case Provider.Npgsql:
                     return ConnNpgsql();
                 case Provider.System_Data_SqlClient:
@@ -238,7 +238,7 @@ namespace DrateVio.Helpers {
             return pProvider.ToString().Replace("_", ".");
         }
 
-        private string ConnDeviartPgSql() {
+        private string ConnDevartPgSql() {
             DbConnectionStringBuilder _DevartPgSql = new DbConnectionStringBuilder();
             _DevartPgSql.Add("User Id", this.Usuario);
             _DevartPgSql.Add("Password", this.Senha);
@@ -307,7 +307,7 @@ namespace DrateVio.Helpers {
         #endregion
 
         #region Desmontagem das strings de conexão
-        private void DesmontaConnDeviartPgSql(string pConnString) {
+        private void DesmontaConnDevartPgSql(string pConnString) {
             string pattern = @"({0})=(?<valor>[^;]+)";
             this.Usuario = Regex.Match(pConnString, String.Format(pattern, "user|user id"), RegexOptions.IgnoreCase).Groups["valor"].Value;
             this.Senha = Regex.Match(pConnString, String.Format(pattern, "password|pwd"), RegexOptions.IgnoreCase).Groups["valor"].Value;
