@@ -145,10 +145,10 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
         {
             // A new GUID per call keeps file names from separate requests or users from colliding
             // in the shared temp folder.
-            string str = Guid.NewGuid().ToString();
-            List<ChaveDocumentoEletronico> list = (List<ChaveDocumentoEletronico>) this.Session["selectedItems"];
-            string str2 = string.Format("NF-e_{0}_{1}.pdf", ConfigurationManager.AppSettings["NomenclaturaAntesChaveNFeXML"].ToString(), str);
-            string[] array = list.Select<ChaveDocumentoEletronico, string>(delegate (ChaveDocumentoEletronico cte) {
+            string guid = Guid.NewGuid().ToString();
+            List<ChaveDocumentoEletronico> documentos = (List<ChaveDocumentoEletronico>) this.Session["selectedItems"];
+            string nomePdf = string.Format("NF-e_{0}_{1}.pdf", ConfigurationManager.AppSettings["NomenclaturaAntesChaveNFeXML"].ToString(), guid);
+            string[] chavesAcesso = documentos.Select<ChaveDocumentoEletronico, string>(delegate (ChaveDocumentoEletronico cte) {
                 return cte.ChaveAcesso;
             }).ToArray<string>();
             string path = base.Server.MapPath("~/TempData/Temp_pdf");
@@ -159,17 +159,17 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             if (Convert.ToBoolean(ConfigurationManager.AppSettings["DrateVioUtilizarRPTSistema"]))
             {
                 List<string> pdfsToMerge = null;
-                List<string> list3 = null;
+                List<string> pdfsToDelete = null;
                 // Ordering by group, company, branch, unit and number sets the page order of the
                 // merged PDF.
-                IEnumerable<DrateVio.Web.Data.Model.NotaFiscalSaida> enumerable = from x in DrateVio.Web.Data.Bll.NotaFiscalSaida.GetByChaveAcesso(array) orderby x.Grupo, x.Empresa, x.Filial, x.Unidade, x.Numero select x;
-                foreach (DrateVio.Web.Data.Model.NotaFiscalSaida saida in enumerable)
+                IEnumerable<DrateVio.Web.Data.Model.NotaFiscalSaida> notasFiscais = from x in DrateVio.Web.Data.Bll.NotaFiscalSaida.GetByChaveAcesso(chavesAcesso) orderby x.Grupo, x.Empresa, x.Filial, x.Unidade, x.Numero select x;
+                foreach (DrateVio.Web.Data.Model.NotaFiscalSaida saida in notasFiscais)
                 {
                     // In this branch caminhoRpt holds descriptive text, not a file path. It is
                     // shown in the error alert if generation fails.
                     this.caminhoRpt = string.Format("Caminho do sistema: {0}, relatório nos parametros da unidade G.E.F.U: {1}.{2}.{3}.{4}", new object[] { ConfigurationManager.AppSettings["DrateVioCaminhoSistema"], saida.Grupo, saida.Empresa, saida.Filial, saida.Unidade });
-                    string str3 = string.Format("{0}_{1}_{2}.pdf", ConfigurationManager.AppSettings["NomenclaturaAntesChaveCTeXML"], saida.ChaveAcessoNFe, str);
-                    PDF df = new PDF();
+                    string nomePdfNota = string.Format("{0}_{1}_{2}.pdf", ConfigurationManager.AppSettings["NomenclaturaAntesChaveCTeXML"], saida.ChaveAcessoNFe, guid);
+                    PDF pdf = new PDF();
                     // A stored PDF is preferred. One is generated only when nothing is stored.
                     DrateVio.Web.Data.Model.ArquivoBinario binario = DrateVio.Web.Data.Bll.ArquivoBinario.Select(12, saida.Grupo, saida.Empresa, saida.Filial, saida.Unidade, saida.DiferenciadorNumero, saida.Serie, saida.Numero, saida.CnpjCpfCodigoEmissor);
                     byte[] conteudoarquivo = null;
@@ -179,7 +179,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                     }
                     else
                     {
-                        conteudoarquivo = df.GerarPDF(12, saida.Grupo, saida.Empresa, saida.Filial, saida.Unidade, saida.DiferenciadorNumero, saida.Serie, saida.Numero, saida.CnpjCpfCodigoEmissor, saida.CodigoUsuario, saida.emissaoeletronica, saida.ChaveAcessoNFe, 0);
+                        conteudoarquivo = pdf.GerarPDF(12, saida.Grupo, saida.Empresa, saida.Filial, saida.Unidade, saida.DiferenciadorNumero, saida.Serie, saida.Numero, saida.CnpjCpfCodigoEmissor, saida.CodigoUsuario, saida.emissaoeletronica, saida.ChaveAcessoNFe, 0);
                     }
                     // A single document that cannot be produced stops the whole print, and the
                     // files already written stay in the temp folder.
@@ -191,45 +191,45 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                     }
                     try
                     {
-                        File.WriteAllBytes(Path.Combine(path, str3), conteudoarquivo);
+                        File.WriteAllBytes(Path.Combine(path, nomePdfNota), conteudoarquivo);
                     }
                     catch (Exception exception)
                     {
-                        string str5 = (exception.Message == null) ? "" : exception.Message.ToString();
-                        string str6 = (exception.InnerException == null) ? "" : exception.InnerException.ToString();
-                        string str7 = (exception.StackTrace == null) ? "" : exception.StackTrace.ToString();
-                        string str8 = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}", str5, str6, str7);
-                        PDFHelper.GravarLogSistema(this.ToString() + ".ImprimirDanfe", str8, "WelveVia");
+                        string mensagem = (exception.Message == null) ? "" : exception.Message.ToString();
+                        string innerException = (exception.InnerException == null) ? "" : exception.InnerException.ToString();
+                        string stackTrace = (exception.StackTrace == null) ? "" : exception.StackTrace.ToString();
+                        string log = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}", mensagem, innerException, stackTrace);
+                        PDFHelper.GravarLogSistema(this.ToString() + ".ImprimirDanfe", log, "WelveVia");
                         throw exception;
                     }
                     if (pdfsToMerge == null)
                     {
                         pdfsToMerge = new List<string>();
                     }
-                    pdfsToMerge.Add(Path.Combine(path, str3));
-                    if (list3 == null)
+                    pdfsToMerge.Add(Path.Combine(path, nomePdfNota));
+                    if (pdfsToDelete == null)
                     {
-                        list3 = new List<string>();
+                        pdfsToDelete = new List<string>();
                     }
-                    list3.Add(Path.Combine(path, str3));
+                    pdfsToDelete.Add(Path.Combine(path, nomePdfNota));
                 }
                 // The merged file is kept for the browser to open. Only the per-document files are
                 // deleted, and a failure to delete is logged without stopping the print.
-                PDFHelper.Merge(pdfsToMerge, Path.Combine(path, str2));
+                PDFHelper.Merge(pdfsToMerge, Path.Combine(path, nomePdf));
                 try
                 {
-                    foreach (string str9 in list3)
+                    foreach (string pdfToDelete in pdfsToDelete)
                     {
-                        File.Delete(str9);
+                        File.Delete(pdfToDelete);
                     }
                 }
-                catch (Exception exception2)
+                catch (Exception exception)
                 {
-                    string str10 = (exception2.Message == null) ? "" : exception2.Message.ToString();
-                    string str11 = (exception2.InnerException == null) ? "" : exception2.InnerException.ToString();
-                    string str12 = (exception2.StackTrace == null) ? "" : exception2.StackTrace.ToString();
-                    string str13 = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}", str10, str11, str12);
-                    PDFHelper.GravarLogSistema(this.ToString() + ".ImprimirDanfe", str13, "WelveVia");
+                    string mensagem = (exception.Message == null) ? "" : exception.Message.ToString();
+                    string innerException = (exception.InnerException == null) ? "" : exception.InnerException.ToString();
+                    string stackTrace = (exception.StackTrace == null) ? "" : exception.StackTrace.ToString();
+                    string log = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}", mensagem, innerException, stackTrace);
+                    PDFHelper.GravarLogSistema(this.ToString() + ".ImprimirDanfe", log, "WelveVia");
                 }
             }
             else
@@ -247,7 +247,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 }
                 // Keys become a quoted, comma-separated list. For example, keys k1 and k2 give
                 // "'k1', 'k2'".
-                string str14 = string.Format("'{0}'", string.Join("', '", array));
+                string chavesAcessoNFe = string.Format("'{0}'", string.Join("', '", chavesAcesso));
                 ReportDocument reportDocument = null;
                 try
                 {
@@ -255,15 +255,15 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                     reportDocument.Load(this.caminhoRpt);
                     // Group and company come only from the first selected document and apply to
                     // the whole report.
-                    reportDocument.SetParameterValue("Grupo", list[0].Grupo);
-                    reportDocument.SetParameterValue("Empresa", list[0].Empresa);
-                    reportDocument.SetParameterValue("ChaveAcessoNFe", str14);
+                    reportDocument.SetParameterValue("Grupo", documentos[0].Grupo);
+                    reportDocument.SetParameterValue("Empresa", documentos[0].Empresa);
+                    reportDocument.SetParameterValue("ChaveAcessoNFe", chavesAcessoNFe);
                     hCrystalReports.SetOdbcConnection(reportDocument);
-                    reportDocument.ExportToDisk(ExportFormatType.PortableDocFormat, Path.Combine(path, str2));
+                    reportDocument.ExportToDisk(ExportFormatType.PortableDocFormat, Path.Combine(path, nomePdf));
                 }
-                catch (Exception exception3)
+                catch (Exception exception)
                 {
-                    throw new Exception("Ocorreu um erro ao Inicializar ou Utilizar um objeto do Crystal Reports", exception3);
+                    throw new Exception("Ocorreu um erro ao Inicializar ou Utilizar um objeto do Crystal Reports", exception);
                 }
                 finally
                 {
@@ -276,7 +276,7 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             }
             // The link is built from the referrer's scheme and host plus the application path, so
             // the PDF opens under the same address the user reached the page from.
-            this.ramDefault.ResponseScripts.Add(string.Format("radopen('{0}','_pdfWindow');", hDirectory.Combine("/", new string[] { string.Format("{0}://{1}{2}", base.Request.UrlReferrer.Scheme, base.Request.UrlReferrer.Authority, HttpContext.Current.Request.ApplicationPath), string.Format("TempData/Temp_pdf/{0}", str2) })));
+            this.ramDefault.ResponseScripts.Add(string.Format("radopen('{0}','_pdfWindow');", hDirectory.Combine("/", new string[] { string.Format("{0}://{1}{2}", base.Request.UrlReferrer.Scheme, base.Request.UrlReferrer.Authority, HttpContext.Current.Request.ApplicationPath), string.Format("TempData/Temp_pdf/{0}", nomePdf) })));
         }
 
         private object Populate()
@@ -325,10 +325,10 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                 Type type = column.GetType();
                 // DataField is read through reflection because the base GridColumn type does not
                 // expose it. A column type without that property would throw here.
-                string str2 = (string) type.GetProperty("DataField").GetValue(column, null);
-                if (str2 != null)
+                string property = (string) type.GetProperty("DataField").GetValue(column, null);
+                if (property != null)
                 {
-                    switch (str2.ToLower())
+                    switch (property.ToLower())
                     {
                         case "dataemissao":
                             // The date is rewritten as yyyy-MM-dd so that the server's culture
@@ -444,8 +444,8 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             }
             if ((e.CommandName == "Deselect") && (e.Item is GridDataItem))
             {
-                GridDataItem item2 = (GridDataItem) e.Item;
-                string chaveAcessoCte = ((Hashtable) item2.OwnerTableView.DataKeyValues[item2.ItemIndex])["ChaveAcessoNf"].ToString();
+                GridDataItem dataItem = (GridDataItem) e.Item;
+                string chaveAcessoCte = ((Hashtable) dataItem.OwnerTableView.DataKeyValues[dataItem.ItemIndex])["ChaveAcessoNf"].ToString();
                 ChaveDocumentoEletronico item = list.Where<ChaveDocumentoEletronico>(delegate (ChaveDocumentoEletronico cte) {
                     return cte.ChaveAcesso == chaveAcessoCte;
                 }).FirstOrDefault<ChaveDocumentoEletronico>();
@@ -624,12 +624,12 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
                     RadToolBarItem item = this.rtCima.FindItemByValue("somente_cancelados");
                     if (item != null)
                     {
-                        RadToolBarItem item2 = this.rtBaixo.FindItemByValue("exportxml_cancelamento");
-                        if (item2 != null)
+                        RadToolBarItem exportarXmlCancelamento = this.rtBaixo.FindItemByValue("exportxml_cancelamento");
+                        if (exportarXmlCancelamento != null)
                         {
                             // Cancellation XML export is offered only while the cancelled-only
                             // view is active.
-                            item2.Visible = ((RadToolBarButton) item).Checked;
+                            exportarXmlCancelamento.Visible = ((RadToolBarButton) item).Checked;
                         }
                     }
                     this.rgDefault.DataSource = this.Populate();
