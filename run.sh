@@ -7,7 +7,7 @@ root="$(pwd)"
 export MONO_IOMAP=all
 PORT="${PORT:-8080}"
 FCGI_PORT="${FCGI_PORT:-9000}"
-SITE="$root/007_DrateVioWebUI/src"
+SITE="$root/DrateVio.Web.UI/src"
 WS="$root/stubs/DrateVioWebServices"
 PIDFILE="/tmp/fastcgi-mono-$FCGI_PORT.pid"
 if [ -n "$SKIP_DB" ]; then

@@ -12,7 +12,7 @@ using static BackEnd.Tests.Db;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// ColdWeb (007, jobs 7 to 15): CT-e and NF-e lists, XML export, print, e-mail, invoice copy and downloads, by HTTP
+    /// ColdWeb (the site's Modulos/ColdWeb): CT-e and NF-e lists, XML export, print, e-mail, invoice copy and downloads, by HTTP
     /// requests to the running site (run.sh; App.config SiteUrl or SITE_URL), with documents of grupo 907 and
     /// users 907101/907102 that the tests insert. The site's settings: XML by the web service (ExportarXmlViaBanco false),
     /// DACTE/DANFE from the stored PDF or the WebRPT service (by the site's Crystal forms on a copy of the site), merged, at

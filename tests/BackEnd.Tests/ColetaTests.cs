@@ -9,7 +9,7 @@ using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Pickups (job 16): the Coleta pages of the site and ColetaServices.Coletas over the 003 Bll, with rows the
+    /// <summary>Pickups: the Coleta pages of the site and ColetaServices.Coletas over DrateVio.Web.Data.Bll, with rows the
     /// tests insert (grupo 916, usuario 916001).</summary>
     public class ColetaTests
     {

@@ -57,7 +57,7 @@ namespace BackEnd.Tests
                 " 'SELECT codigo, apelido FROM filial WHERE grupo = 918 AND apelido <> ''{?Cliente}'' ORDER BY codigo', 'codigo', 'apelido');" +
                 "INSERT INTO filial VALUES (918, 1, 1, 'MATRIZ 918'), (918, 1, 2, 'FILIAL 918')");
             // The report, for the CrystalDecisions stand-in: its parameters and their kinds, under the site's DrateVio.DefaultPath.
-            var webConfig = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../007_DrateVioWebUI/src/Web.Config"));
+            var webConfig = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../DrateVio.Web.UI/src/Web.Config"));
             var root = webConfig.Descendants("add").First(a => (string)a.Attribute("key") == "DrateVio.DefaultPath").Attribute("value").Value;
             Directory.CreateDirectory(Path.Combine(root, "Relatorios", "Privados"));
             File.WriteAllText(Path.Combine(root, "Relatorios", "Privados", "pr918.rpt"), "Cliente=String\nDataInicial=Date\nQuantidade=Number\nFilial=Number\n");

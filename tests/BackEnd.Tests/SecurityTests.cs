@@ -11,7 +11,7 @@ using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Membership, role and profile providers (006) over users and groups that the tests insert (codigo 906001..906099).</summary>
+    /// <summary>Membership, role and profile providers (DrateVio.Web.Security) over users and groups that the tests insert (codigo 906001..906099).</summary>
     public class SecurityTests
     {
         public SecurityTests()

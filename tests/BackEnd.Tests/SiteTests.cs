@@ -123,8 +123,8 @@ namespace BackEnd.Tests
         static string InstallOnCopy(params string[] parameters)
         {
             string src = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(src, "007_DrateVioWebUI"))) src = Path.GetDirectoryName(src);
-            src = Path.Combine(src, "007_DrateVioWebUI", "src");
+            while (!Directory.Exists(Path.Combine(src, "DrateVio.Web.UI"))) src = Path.GetDirectoryName(src);
+            src = Path.Combine(src, "DrateVio.Web.UI", "src");
             string site = Path.Combine(Path.GetTempPath(), "site007_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(site, "bin"));
             foreach (string f in Directory.GetFiles(Path.Combine(src, "bin"), "*.dll")) File.Copy(f, Path.Combine(site, "bin", Path.GetFileName(f)));

@@ -218,7 +218,7 @@ namespace BackEnd.Tests
             get
             {
                 string d = AppDomain.CurrentDomain.BaseDirectory;
-                while (!Directory.Exists(Path.Combine(d, "007_DrateVioWebUI"))) d = Path.GetDirectoryName(d);
+                while (!Directory.Exists(Path.Combine(d, "DrateVio.Web.UI"))) d = Path.GetDirectoryName(d);
                 return d;
             }
         }
@@ -229,7 +229,7 @@ namespace BackEnd.Tests
             string site = Path.Combine(Path.GetTempPath(), "site" + port), fcgi = (port + 1000).ToString(), pid = "/tmp/fastcgi-mono-" + fcgi + ".pid";
             if (File.Exists(pid)) Run("kill", File.ReadAllText(pid).Trim());
             if (Directory.Exists(site)) Directory.Delete(site, true);
-            Run("cp", "-r " + Path.Combine(Root, "007_DrateVioWebUI", "src") + " " + site);
+            Run("cp", "-r " + Path.Combine(Root, "DrateVio.Web.UI", "src") + " " + site);
             prepare(site);
             var start = new ProcessStartInfo("fastcgi-mono-server4", "/applications=/:" + site + " /socket=tcp:127.0.0.1:" + fcgi) { UseShellExecute = false };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";

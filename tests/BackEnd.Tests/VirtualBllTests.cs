@@ -12,7 +12,7 @@ using Types = DrateVio.Virtual.Types;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Virtual BLL (009 over 008, Devart stand-in): ColdWeb lists, XML export and key-based entity jobs, over rows of grupo 908.</summary>
+    /// <summary>Virtual BLL (DrateVio.Virtual.BLL over DrateVio.Virtual.DAL, Devart stand-in): ColdWeb lists, XML export and key-based entity jobs, over rows of grupo 908.</summary>
     public class VirtualBllTests
     {
         static readonly ConnectionStringSettings Portal = ConfigurationManager.ConnectionStrings["PortalConnection"];

@@ -8,7 +8,7 @@ using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
-    /// <summary>003 Bll over 004 Dal, on rows that the tests insert (grupo 904, users and menus 904001..904099).</summary>
+    /// <summary>DrateVio.Web.Data.Bll over DrateVio.Web.Data.Dal, on rows that the tests insert (grupo 904, users and menus 904001..904099).</summary>
     public class WebDataBllTests
     {
         const int User = 904001, Grupo = 904;

@@ -7,7 +7,7 @@ using static BackEnd.Tests.Db;
 
 namespace BackEnd.Tests
 {
-    /// <summary>DrateVioDbContext (002) read the way the providers (006) and CopiaFatura (007) read it, over rows the tests insert (grupo/codigo 902xxx).</summary>
+    /// <summary>DrateVioDbContext read the way the providers and CopiaFatura read it, over rows the tests insert (grupo/codigo 902xxx).</summary>
     public class WebDataContextTests
     {
         [Fact]
