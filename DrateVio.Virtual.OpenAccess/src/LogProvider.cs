@@ -252,71 +252,71 @@ namespace DrateVio.Virtual.OpenAccess
 
             lock (travaArquivo)
             {
-            StreamWriter sw = new StreamWriter(logFile.FullName, true);
+                StreamWriter sw = new StreamWriter(logFile.FullName, true);
 
-            try
-            {
-                lock (sw)
+                try
                 {
-                    if (pMensagem != null)
-                        pMensagem = Regex.Replace(pMensagem, @"(\r\n)+$", "");
-
-                    switch (pTipoMsg)
+                    lock (sw)
                     {
-                        case TipoMensagemLog.SQL:
-                            if (!SqlLog) return;
-                            pMensagem = "SQL: " + pMensagem;
-                            break;
+                        if (pMensagem != null)
+                            pMensagem = Regex.Replace(pMensagem, @"(\r\n)+$", "");
 
-                        case TipoMensagemLog.ERROR:
-                            if (!ErrorLog) return;
-                            pMensagem = "ERROR: " + pMensagem;
-                            break;
+                        switch (pTipoMsg)
+                        {
+                            case TipoMensagemLog.SQL:
+                                if (!SqlLog) return;
+                                pMensagem = "SQL: " + pMensagem;
+                                break;
 
-                        case TipoMensagemLog.DEBUG:
-                            if (!DebugLog) return;
-                            pMensagem = "DEBUG: " + pMensagem;
-                            break;
+                            case TipoMensagemLog.ERROR:
+                                if (!ErrorLog) return;
+                                pMensagem = "ERROR: " + pMensagem;
+                                break;
 
-                        case TipoMensagemLog.ConexaoPOP3Log:
-                            if (!ConexaoPOP3Log) return;
-                            pMensagem = "CONEXAOPOP3LOG: " + pMensagem;
-                            break;
-                    }
+                            case TipoMensagemLog.DEBUG:
+                                if (!DebugLog) return;
+                                pMensagem = "DEBUG: " + pMensagem;
+                                break;
 
-                    if (Modelo == ModeloLog.Modelo1)
-                    {
-                        string date = "-- " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
-                        sw.WriteLine(date);
+                            case TipoMensagemLog.ConexaoPOP3Log:
+                                if (!ConexaoPOP3Log) return;
+                                pMensagem = "CONEXAOPOP3LOG: " + pMensagem;
+                                break;
+                        }
 
-                        if (!string.IsNullOrEmpty(pComentarios))
-                            sw.WriteLine("COMMENT: " + pComentarios);
+                        if (Modelo == ModeloLog.Modelo1)
+                        {
+                            string date = "-- " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
+                            sw.WriteLine(date);
 
-                        sw.WriteLine(pMensagem);
-                        sw.WriteLine("");
-                    }
-                    else
-                    {
-                        string date = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "\t";
+                            if (!string.IsNullOrEmpty(pComentarios))
+                                sw.WriteLine("COMMENT: " + pComentarios);
 
-                        if (!String.IsNullOrEmpty(pComentarios))
-                            sw.WriteLine(date + pComentarios);
+                            sw.WriteLine(pMensagem);
+                            sw.WriteLine("");
+                        }
+                        else
+                        {
+                            string date = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "\t";
+
+                            if (!String.IsNullOrEmpty(pComentarios))
+                                sw.WriteLine(date + pComentarios);
                           
-                        String msgConsoleLog = pMensagem.Replace("\n", " ").Replace("\r", " ").Replace("\t", " ");
+                            String msgConsoleLog = pMensagem.Replace("\n", " ").Replace("\r", " ").Replace("\t", " ");
 
-                        sw.WriteLine(date + msgConsoleLog);
+                            sw.WriteLine(date + msgConsoleLog);
 
-                        if (pTipoMsg == TipoMensagemLog.DEBUG && !msgConsoleLog.In("DEBUG: BEGIN TRANSACTION", "DEBUG: COMMIT TRANSACTION", "DEBUG: ROLLBACK TRANSACTION")) 
-                            Console.WriteLine(msgConsoleLog);
+                            if (pTipoMsg == TipoMensagemLog.DEBUG && !msgConsoleLog.In("DEBUG: BEGIN TRANSACTION", "DEBUG: COMMIT TRANSACTION", "DEBUG: ROLLBACK TRANSACTION")) 
+                                Console.WriteLine(msgConsoleLog);
+                        }
                     }
                 }
-            }
-            catch (Exception) { }
-            finally
-            {
-                sw.Flush();
-                sw.Close();
-            }
+                catch (Exception) { }
+                finally
+                {
+                    sw.Flush();
+                    sw.Close();
+                }
             }
 
         }

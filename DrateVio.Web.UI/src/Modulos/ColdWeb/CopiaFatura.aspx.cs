@@ -87,15 +87,15 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             var report = new ReportDocument();
             try
             {
-            report.Load(sourcePath);
-            hCrystalReports.SetOdbcConnection(report);
-            report.SetParameterValue("Grupo", pGrupo);
-            report.SetParameterValue("Empresa", pEmpresa);
-            report.SetParameterValue("Filial", pFilial);
-            report.SetParameterValue("Unidade", pUnidade);
-            report.SetParameterValue("Sequencia", pSequencia);
-            if (!System.IO.Directory.Exists(TargetPath)) { System.IO.Directory.CreateDirectory(TargetPath); }
-            report.ExportToDisk(ExportFormatType.PortableDocFormat, System.IO.Path.Combine(TargetPath, nomeArquivo));
+                report.Load(sourcePath);
+                hCrystalReports.SetOdbcConnection(report);
+                report.SetParameterValue("Grupo", pGrupo);
+                report.SetParameterValue("Empresa", pEmpresa);
+                report.SetParameterValue("Filial", pFilial);
+                report.SetParameterValue("Unidade", pUnidade);
+                report.SetParameterValue("Sequencia", pSequencia);
+                if (!System.IO.Directory.Exists(TargetPath)) { System.IO.Directory.CreateDirectory(TargetPath); }
+                report.ExportToDisk(ExportFormatType.PortableDocFormat, System.IO.Path.Combine(TargetPath, nomeArquivo));
             }
             finally
             {
