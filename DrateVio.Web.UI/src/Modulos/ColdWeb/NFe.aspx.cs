@@ -148,8 +148,8 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             string guid = Guid.NewGuid().ToString();
             List<ChaveDocumentoEletronico> documentos = (List<ChaveDocumentoEletronico>) this.Session["selectedItems"];
             string nomePdf = string.Format("NF-e_{0}_{1}.pdf", ConfigurationManager.AppSettings["NomenclaturaAntesChaveNFeXML"].ToString(), guid);
-            string[] chavesAcesso = documentos.Select<ChaveDocumentoEletronico, string>(delegate (ChaveDocumentoEletronico cte) {
-                return cte.ChaveAcesso;
+            string[] chavesAcesso = documentos.Select<ChaveDocumentoEletronico, string>(delegate (ChaveDocumentoEletronico documento) {
+                return documento.ChaveAcesso;
             }).ToArray<string>();
             string path = base.Server.MapPath("~/TempData/Temp_pdf");
             if (!Directory.Exists(path))
@@ -363,9 +363,9 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             {
                 // On first load the range defaults to the configured number of days before today,
                 // unless the URL supplies dates.
-                int num = Convert.ToInt32(ConfigurationManager.AppSettings["GridIntervaloDiasCTe"]);
-                ((RadDatePicker) this.rtCima.Items[1].FindControl("rdpInicial")).SelectedDate = base.ExisteDataInicialURL ? base.DataInicialURL : new DateTime?(DateTime.Now.AddDays((double) -num));
-                ((RadDatePicker) this.rtCima.Items[3].FindControl("rdpFinal")).SelectedDate = base.ExisteDataFinalURL ? base.DataFinalURL : new DateTime?(DateTime.Now);
+                int intervaloDias = Convert.ToInt32(ConfigurationManager.AppSettings["GridIntervaloDiasCTe"]);
+                ((RadDatePicker) this.rtCima.Items[1].FindControl("rdpInicial")).SelectedDate = base.ExisteDataInicialURL ? base.DataInicialURL : DateTime.Now.AddDays(-intervaloDias);
+                ((RadDatePicker) this.rtCima.Items[3].FindControl("rdpFinal")).SelectedDate = base.ExisteDataFinalURL ? base.DataFinalURL : DateTime.Now;
                 ((RadToolBarButton) this.rtCima.Items.FindItemByValue("somente_cancelados")).Checked = base.SomenteCanceladosURL;
                 RadToolBarItem item = this.rtBaixo.FindItemByValue("exportxml_cancelamento");
                 if (item != null)
@@ -401,17 +401,17 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             if ((e.CommandName == "Select") && (e.Item is GridDataItem))
             {
                 GridDataItem item = (GridDataItem) e.Item;
-                int num = Convert.ToInt32(hConfig.GetAppConfig("NumeroMaximoDocumentoSelecionados"));
+                int maxSel = Convert.ToInt32(hConfig.GetAppConfig("NumeroMaximoDocumentoSelecionados"));
                 // A limit of zero or less means no limit. The check uses ==, not >=, because
                 // adding stops exactly at the limit, so the list never grows past it through this
                 // path.
-                if ((num > 0) && (list.Count == num))
+                if ((maxSel > 0) && (list.Count == maxSel))
                 {
                     // The field lives only for one request. When "mark all" fires many Select
                     // commands in one postback, the error is shown once and not once per row.
                     if (!this.limiteMarcacaoExcedido)
                     {
-                        this.Master.MensagemErro(string.Format("Alguns documentos não foram selecionados pois a quantidade máxima ({0}) foi excedida.", num));
+                        this.Master.MensagemErro(string.Format("Alguns documentos não foram selecionados pois a quantidade máxima ({0}) foi excedida.", maxSel));
                     }
                     this.limiteMarcacaoExcedido = true;
                     // Cancelling and unticking the row keeps the grid consistent with the session
@@ -445,9 +445,9 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             if ((e.CommandName == "Deselect") && (e.Item is GridDataItem))
             {
                 GridDataItem dataItem = (GridDataItem) e.Item;
-                string chaveAcessoCte = ((Hashtable) dataItem.OwnerTableView.DataKeyValues[dataItem.ItemIndex])["ChaveAcessoNf"].ToString();
-                ChaveDocumentoEletronico item = list.Where<ChaveDocumentoEletronico>(delegate (ChaveDocumentoEletronico cte) {
-                    return cte.ChaveAcesso == chaveAcessoCte;
+                string chaveAcessoNf = ((Hashtable) dataItem.OwnerTableView.DataKeyValues[dataItem.ItemIndex])["ChaveAcessoNf"].ToString();
+                ChaveDocumentoEletronico item = list.Where<ChaveDocumentoEletronico>(delegate (ChaveDocumentoEletronico documento) {
+                    return documento.ChaveAcesso == chaveAcessoNf;
                 }).FirstOrDefault<ChaveDocumentoEletronico>();
                 // If the key is not in the list, FirstOrDefault gives null and Remove(null)
                 // changes nothing.
@@ -500,11 +500,11 @@ namespace DrateVio.Web.UI.Modulos.ColdWeb
             if (this.Session["selectedItems"] != null)
             {
                 List<ChaveDocumentoEletronico> list = (List<ChaveDocumentoEletronico>) this.Session["selectedItems"];
-                foreach (ChaveDocumentoEletronico cte in list)
+                foreach (ChaveDocumentoEletronico documento in list)
                 {
                     foreach (GridItem item in this.rgDefault.MasterTableView.Items)
                     {
-                        if ((item is GridDataItem) && cte.ChaveAcesso.Equals(((Hashtable) item.OwnerTableView.DataKeyValues[item.ItemIndex])["ChaveAcessoNf"].ToString()))
+                        if ((item is GridDataItem) && documento.ChaveAcesso.Equals(((Hashtable) item.OwnerTableView.DataKeyValues[item.ItemIndex])["ChaveAcessoNf"].ToString()))
                         {
                             item.Selected = true;
                             ((CheckBox)item.FindControl("CheckBoxItem")).Checked = true;
