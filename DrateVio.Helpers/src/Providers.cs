@@ -354,7 +354,7 @@ namespace DrateVio.Helpers {
         }
 
         private void DesmontaConnODBC(string pConnString) {
-            String pattern = @"(?<key>[0-9a-zA-Z_./ ]+)=(?<value>[0-9a-zA-Z_./ ]+)";
+            String pattern = @"(?<key>[0-9a-zA-Z_./ ]+)=(?<value>[^;]+)";
             
             DbConnectionStringBuilder AdditionalParams = new DbConnectionStringBuilder();
 
