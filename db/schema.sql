@@ -1,7 +1,7 @@
 -- Database schema of the portal: the plainest tables and functions that the jobs' SQL uses.
 -- Loaded by .ci/run and by the start command (run.sh) into the database named in db/db.env.
 
--- 006 role provider: links of users to groups (groups are usuario rows with grupousuarios = 1).
+-- Role provider (DrateVio.Web.Security): links of users to groups (groups are usuario rows with grupousuarios = 1).
 CREATE TABLE usuario_grupousuario (
     usuario integer NOT NULL,
     grupousuario integer NOT NULL,
@@ -9,7 +9,7 @@ CREATE TABLE usuario_grupousuario (
     dtinc timestamp
 );
 
--- 006 membership provider: the system's settings (one row); expressaoregularsenha checks new passwords.
+-- Membership provider (DrateVio.Web.Security): the system's settings (one row); expressaoregularsenha checks new passwords.
 CREATE TABLE aboutvalsalio (
     dtatualizacao timestamp, versaosistema varchar, releasesistema varchar, hostservidor varchar,
     nomebancodados varchar, usuariobancodados varchar, senhabancodados varchar, caminhobackup varchar,
@@ -21,7 +21,7 @@ CREATE TABLE aboutvalsalio (
 );
 INSERT INTO aboutvalsalio (codigo) VALUES (1);
 
--- 007 sales order entry (Pedido/Pedidos_ins through DrateVio.DAC.PedidoDAC): order lines, products, payment terms,
+-- Sales order entry (Pedido/Pedidos_ins through DrateVio.DAC.PedidoDAC): order lines, products, payment terms,
 -- the seller's commission and the customer's contacts.
 CREATE TABLE pedidovenda_item (
     grupo integer, empresa integer, filial integer, unidade integer, diferenciadornumero integer, numero integer,
@@ -44,12 +44,12 @@ CREATE TABLE cadastro_vinculo_contato_tipocontato (
     dtinc date, responsavel integer
 );
 
--- 007 reports (Relatorio/Default): each user's last values of a report's parameters.
+-- Reports (Relatorio/Default): each user's last values of a report's parameters.
 CREATE TABLE controle_usuarioweb (
     tipo integer, sequencial integer, sequencialusuario integer, usuario integer, valorparametro varchar
 );
 
--- 007 pickups (Coleta pages through ColetaServices.Coletas, 003/004 Coleta and NaturezaMercadoria).
+-- Pickups (Coleta pages through ColetaServices.Coletas, the Bll and Dal Coleta and NaturezaMercadoria).
 CREATE TABLE coleta (
     grupo integer, empresa integer, filial integer, unidade integer, numero integer, situacao integer,
     dtcoletar timestamp, dtemissao timestamp, dtencaminhado timestamp, dtcancelamento timestamp,
@@ -99,7 +99,7 @@ CREATE FUNCTION fnc_coleta_manutencao_evrevan(
     RETURNING numero;
 $$ LANGUAGE sql;
 
--- 004 Dal (DrateVio.Web.Data.Dal): users, partners, branches and units, report menus, parameters and lookups, stored
+-- DrateVio.Web.Data.Dal: users, partners, branches and units, report menus, parameters and lookups, stored
 -- files, CT-e / NF-e by access key, report form names and the system log.
 CREATE TABLE usuario (
     codigo integer PRIMARY KEY, loginusuario varchar, senha varchar, tipo integer, nivelacesso integer,
@@ -298,7 +298,7 @@ CREATE TABLE unidade_parametro (
     diferenciadornumeropadrao integer, tipooperacaopadraodentroestado integer, tipooperacaopadraoforaestado integer,
     condicaopagamento integer, cnpjcpfcodigotransportadorapadrao varchar(20)
 );
--- 002 (DrateVioDbContext): the invoice copy page reads an invoice, its bank's and its unit's form names.
+-- DrateVio.Web.Data (DrateVioDbContext): the invoice copy page reads an invoice, its bank's and its unit's form names.
 CREATE TABLE fatura (
     grupo integer, empresa integer, filial integer, unidade integer, sequencia integer, numero integer, banco integer,
     tipopagamento integer, dtcancelamento date
@@ -319,7 +319,7 @@ RETURNS bigint AS $$
     RETURNING valor;
 $$ LANGUAGE sql;
 
--- 007 ColdWeb (CT-e / NF-e lists through 008): companies, invoicing links and invoice items, the electronic-document
+-- ColdWeb (CT-e / NF-e lists through DrateVio.Virtual.DAL): companies, invoicing links and invoice items, the electronic-document
 -- batches and their documents, whose emission and cancellation XML the exports read.
 CREATE TABLE empresa (grupo integer, codigo integer, nome varchar);
 CREATE TABLE cadastro_vinculo_clientefaturamento (
@@ -364,7 +364,7 @@ CREATE TABLE logemailenviado (
 );
 CREATE TABLE logemailenviado_anexo (sequencia bigint, nomearquivo text, conteudoarquivo bytea);
 
--- 008/009 Virtual DAL and BLL: the key-based Select/Insert/Update/Delete of the sales orders and the stock
+-- Virtual DAL and BLL: the key-based Select/Insert/Update/Delete of the sales orders and the stock
 -- identification (tables above: conhecimento, notafiscalsaida, documentoeletronicolote and its documents), the order
 -- list's link to invoices, and ExportarRegistros' insert statements.
 CREATE TABLE pedidovenda (

@@ -11,7 +11,7 @@ using static BackEnd.Tests.Db;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The site's start, sign-in (form and URL), menus, password change and sign-out (007), by HTTP requests to the
+    /// The site's start, sign-in (form and URL), menus, password change and sign-out, by HTTP requests to the
     /// running site (run.sh; App.config SiteUrl or SITE_URL) with users the tests insert (codigo 907001..907099);
     /// and the setup job (installutil) on a copy of the site's Web.Config and bin.
     /// </summary>

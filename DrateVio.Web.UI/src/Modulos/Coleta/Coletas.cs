@@ -16,7 +16,7 @@ namespace DrateVio.Web.UI.ColetaServices
     }
 
     /// <summary>
-    /// Pickup service of the Coleta pages: checks the user's login and password and hands on to the 003 Bll.
+    /// Pickup service of the Coleta pages: checks the user's login and password and hands on to DrateVio.Web.Data.Bll.
     /// </summary>
     public class Coletas
     {
