@@ -456,6 +456,8 @@ namespace DrateVio.Web.Security
                 sB.Append("        respostamembership, ");
                 sB.Append("        ativoinativo, ");
                 sB.Append("        codigo, ");
+                sB.Append("        grupousuarios, ");
+                sB.Append("        tipo, ");
                 sB.Append("        dtultimologin, ");
                 sB.Append("        dtultimaatividade, ");
                 sB.Append("        dtultimatrocasenha, ");
@@ -471,13 +473,13 @@ namespace DrateVio.Web.Security
                 sB.Append("        :respostamembership, ");
                 sB.Append("        :ativoinativo, ");
                 sB.Append("        (select COALESCE(MAX(codigo),0)+1 from usuario), ");
+                sB.Append("        2, ");  // Cliente
+                sB.Append("        2, ");  // Cliente
                 sB.Append("        :dtultimologin, ");
                 sB.Append("        :dtultimaatividade, ");
                 sB.Append("        :dtultimatrocasenha, ");
                 sB.Append("        :dtinc ");
                 sB.Append("      ) ");
-                sB.Append("  FROM ");
-                sB.Append("      usuario");
 
                 using (NpgsqlConnection dbConnection = new NpgsqlConnection(this._connectionString))
                 {
@@ -492,7 +494,7 @@ namespace DrateVio.Web.Security
 
                         dbCommand.Parameters.Add(":chavemembership", NpgsqlTypes.NpgsqlDbType.Varchar).Value = providerUserKey.ToString();
                         dbCommand.Parameters.Add(":loginusuario", NpgsqlTypes.NpgsqlDbType.Varchar).Value = username;
-                        dbCommand.Parameters.Add(":senha", NpgsqlTypes.NpgsqlDbType.Varchar).Value = password;
+                        dbCommand.Parameters.Add(":senha", NpgsqlTypes.NpgsqlDbType.Varchar).Value = password.ToMD5();
                         dbCommand.Parameters.Add(":email", NpgsqlTypes.NpgsqlDbType.Varchar).Value = email;
                         dbCommand.Parameters.Add(":perguntamembership", NpgsqlTypes.NpgsqlDbType.Varchar).Value = passwordQuestion;
                         dbCommand.Parameters.Add(":respostamembership", NpgsqlTypes.NpgsqlDbType.Varchar).Value = passwordAnswer;
@@ -526,7 +528,7 @@ namespace DrateVio.Web.Security
                 status = MembershipCreateStatus.DuplicateUserName;
             }
 
-            return null;
+            return status == MembershipCreateStatus.Success ? this.GetUser(username, false) : null;
         }
 
         /// <summary>
@@ -650,7 +652,10 @@ namespace DrateVio.Web.Security
                                             collection.Add(this.GetUserFromReader(dbReader));
 
                                         if (rowCount >= endIndex)
+                                        {
                                             dbCommand.Cancel();
+                                            break;
+                                        }
 
                                         rowCount++;
                                     }
@@ -749,7 +754,10 @@ namespace DrateVio.Web.Security
                                             collection.Add(this.GetUserFromReader(dbReader));
 
                                         if (rowCount >= endIndex)
+                                        {
                                             dbCommand.Cancel();
+                                            break;
+                                        }
 
                                         rowCount++;
                                     }
@@ -842,7 +850,10 @@ namespace DrateVio.Web.Security
                                             collection.Add(GetUserFromReader(dbReader));
 
                                         if (rowCount >= endIndex)
+                                        {
                                             dbCommand.Cancel();
+                                            break;
+                                        }
 
                                         rowCount++;
                                     }
@@ -1025,7 +1036,7 @@ namespace DrateVio.Web.Security
                             }
                             else
                             {
-                                throw new ProviderException("Usuário não encontrado. Verifique!");
+                                usr = null; // Usuário não encontrado: o contrato de GetUser pede null
                             }
                         }
                     }
@@ -1266,10 +1277,10 @@ namespace DrateVio.Web.Security
             sB.Append("     ON ");
             sB.Append("        u_grupo.codigo = g_usuario.grupousuario ");
             sB.Append("  WHERE ");
-            sB.Append("      u_logado.loginusuario                = :user_name ");
+            sB.Append("      UPPER(u_logado.loginusuario)         = :user_name ");
             sB.Append("      AND g_usuario.grupousuario           IS NOT NULL ");
             sB.Append("      AND g_usuario.ativoinativo           = 1 ");
-            sB.Append("      AND u_grupo.nomecompleto             = :role_name ");
+            sB.Append("      AND UPPER(u_grupo.nomecompleto)      = :role_name ");
 
             using (NpgsqlConnection dbConnection = new NpgsqlConnection(this._connectionString))
             {

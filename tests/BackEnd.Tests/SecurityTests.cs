@@ -97,10 +97,30 @@ namespace BackEnd.Tests
             Assert.Equal("sec006_ana", user.UserName);
             Assert.Equal(906001, int.Parse(user.Comment));
             Assert.True(user.IsApproved);
-            Assert.Throws<ProviderException>(() => p.GetUser("sec006_bloq", false));
+            Assert.Null(p.GetUser("sec006_bloq", false));
+            Assert.Single(p.FindUsersByName("sec006_", 0, 1, out int total));
+            Assert.Equal(2, total);
 
             Assert.Equal(hString.ToMD5("Senha#123"), p.GetPassword("sec006_ana", null));
             Assert.Throws<MembershipPasswordException>(() => p.GetPassword("sec006_bloq", null));
+        }
+
+        [Fact]
+        public void CreateUser_stores_a_client_that_signs_in()
+        {
+            Sql("DELETE FROM usuario WHERE loginusuario = 'sec006_novo'");
+            try
+            {
+                var p = Membership();
+                var user = p.CreateUser("sec006_novo", "Nova#123", "sec006_novo@teste", "Cor?", "Azul", true, null, out var status);
+                Assert.Equal(MembershipCreateStatus.Success, status);
+                Assert.Equal("sec006_novo", user.UserName);
+                Assert.True(p.ValidateUser("sec006_novo", "Nova#123"));
+            }
+            finally
+            {
+                Sql("DELETE FROM usuario WHERE loginusuario = 'sec006_novo'");
+            }
         }
 
         [Fact]
@@ -131,6 +151,7 @@ namespace BackEnd.Tests
             Assert.True(p.IsUserInRole("sec006_ana", "SEC006 COMERCIAL"));
             Assert.False(p.IsUserInRole("sec006_ana", "SEC006 FINANCEIRO"));
             Assert.Empty(p.GetRolesForUser("sec006_troca"));
+            Assert.True(Membership().IsUserInRole("sec006_ana", "SEC006 COMERCIAL"));
         }
     }
 }
