@@ -14,12 +14,11 @@ namespace DrateVio.Web.Data.Dal
     public class Cadastro
     {
         /// <summary>
-        /// Returns null when no record has the given code. A record that fails to map comes back as
-        /// an empty Cadastro, not as null.
+        /// Returns null when no record has the given code. A record without CEP or number has 0 there;
+        /// an error while reading is thrown to the caller.
         /// </summary>
         public DrateVio.Web.Data.Model.Cadastro GetById(string pCnpjCpfCodigo)
         {
-            // This empty instance is what gets returned if an exception is swallowed below.
             DrateVio.Web.Data.Model.Cadastro oCadastro = new DrateVio.Web.Data.Model.Cadastro();
             StringBuilder sb = new StringBuilder();
             sb.Append("  SELECT "); 
@@ -64,7 +63,7 @@ namespace DrateVio.Web.Data.Dal
                                 CnpjCpfCodigo  = oReader[0].ToString(),
                                 Nome           = oReader[1].ToString(),
                                 InscricaoEstadual = oReader[2].ToString(),
-                                Cep            = int.Parse(oReader[3].ToString()),
+                                Cep            = oReader.IsDBNull(3) ? 0 : int.Parse(oReader[3].ToString()),
                                 Pais           = oReader[4].ToString(),
                                 Uf             = oReader[5].ToString(),
                                 Cidade         = oReader[6].ToString(),
@@ -87,6 +86,7 @@ namespace DrateVio.Web.Data.Dal
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     finally
                     {

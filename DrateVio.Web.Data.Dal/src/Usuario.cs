@@ -62,6 +62,7 @@ namespace DrateVio.Web.Data.Dal
                     objRetorno = objNew;
                 } catch(Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -168,6 +169,7 @@ namespace DrateVio.Web.Data.Dal
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {

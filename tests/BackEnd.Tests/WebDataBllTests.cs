@@ -65,6 +65,8 @@ namespace BackEnd.Tests
             Assert.Equal("Cliente 904", Bll.Usuario.GetById(User).NomeCompleto);
             // A user with no external CNPJ still gets its grupo (the pickup insert takes it from here).
             Assert.Equal(904, Bll.Usuario.GetById(904002).Grupo);
+            Assert.ThrowsAny<Exception>(() => Bll.Usuario.GetByLogin("bll004_ninguem"));
+            Assert.ThrowsAny<Exception>(() => Bll.Usuario.GetById(904099));
         }
 
         [Fact]
@@ -148,6 +150,8 @@ namespace BackEnd.Tests
         {
             Assert.Equal(1310100, Bll.Cadastro.GetById(Cnpj).Cep);
             Assert.Null(Bll.Cadastro.GetById("90488888888888"));
+            Sql("INSERT INTO cadastro (codigo, razaosocial) VALUES ('90477777000100', 'Sem CEP 904') ON CONFLICT DO NOTHING");
+            Assert.Equal("Sem CEP 904", Bll.Cadastro.GetById("90477777000100").Nome);
         }
 
         [Fact]
