@@ -132,9 +132,7 @@ namespace DrateVio.Virtual.DAL
             Generico.GravaLog(xCommand.CommandText, pConnection);
             try
             {
-                // The reader is not closed here; outside a transaction it is released when its
-                // connection is disposed in finally.
-                DbDataReader xReader = xCommand.ExecuteReader();
+                using (DbDataReader xReader = xCommand.ExecuteReader())
                 while (xReader.Read())
                     xReturn.Add(Convert.ToString(xReader["dbname"]));
             }
@@ -207,7 +205,7 @@ namespace DrateVio.Virtual.DAL
                 if (typeof(T) == typeof(List<string>))
                 {
                     List<string> lista = new List<string>();
-                    DbDataReader xReader = xCommand.ExecuteReader();
+                    using (DbDataReader xReader = xCommand.ExecuteReader())
                     while (xReader.Read())
                     {
                         lista.Add(Cast.ToNullableString(xReader[0]));

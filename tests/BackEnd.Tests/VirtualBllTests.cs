@@ -8,6 +8,7 @@ using DrateVio.Virtual.Types.Enums;
 using Xunit;
 using static BackEnd.Tests.Db;
 using Bll = DrateVio.Virtual.BLL;
+using Dal = DrateVio.Virtual.DAL;
 using Types = DrateVio.Virtual.Types;
 
 namespace BackEnd.Tests
@@ -113,6 +114,17 @@ namespace BackEnd.Tests
             var conexao = new PelvivioConnection(Portal.ProviderName, Portal.ConnectionString + ";Timeout=3");
             for (int i = 0; i < 101; i++)
                 Bll.NotaFiscalSaida.Select(conexao, TipoFiltroColdWeb.Autorizadas, Dia, Dia, "notafiscalsaida.grupo = 908");
+
+            // Inside a transaction the lists read on the shared connection, which must be free for the next command.
+            var transacao = Conexao();
+            transacao.BeginTransaction();
+            try
+            {
+                Assert.Equal(new List<string> { "EMPRESA 908" }, Dal.Generico.ExecuteByQueryString<List<string>>(transacao, "SELECT nome FROM empresa WHERE grupo = 908 AND codigo = 1"));
+                Assert.Contains("evrevan", Bll.Generico.GetAllDataBases(transacao));
+                Assert.Equal("EMPRESA 908", Dal.Generico.ExecuteByQueryString<string>(transacao, "SELECT nome FROM empresa WHERE grupo = 908 AND codigo = 1"));
+            }
+            finally { transacao.RollbackTransaction(); }
         }
 
         [Fact]
@@ -166,6 +178,10 @@ namespace BackEnd.Tests
             estoque.ValorVenda = 7.5m;
             Bll.Produto_Identificacao_estoque.Update(Conexao(), estoque);
             Assert.Equal(7.5m, Bll.Produto_Identificacao_estoque.Select(Conexao(), 908, 1, "PR908", 1, "U", 1, 1, "D", "S", "L").ValorVenda);
+
+            // A number given as text keeps its value; other text for a numeric column does not reach the SQL.
+            Assert.Equal("valorvenda = 7.5", Dal.ComandoSql.Helper.Format("valorvenda", "numeric", Dal.ComandoSql.OperadorRelacional.Igual, "7,5"));
+            Assert.Throws<FormatException>(() => Dal.ComandoSql.Helper.Format("valorvenda", "numeric", Dal.ComandoSql.OperadorRelacional.Igual, "7,5 reais"));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
@@ -209,7 +210,7 @@ namespace DrateVio.Virtual.DAL.ComandoSql
                 }
                 else
                 {
-                    Valor = pValor.ToString().Replace(',', '.');
+                    Valor = decimal.Parse(pValor.ToString().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                 }
             }
 
