@@ -146,6 +146,12 @@ namespace BackEnd.Tests
             Assert.Contains("value=\"7\"", web.Html);
             Assert.DoesNotContain(">MATRIZ 918</option>", web.Html);
             Assert.Contains(">FILIAL 918</option>", web.Html);
+
+            // A placeholder written without quotes takes the saved value as a value too.
+            Sql("UPDATE consultaweb SET consulta = replace(consulta, '''{?Cliente}''', '{?Cliente}') WHERE sequencia = 918");
+            web.Get("Modulos/Relatorio/Default.aspx?idMenu=918001");
+            Assert.DoesNotContain(">MATRIZ 918</option>", web.Html);
+            Assert.Contains(">FILIAL 918</option>", web.Html);
         }
 
         [Fact]

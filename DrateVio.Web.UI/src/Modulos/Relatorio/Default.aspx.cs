@@ -112,10 +112,12 @@ namespace DrateVio.Web.UI.Modulos.Relatorio
                                 lcbLookUp.Items.Clear();
 
                                 foreach (DrateVio.Web.Data.Model.Controle ctrlFor in dadosRelatorio)
-                                    lookup.Consulta = lookup.Consulta.Replace("{?" + ctrlFor.NomeParametro + "}", (ctrlFor.ValorParametro ?? string.Empty).Replace("'", "''"));
+                                    lookup.Consulta = lookup.Consulta.Replace("'{?" + ctrlFor.NomeParametro + "}'", "@p" + dadosRelatorio.IndexOf(ctrlFor)).Replace("{?" + ctrlFor.NomeParametro + "}", "@p" + dadosRelatorio.IndexOf(ctrlFor));
 
                                 NpgsqlConnection conLookUp = new NpgsqlConnection(hDatabaseTools.GetConnectionString());
                                 NpgsqlCommand cmdLookUp = new NpgsqlCommand(lookup.Consulta, conLookUp);
+                                foreach (DrateVio.Web.Data.Model.Controle ctrlFor in dadosRelatorio)
+                                    cmdLookUp.Parameters.Add("@p" + dadosRelatorio.IndexOf(ctrlFor), NpgsqlTypes.NpgsqlDbType.Unknown).Value = ctrlFor.ValorParametro ?? string.Empty;
 
                                 try
                                 {
